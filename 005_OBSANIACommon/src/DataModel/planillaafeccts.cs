@@ -1,0 +1,229 @@
+namespace OBSANIA.Common.DataModel {
+    using System;
+    using System.Data.Objects.DataClasses;
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// Per-month entity linking a payroll concept to a flag, plus a column id, tracked by an
+    /// ObjectContext. It has the same shape as the other per-month flag entity, with the addition
+    /// of i_IdColumna.
+    /// </summary>
+    [Serializable()]
+    [EdmEntityType(NamespaceName="OBSANIA.Common.DataModel", Name="planillaafeccts")]
+    [DataContract(IsReference=true)]
+    public class planillaafeccts : EntityObject {
+        private int _i_Id;
+
+        private string _v_Periodo;
+
+        private string _v_Mes;
+
+        private string _v_IdConceptoPlanilla;
+
+        private System.Nullable<int> _i_Afecto;
+
+        private System.Nullable<int> _i_IdColumna;
+
+        private System.Nullable<int> _i_Eliminado;
+
+        private System.Nullable<System.DateTime> _t_InsertaFecha;
+
+        private System.Nullable<int> _i_InsertaIdUsuario;
+
+        private System.Nullable<System.DateTime> _t_ActualizaFecha;
+
+        private System.Nullable<int> _i_ActualizaIdUsuario;
+
+        /// <summary>
+        /// Create a new planillaafeccts object.
+        ///
+        /// </summary>
+        /// <param name="i_Id">Initial value of the i_Id property.</param>
+        public static planillaafeccts Createplanillaafeccts(int i_Id) {
+            // Only the key is assigned. All other properties start as null, including i_IdColumna.
+            return new planillaafeccts() {
+                        i_Id = i_Id
+            };
+        }
+
+        /// <summary>
+        /// This is the non-nullable entity key. Do not change it once the entity is attached to a
+        /// context.
+        /// </summary>
+        [DataMember()]
+        [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        public int i_Id {
+            get {
+                return this._i_Id;
+            }
+            set {
+                // The equality guard keeps a no-op assignment from producing a modified state and
+                // an update on save.
+                if (this._i_Id != value) {
+                    // The Changing notification must come before the field write, and the Changed
+                    // notification after it. This lets the context keep both the original value
+                    // and the current value.
+                    this.ReportPropertyChanging("i_Id");
+                    this._i_Id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("i_Id");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_Periodo {
+            get {
+                return this._v_Periodo;
+            }
+            set {
+                if (this._v_Periodo != value) {
+                    this.ReportPropertyChanging("v_Periodo");
+                    // Null is permitted for the period string. No length or format check is done
+                    // here.
+                    this._v_Periodo = StructuralObject.SetValidValue(value, true);
+                    this.ReportPropertyChanged("v_Periodo");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_Mes {
+            get {
+                return this._v_Mes;
+            }
+            set {
+                if (this._v_Mes != value) {
+                    this.ReportPropertyChanging("v_Mes");
+                    this._v_Mes = StructuralObject.SetValidValue(value, true);
+                    this.ReportPropertyChanged("v_Mes");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdConceptoPlanilla {
+            get {
+                return this._v_IdConceptoPlanilla;
+            }
+            set {
+                if (this._v_IdConceptoPlanilla != value) {
+                    this.ReportPropertyChanging("v_IdConceptoPlanilla");
+                    this._v_IdConceptoPlanilla = StructuralObject.SetValidValue(value, true);
+                    this.ReportPropertyChanged("v_IdConceptoPlanilla");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public System.Nullable<int> i_Afecto {
+            get {
+                return this._i_Afecto;
+            }
+            set {
+                if (this._i_Afecto != value) {
+                    this.ReportPropertyChanging("i_Afecto");
+                    this._i_Afecto = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("i_Afecto");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public System.Nullable<int> i_IdColumna {
+            get {
+                return this._i_IdColumna;
+            }
+            set {
+                if (this._i_IdColumna != value) {
+                    this.ReportPropertyChanging("i_IdColumna");
+                    this._i_IdColumna = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("i_IdColumna");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public System.Nullable<int> i_Eliminado {
+            get {
+                return this._i_Eliminado;
+            }
+            set {
+                // Stored as a nullable int rather than a bool, so null is a possible value
+                // alongside any set value.
+                if (this._i_Eliminado != value) {
+                    this.ReportPropertyChanging("i_Eliminado");
+                    this._i_Eliminado = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("i_Eliminado");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public System.Nullable<System.DateTime> t_InsertaFecha {
+            get {
+                return this._t_InsertaFecha;
+            }
+            set {
+                // Two null values compare as equal, so assigning null to a date that is already
+                // null leaves the entity unmodified.
+                if (this._t_InsertaFecha != value) {
+                    this.ReportPropertyChanging("t_InsertaFecha");
+                    this._t_InsertaFecha = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("t_InsertaFecha");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public System.Nullable<int> i_InsertaIdUsuario {
+            get {
+                return this._i_InsertaIdUsuario;
+            }
+            set {
+                if (this._i_InsertaIdUsuario != value) {
+                    this.ReportPropertyChanging("i_InsertaIdUsuario");
+                    this._i_InsertaIdUsuario = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("i_InsertaIdUsuario");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public System.Nullable<System.DateTime> t_ActualizaFecha {
+            get {
+                return this._t_ActualizaFecha;
+            }
+            set {
+                if (this._t_ActualizaFecha != value) {
+                    this.ReportPropertyChanging("t_ActualizaFecha");
+                    this._t_ActualizaFecha = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("t_ActualizaFecha");
+                }
+            }
+        }
+
+        [EdmScalarProperty()]
+        [DataMember()]
+        public System.Nullable<int> i_ActualizaIdUsuario {
+            get {
+                return this._i_ActualizaIdUsuario;
+            }
+            set {
+                if (this._i_ActualizaIdUsuario != value) {
+                    this.ReportPropertyChanging("i_ActualizaIdUsuario");
+                    this._i_ActualizaIdUsuario = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("i_ActualizaIdUsuario");
+                }
+            }
+        }
+    }
+}

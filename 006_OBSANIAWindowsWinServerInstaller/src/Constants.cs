@@ -1,0 +1,18 @@
+namespace OBSANIA.Windows.WinServer.Installer
+{
+    public static class Constants
+    {
+        /// <summary>
+        /// Must match the superpassword given to the installer and the pgpass entry, or connections
+        /// fail.
+        /// </summary>
+        public const string Password = "CHANGE_ME";
+        public const string TisIntegradoBdName = "TIS_INTEGRADO";
+    }
+
+    public enum TipoAplicacion
+    {
+        Demo,
+        Standard
+    }
+}
