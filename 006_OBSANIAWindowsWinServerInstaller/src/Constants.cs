@@ -8,6 +8,11 @@ namespace OBSANIA.Windows.WinServer.Installer
         /// </summary>
         public const string Password = "CHANGE_ME";
         public const string TisIntegradoBdName = "TIS_INTEGRADO";
+
+        /// <summary>
+        /// Host of the registration service, as the routing service answers it at start.
+        /// </summary>
+        public static string HOST_TISOLUCIONES;
     }
 
     public enum TipoAplicacion

@@ -375,9 +375,7 @@ namespace OBSANIA.Windows.WinServer.Installer
                     pg.Execute(sqlDrop);
                 }
 
-                // Constants.TisIntegradoBdName is passed as a whole connection string here, not
-                // through ConnectionString.
-                using (var pgo = new PgSqlConnection(Constants.TisIntegradoBdName))
+                using (var pgo = new PgSqlConnection(Utils.ConnectionString(Constants.TisIntegradoBdName)))
                 {
                     const string sqlDeletePivote = "delete from systemusernode;";
                     const string sqlDelete = "delete from node;";
