@@ -1,0 +1,195 @@
+-- Company database: the tables that the warehouse jobs' SQL reads and writes (packaging-unit
+-- recalculation, transfer costing, stock and kardex reports, product codes, customer SKU codes).
+-- instalador\empresa.backup is made from this file: load it into an empty database, then
+-- pg_dump -Fc that database.
+-- Column types follow the entity classes: v_ text, i_ integer, d_ numeric, t_ timestamp.
+
+CREATE TABLE venta (
+    "v_IdVenta" varchar PRIMARY KEY,
+    "v_Periodo" varchar,
+    "v_Mes" varchar,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE ventadetalle (
+    "v_IdVentaDetalle" varchar PRIMARY KEY,
+    "v_IdVenta" varchar REFERENCES venta ("v_IdVenta"),
+    "v_IdProductoDetalle" varchar,
+    "d_Cantidad" numeric,
+    "d_CantidadEmpaque" numeric,
+    "i_IdUnidadMedida" integer,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE compra (
+    "v_IdCompra" varchar PRIMARY KEY,
+    "v_Periodo" varchar,
+    "v_Mes" varchar,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE compradetalle (
+    "v_IdCompraDetalle" varchar PRIMARY KEY,
+    "v_IdCompra" varchar REFERENCES compra ("v_IdCompra"),
+    "v_IdProductoDetalle" varchar,
+    "d_Cantidad" numeric,
+    "d_CantidadEmpaque" numeric,
+    "i_IdUnidadMedida" integer,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE pedido (
+    "v_IdPedido" varchar PRIMARY KEY,
+    "v_Periodo" varchar,
+    "v_Mes" varchar,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE pedidodetalle (
+    "v_IdPedidoDetalle" varchar PRIMARY KEY,
+    "v_IdPedido" varchar REFERENCES pedido ("v_IdPedido"),
+    "v_IdProductoDetalle" varchar,
+    "d_Cantidad" numeric,
+    "d_CantidadEmpaque" numeric,
+    "d_CantidadBulto" numeric,
+    "i_IdUnidadMedida" integer,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE guiaremision (
+    "v_IdGuiaRemision" varchar PRIMARY KEY,
+    "v_Periodo" varchar,
+    "v_Mes" varchar,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE guiaremisiondetalle (
+    "v_IdGuiaRemisionDetalle" varchar PRIMARY KEY,
+    "v_IdGuiaRemision" varchar REFERENCES guiaremision ("v_IdGuiaRemision"),
+    "v_IdProductoDetalle" varchar,
+    "d_Cantidad" numeric,
+    "d_CantidadEmpaque" numeric,
+    "i_IdUnidadMedida" integer,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+-- Units of measure (group 17) and product types (group 6) among other lists.
+CREATE TABLE datahierarchy (
+    "i_GroupId" integer NOT NULL,
+    "i_ItemId" integer NOT NULL,
+    "v_Value1" varchar,
+    "v_Value2" varchar,
+    "v_Value4" varchar,
+    "i_IsDeleted" integer DEFAULT 0,
+    PRIMARY KEY ("i_GroupId", "i_ItemId")
+);
+
+CREATE TABLE marca (
+    "v_IdMarca" varchar PRIMARY KEY,
+    "v_Nombre" varchar,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE almacen (
+    "i_IdAlmacen" integer PRIMARY KEY,
+    "v_Nombre" varchar,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE documento (
+    "i_CodigoDocumento" integer PRIMARY KEY,
+    "v_Siglas" varchar,
+    "i_UsadoDocumentoInterno" integer,
+    "i_UsadoDocumentoInverso" integer,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE cliente (
+    "v_IdCliente" varchar PRIMARY KEY,
+    "v_NroDocIdentificacion" varchar,
+    "v_RazonSocial" varchar,
+    "v_ApePaterno" varchar,
+    "v_ApeMaterno" varchar,
+    "v_PrimerNombre" varchar,
+    "v_SegundoNombre" varchar,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE producto (
+    "v_IdProducto" varchar PRIMARY KEY,
+    "v_CodInterno" varchar,
+    "v_Descripcion" varchar,
+    "v_IdLinea" varchar,
+    "v_IdMarca" varchar,
+    "v_NroParte" varchar,
+    "v_Modelo" varchar,
+    "v_Ubicacion" varchar,
+    "i_IdTipoProducto" integer,
+    "i_IdUnidadMedida" integer,
+    "i_IdUnidadEmpaque" integer,
+    "d_Empaque" numeric,
+    "i_EsServicio" integer DEFAULT 0,
+    "i_EsActivoFijo" integer DEFAULT 0,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE productodetalle (
+    "v_IdProductoDetalle" varchar PRIMARY KEY,
+    "v_IdProducto" varchar REFERENCES producto ("v_IdProducto"),
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE productoclientesku (
+    "v_IdProductoClienteSku" varchar PRIMARY KEY,
+    "v_CodigoSku" varchar,
+    "v_IdProductoDetalle" varchar,
+    "v_IdCliente" varchar,
+    "i_Eliminado" integer DEFAULT 0,
+    "i_IdUsuarioInserta" integer,
+    "t_FechaInsercion" timestamp
+);
+
+CREATE TABLE movimiento (
+    "v_IdMovimiento" varchar PRIMARY KEY,
+    "v_Periodo" varchar,
+    "v_Mes" varchar,
+    "v_Correlativo" varchar,
+    "t_Fecha" timestamp,
+    "i_IdTipoMovimiento" integer,
+    "i_IdTipoMotivo" integer,
+    "i_IdAlmacenOrigen" integer,
+    "i_IdEstablecimiento" integer,
+    "i_IdTipoDocumento" integer,
+    "v_SerieDocumento" varchar,
+    "v_IdCliente" varchar,
+    "i_IdMoneda" integer,
+    "d_TipoCambio" numeric,
+    "v_OrigenTipo" varchar,
+    "v_Glosa" varchar,
+    "i_IdEstado" integer,
+    "i_IdEstadoAceptacion" integer,
+    "i_EsDevolucion" integer,
+    "i_EsReversion" integer,
+    "i_EsCargaInicialAdministrativa" integer,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE movimientodetalle (
+    "v_IdMovimientoDetalle" varchar PRIMARY KEY,
+    "v_IdMovimiento" varchar REFERENCES movimiento ("v_IdMovimiento"),
+    "v_IdProductoDetalle" varchar,
+    "d_Cantidad" numeric,
+    "d_CantidadEmpaque" numeric,
+    "i_IdUnidad" integer,
+    "d_Precio" numeric,
+    "d_Total" numeric,
+    "d_TotalCambio" numeric,
+    "i_IdTipoDocumento" integer,
+    "v_NumeroDocumento" varchar,
+    "v_NroGuiaRemision" varchar,
+    "v_NroPedido" varchar,
+    "v_NroSerie" varchar,
+    "v_NroLote" varchar,
+    "t_FechaCaducidad" timestamp,
+    "i_Eliminado" integer DEFAULT 0
+);
