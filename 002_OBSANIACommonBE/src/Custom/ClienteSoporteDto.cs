@@ -1,5 +1,4 @@
 using System.Security.Cryptography;
-using OBSANIA.Common.BE.Util.Icons;
 
 namespace OBSANIA.Common.BE.Custom
 {
