@@ -5,7 +5,6 @@ using OBSANIA.Common.BL;
 using OBSANIA.Common.Resource;
 using OBSANIA.Common.BE;
 using Dapper;
-using OBSANIA.Common.DA;
 using Devart.Data.PostgreSql;
 using System.Data.SqlClient;
 

@@ -9,7 +9,7 @@ using OBSANIA.CommonWIN.BL;
 using System.Data.SqlTypes;
 using System.Data.OleDb;
 using Devart.Data.PostgreSql;
-using OBSANIA.Common.Resource.Utils;
+using OBSANIA.Common.Resource;
 
 
 namespace OBSANIA.Almacen.BL

@@ -1,4 +1,3 @@
-using DataModelAlmacen;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.Resource;
 using System;

@@ -37,7 +37,7 @@ namespace OBSANIA.Almacen.BL
 
                 switch (Globals.TipoMotor)
                 {
-                    case TipoMotorBD.Postgres:
+                    case TipoMotorBD.PostgreSQL:
 
                         using (PgSqlConnection cnn = new PgSqlConnection(Globals.CadenaConexion))
                         {

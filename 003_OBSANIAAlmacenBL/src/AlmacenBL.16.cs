@@ -6,7 +6,6 @@ using OBSANIA.Common.BL;
 using OBSANIA.Common.DataModel;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.Resource;
-using OBSANIA.Windows.BL;
 using System.Data;
 using System.Transactions;
 using Devart.Data.PostgreSql;

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using OBSANIA.Common.DataModel.MSSQLWIN;
-using OBSANIA.Common.DataModel.Dal;
 using System.Transactions;
 using System.Data.Entity;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.BL;
 using OBSANIA.Common.Resource;
-using OBSANIA.Common.BE.NET;
-using OBSANIA.Common.DataModel.PostgreSQL;
 using System.Data.Common;
 using System.Data.SqlClient;
 
@@ -17,7 +14,6 @@ namespace OBSANIA.Almacen.BL
 {
     public partial class AlmacenBL
     {
-        private String Periodo;
 
         private static string CorrelativoReporteMovimiento(OBSANIA.Common.BE.ReporteMovimientoAlmacen o)
         {

@@ -176,7 +176,7 @@ namespace OBSANIA.Almacen.BL
                     dbContext.SaveChanges();
                     // Runs after SaveChanges, outside the same save, so a failure here is logged
                     // as a failed delete although the rows are already marked deleted.
-                    ActualizarNivelFinal(TipoMantenimiento.Eliminar, almacenAssembler.ToDTO(objAlmacen));
+                    ActualizarNivelFinal(TipoMantenimiento.Delete, almacenAssembler.ToDTO(objAlmacen));
                     Utils.Windows.GeneraHistorial(LogEventType.Eliminado, Globals.ClientSession.v_UserName, "almacen",
                     objAlmacen.i_IdAlmacen.ToString(), null);
                     pobjOperationResult.Success = 1;

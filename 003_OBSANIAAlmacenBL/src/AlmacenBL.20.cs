@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using OBSANIA.Common.DataModel.MSSQLWIN;
 using OBSANIA.Common.BE;
-using System.Data.Entity.SqlServer;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Data;
@@ -11,7 +10,6 @@ using OBSANIA.Common.Resource;
 using System;
 using OBSANIA.CommonWIN.BL;
 using System.Transactions;
-using OBSANIA.Common.DataModel.PostgreSQL;
 
 namespace OBSANIA.Almacen.BL
 {

@@ -30,7 +30,7 @@ namespace OBSANIA.Almacen.BL
         /// "KG" give "PRODUCTO : P1 - CANTIDAD : 10KG -  NRO. ORDEN PRODUCCIÓN : 123". The date
         /// text follows the current culture's short date format.
         /// </summary>
-        private static ReporteTrazabilidad CrearReporteTrazabilidad(aey<string, Nullable<decimal>, string, string, string, string, Nullable<DateTime>> o) { return new ReporteTrazabilidad() { Key = "PRODUCTO : " + o.Key + " - CANTIDAD : " + o.Cantidad.ToString() + o.UnidadMedida + " -  NRO. ORDEN PRODUCCIÓN : " + o.NroOrdenProduccion, KeyOrdenProduccion = "NRO. ORDEN DE PRODUCCIÓN : " + o.NroOrdenProduccion, Almacen = o.Almacen, NroRegistro = o.NroRegistro, Cantidad = o.Cantidad.HasValue ? o.Cantidad.GetValueOrDefault() : 0m, Fecha = o.Fecha.Value.ToShortDateString(), NroOrdenProduccion = o.NroOrdenProduccion }; }
+        private static ReporteTrazabilidad CrearReporteTrazabilidad(dynamic o) { return new ReporteTrazabilidad() { Key = "PRODUCTO : " + o.Key + " - CANTIDAD : " + o.Cantidad.ToString() + o.UnidadMedida + " -  NRO. ORDEN PRODUCCIÓN : " + o.NroOrdenProduccion, KeyOrdenProduccion = "NRO. ORDEN DE PRODUCCIÓN : " + o.NroOrdenProduccion, Almacen = o.Almacen, NroRegistro = o.NroRegistro, Cantidad = o.Cantidad.HasValue ? o.Cantidad.GetValueOrDefault() : 0m, Fecha = o.Fecha.Value.ToShortDateString(), NroOrdenProduccion = o.NroOrdenProduccion }; }
 
         /// <summary>
         /// Grouping key for traceability rows. Rows with the same production order text fall into
@@ -144,7 +144,7 @@ namespace OBSANIA.Almacen.BL
             public string _NombreLinea;
             public lineaDto _linea;
 
-            public ReporteNotaSalidaAlmacen CrearReporte(ek<string, DateTime, decimal, string, string, string, string, string, string, string, string, string, string, string, string, decimal, decimal, decimal, string, int, string, int, string, string, string, string, string, string, string, string, int, string, DateTime, string, DateTime, decimal, decimal, string, decimal?, string, string, string, string> o)
+            public ReporteNotaSalidaAlmacen CrearReporte(dynamic o)
             {
                 try
                 {
@@ -220,7 +220,7 @@ namespace OBSANIA.Almacen.BL
             public string corr;
             public List<pedidodetalleDto> pedidos;
 
-            public ReporteNotaSalidaAlmacen CrearReporteConDocumento(cv<string, string, string, DateTime, decimal, string, string, string, string, string, string, string, string, string, string, string, string, decimal, decimal, decimal, string, int, string, int, string, string, string, string, string, string, string, string, int, string, DateTime, DateTime, decimal, decimal, string, decimal?, string, string, string, string> A)
+            public ReporteNotaSalidaAlmacen CrearReporteConDocumento(dynamic A)
             {
                 try
                 {
@@ -336,7 +336,7 @@ namespace OBSANIA.Almacen.BL
             public string _NombreLinea;
             public lineaDto _linea;
 
-            public ReporteNotaSalidaAlmacen CrearReporte(gv<string, DateTime, decimal, string, string, string, string, string, string, string, string, string, string, string, string, decimal, decimal, decimal, string, int, string, int, string, string, string, string, string, string, string, string, int, string, DateTime, string, DateTime, decimal, decimal, string, decimal?, string, string, string, string, decimal> o)
+            public ReporteNotaSalidaAlmacen CrearReporte(dynamic o)
             {
                 try
                 {
@@ -409,7 +409,7 @@ namespace OBSANIA.Almacen.BL
             public string corr;
             public List<pedidodetalleDto> pedidos;
 
-            public ReporteNotaSalidaAlmacen CrearReporteConDocumento(fn<string, string, string, DateTime, decimal, string, string, string, string, string, string, string, string, string, string, string, string, decimal, decimal, decimal, string, int, string, int, string, string, string, string, string, string, string, string, int, string, DateTime, DateTime, decimal, decimal, string, decimal?, string, string, string, string, decimal> A)
+            public ReporteNotaSalidaAlmacen CrearReporteConDocumento(dynamic A)
             {
                 try
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using OBSANIA.Common.DA;
 using OBSANIA.Common.BL;
 using OBSANIA.Common.DataModel;
 using System.Transactions;

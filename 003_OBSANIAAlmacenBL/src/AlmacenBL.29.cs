@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using OBSANIA.Common.BL;
-using OBSANIA.Common.BE.CustomResponses;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.DataModel.MSSQLWIN;
 using System.Data.Linq.SqlClient;
@@ -13,7 +12,6 @@ using System.Transactions;
 using System.Data.Linq;
 using OBSANIA.Common.BE.Custom;
 using System.Data.Objects;
-using System.Data.Entity.Infrastructure;
 using Dapper;
 using Devart.Data.PostgreSql;
 

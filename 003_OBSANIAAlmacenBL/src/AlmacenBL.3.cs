@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.DataModel;
 using OBSANIA.Common.Resource;
@@ -30,10 +30,10 @@ namespace OBSANIA.Almacen.BL
                 {
                     string cadSql = ObtenerConsultaAnaliticoMovimientosKardex(pstrt_FechaRegistroIni.Value,
                        pstrt_FechaRegistroFin.Value, pstr_CodInterno);
-                    string dateFormat = (Globals.TipoMotor == TipoMotorBD.SQLSERVER2008 ? "set dateformat 'ymd';" : "SET datestyle = ymd;");
+                    string dateFormat = (Globals.TipoMotor == TipoMotorBD.SqlServer ? "set dateformat 'ymd';" : "SET datestyle = ymd;");
 
                     List<movimientodetalle> lstmovimientosdetalle;
-                    if (Globals.TipoMotor == TipoMotorBD.POSTGRESQL)
+                    if (Globals.TipoMotor == TipoMotorBD.PostgreSQL)
                     {
                         using (var conn = new PgSqlConnection(Globals.CadenaConexion))
                         {

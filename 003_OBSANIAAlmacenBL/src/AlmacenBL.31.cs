@@ -7,18 +7,9 @@ using OBSANIA.CommonWIN.BL;
 using OBSANIA.Common.DataModel.MSSQLWIN;
 using System.Transactions;
 using System.Data.OleDb;
-using System.Data.OracleClient;
-using log4net;
-using Npgsql;
-using PostgresqlDatabase;
 using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
-using System.Data.Entity.Core;
-using System.Data.Entity.Validation;
 using System.Data.SqlTypes;
 using Devart.Data.PostgreSql;
-using Devart.Data.PostgreSql.Linq.Linear;
-using Devart.Data.Linq;
 
 
 namespace OBSANIA.Almacen.BL
@@ -30,7 +21,7 @@ namespace OBSANIA.Almacen.BL
         /// Private row shape used only inside AlmacenBL; each property is a plain settable holder
         /// with no validation.
         /// </summary>
-        private class KardexList
+        private class KardexListAuxiliar
         {
             public string Codigo { get; set; }
             public string Nombre { get; set; }

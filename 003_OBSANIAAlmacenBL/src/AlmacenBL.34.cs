@@ -14,7 +14,7 @@ using Devart.Data.PostgreSql;
 
 namespace OBSANIA.Almacen.BL
 {
-    public class AlmacenBL
+    public partial class AlmacenBL
     {
         #region KARDEX
 

@@ -13,7 +13,6 @@ namespace OBSANIA.Almacen.BL
 {
   public partial class AlmacenBL
     {
-      string Error;
 
       public List<string> DevolverNombreEmpresaPropietaria()
       {

@@ -2,13 +2,11 @@ using OBSANIA.CommonWIN.BL;
 using System;
 using System.Data.Objects;
 using System.Transactions;
-using BaseDatosSiga;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.Resource;
 using OBSANIA.Common.BL;
 using OBSANIA.Common.BE.Custom;
 using Dapper;
-using BaseDatosSiga.CustomModel;
 
 using System.Data.Entity;
 

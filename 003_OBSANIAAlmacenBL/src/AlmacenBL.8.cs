@@ -7,7 +7,6 @@ using System.Data.Linq;
 using OBSANIA.Common.BL;
 using OBSANIA.Common.Resource;
 using OBSANIA.Common.BE;
-using OBSANIA.Common.BE.CORP;
 namespace OBSANIA.Almacen.BL
 {
     public partial class AlmacenBL

@@ -15,7 +15,6 @@ namespace OBSANIA.Almacen.BL
 {
     public partial class AlmacenBL
     {
-        private EstablecimientoBL _objEstablecimientoBL;
         public string GetNextWarehouseCode()
         {
             try
@@ -221,14 +220,12 @@ namespace OBSANIA.Almacen.BL
 
                         // Runs after SaveChanges so the new row already exists when the
                         // final-level flags are adjusted.
-                        ActualizarNivelFinal(TipoMantenimiento.Insertar, entity.ToDTO());
+                        ActualizarNivelFinal(TipoMantenimiento.Add, entity.ToDTO());
                         if (Establecimiento != -1)
                         {
                             var objEntidadEstablecimientoAlmacen = new establecimientoalmacenDto();
                             objEntidadEstablecimientoAlmacen.i_IdEstablecimiento = Establecimiento;
                             objEntidadEstablecimientoAlmacen.i_IdAlmacen = entity.i_IdAlmacen;
-                            // _objEstablecimientoBL must already be set, or this call throws and
-                            // the insert is rolled back.
                             _objEstablecimientoBL.AddestablecimientoAlmacen(ref pobjOperationResult, objEntidadEstablecimientoAlmacen, ClientSession);
                             // Returning before scope.Complete() rolls back the warehouse insert as
                             // well, leaving no warehouse without its establishment link.

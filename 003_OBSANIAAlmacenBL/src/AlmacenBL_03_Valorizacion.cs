@@ -1,6 +1,4 @@
-using AlmacenEL;
 using OBSANIA.CommonWIN.BL;
-using OBSANIA.Almacen.DA;
 using OBSANIA.Common.Resource;
 using System;
 using System.Collections.Generic;

@@ -224,7 +224,7 @@ namespace OBSANIA.Almacen.BL
                 {
                     switch (Globals.TipoMotor)
                     {
-                        case TipoMotorBD.SQLSever:
+                        case TipoMotorBD.SqlServer:
                             using (var cn = new SqlConnection(Globals.CadenaConexion))
                             {
                                 if (cn.State == ConnectionState.Closed) cn.Open();
