@@ -36,12 +36,6 @@ namespace OBSANIA.Common.Resource
         }
     }
 
-    /// <summary>Value of i_EsActivo.</summary>
-    public enum Estado
-    {
-        Activo = 1
-    }
-
     /// <summary>Value of a movement's i_IdEstado.</summary>
     public enum EstadoMovimiento
     {
