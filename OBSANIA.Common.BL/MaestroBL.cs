@@ -93,8 +93,12 @@ namespace OBSANIA.Common.BL
                       "and (@Pedido = '' or @Pedido = '-1' or md.\"v_NroPedido\" = @Pedido) " +
                       "and (@Unidad = '' or @Unidad = '-1' or cast(p.\"i_IdUnidadMedida\" as varchar) = @Unidad) " +
                       "and (@Sede = '' or @Sede = '-1' or cast(m.\"i_IdEstablecimiento\" as varchar) = @Sede) ";
+            var parametros = new DynamicParameters();
             if (almacenes != null && almacenes.Length > 0)
-                sql += "and m.\"i_IdAlmacenOrigen\" in @Almacenes ";
+            {
+                sql += "and m.\"i_IdAlmacenOrigen\" in (" + string.Join(", ", almacenes.Select((a, i) => "@Almacen" + i)) + ") ";
+                for (int i = 0; i < almacenes.Length; i++) parametros.Add("Almacen" + i, almacenes[i]);
+            }
             if (periodo != null)
                 sql += fechaInicio.HasValue
                     ? "and m.\"v_Periodo\" = @Periodo and (m.\"i_EsCargaInicialAdministrativa\" = 1 or m.\"t_Fecha\" < @FechaInicio) "
@@ -108,7 +112,7 @@ namespace OBSANIA.Common.BL
 
             using (var cnx = Utils.GetNewAdoConnection())
             {
-                return cnx.Query<KardexList>(sql, new
+                parametros.AddDynamicParams(new
                 {
                     Codigo = codigo ?? "",
                     Establecimiento = establecimiento,
@@ -120,11 +124,11 @@ namespace OBSANIA.Common.BL
                     Pedido = pedido ?? "",
                     Unidad = unidadMedida ?? "",
                     Sede = sede ?? "",
-                    Almacenes = almacenes ?? new int[0],
                     Periodo = periodo,
                     FechaInicio = fechaInicio ?? DateTime.MinValue,
                     FechaHasta = fechaFin.HasValue ? fechaFin.Value.Date.AddDays(1) : DateTime.MaxValue
-                }).ToList();
+                });
+                return cnx.Query<KardexList>(sql, parametros).ToList();
             }
         }
     }
