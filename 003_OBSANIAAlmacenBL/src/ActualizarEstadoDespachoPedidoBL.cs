@@ -1,5 +1,4 @@
 using OBSANIA.Common.BE;
-using OBSANIA.Common.DataModel.MSSQLWIN;
 using OBSANIA.Common.Resource;
 using OBSANIA.CommonWIN.BL;
 using System;

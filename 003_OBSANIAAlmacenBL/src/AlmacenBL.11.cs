@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
-using OBSANIA.Common.DataModel.MSSQLWIN;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.BL;
 using OBSANIA.CommonWIN.BL;

@@ -42,7 +42,7 @@ namespace OBSANIA.Almacen.BL
                                 conn.Open();
                             }
                             conn.Execute(dateFormat);
-                            lstmovimientosdetalle = conn.Query<movimientodetalle>(cadSql,null,null,true).ToList();
+                            lstmovimientosdetalle = conn.Query<movimientodetalle>(cadSql,(object)null,null,true).ToList();
 
                         }
                     }

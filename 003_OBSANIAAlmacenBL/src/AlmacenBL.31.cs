@@ -4,7 +4,6 @@ using OBSANIA.Common.Resource;
 using OBSANIA.Common.BL;
 using System.Data.Linq;
 using OBSANIA.CommonWIN.BL;
-using OBSANIA.Common.DataModel.MSSQLWIN;
 using System.Transactions;
 using System.Data.OleDb;
 using System.Data.Entity;

@@ -306,7 +306,7 @@ namespace OBSANIA.Almacen.BL
                 {
                     // Both stock fields are read before they are overwritten below. StockActual_1
                     // keeps its incoming value as the base for the filtered stock.
-                    decimal stock = item.StockActual; decimal stock_filtro = item.StockActual_1;
+                    decimal? stock = item.StockActual; decimal? stock_filtro = item.StockActual_1;
                     // consultamos el inventario
                     InventarioLista = oProductoinventarioBL.ConsultarRango(item.CodProducto, FechaFin, oAlmacenes, Establecimiento, EstadoProducto, TipoMovimiento, marca, Modelo, EsActivoFijo, EsServicio, PeriodoCargaInicial, Pedido, pstrCodigoProducto);
                     // alimentamos el stock si existe en el rango

@@ -69,7 +69,7 @@ namespace OBSANIA.Almacen.BL
                                 conn.Execute(fecha);
                                 lstMovimientoDetalle =
                                         conn.Query<movimientodetalle>(strQuery,
-                                        null, null, true).ToList();
+                                        (object)null, null, true).ToList();
                                 break;
                             }
                         default:

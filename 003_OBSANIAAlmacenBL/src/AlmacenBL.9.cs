@@ -6,7 +6,6 @@ using OBSANIA.Common.BL;
 using OBSANIA.Common.Resource;
 using System.Security.Cryptography;
 using OBSANIA.Common.BE;
-using OBSANIA.Common.DataModel.MSSQLWIN;
 using Dapper;
 using System.Data.SqlClient;
 

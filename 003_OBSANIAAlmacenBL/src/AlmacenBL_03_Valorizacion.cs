@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
-using OBSANIA.Common.DataModel.MSSQLWIN;
 using OBSANIA.Common.BE;
 
 namespace OBSANIA.Almacen.BL

@@ -5,9 +5,10 @@ namespace OBSANIA.Common.BE
 {
     /// <summary>
     /// One kardex line (a movement line of a product in a warehouse) with its running
-    /// quantities, prices and totals, and the descriptive fields the stock reports print.
+    /// quantities, prices and totals, the product's packaging and the descriptive fields the
+    /// stock reports print.
     /// </summary>
-    public class KardexList : ICloneable
+    public class KardexList : EmpaqueDetalles, ICloneable
     {
         public string v_IdProducto { get; set; }
         public string v_IdProducto2 { get; set; }
@@ -114,6 +115,7 @@ namespace OBSANIA.Common.BE
         public int EsDocumentoInterno { get; set; }
         public int I_UsadoProcesoConversionToneladsa { get; set; }
         public int i_Activo { get; set; }
+        public int? i_EsActivo { get; set; }
         public int i_CodTipoOperacion { get; set; }
         public int? i_CodigoBarras { get; set; }
         public int i_EsCargaInicialAdministrativa { get; set; }
@@ -131,21 +133,17 @@ namespace OBSANIA.Common.BE
         public int i_IdUnidadMedida { get; set; }
         public int i_IdUnidadMedidaProducto { get; set; }
         public int i_TipoServicio { get; set; }
-        public int i_UsaEmpaque { get; set; }
-        public int i_UsaSubEmpaque { get; set; }
         public int i_UsarAsientoConsumo { get; set; }
         public decimal? i_PesoBruto { get; set; }
-        public decimal i_CantEmpaque { get; set; }
-        public decimal i_CantSubEmpaque { get; set; }
 
         public decimal? d_Cantidad { get; set; }
-        public decimal? d_Empaque { get; set; }
         public decimal? d_Entradas { get; set; }
         public decimal? d_Salidas { get; set; }
         public decimal? d_NroCantidad { get; set; }
         public decimal? d_Peso { get; set; }
         public decimal? d_PesoNeto { get; set; }
         public decimal? d_Precio { get; set; }
+        public decimal? d_PrecioDolares { get; set; }
         public decimal? d_PrecioCompraDolares { get; set; }
         public decimal? d_PrecioCompraSoles { get; set; }
         public decimal? d_PrecioVentaProducto { get; set; }
@@ -159,11 +157,13 @@ namespace OBSANIA.Common.BE
         public decimal? PrecioVenta { get; set; }
         public decimal? PrecioVentaMinimoSoles { get; set; }
         public decimal? PrecioVentaMinimoDolares { get; set; }
+        public decimal? PrecioVentaDolares { get; set; }
+        public decimal? PesoTotal { get; set; }
         public decimal TipoCambio { get; set; }
         public decimal? TipoCambioMercado { get; set; }
         public decimal? StockActual { get; set; }
         public decimal StockActualUM { get; set; }
-        public decimal StockActual_1 { get; set; }
+        public decimal? StockActual_1 { get; set; }
         public decimal StockMinimo { get; set; }
 
         public decimal? Ingreso_Cantidad { get; set; }
@@ -175,6 +175,8 @@ namespace OBSANIA.Common.BE
         public decimal? Saldo_Cantidad { get; set; }
         public decimal? Saldo_Precio { get; set; }
         public decimal? Saldo_Total { get; set; }
+        public decimal? Saldo_PrecioExcel { get; set; }
+        public decimal? Saldo_TotalExcel { get; set; }
         public decimal SumatoriaIngresos { get; set; }
         public decimal SumatoriaSalidas { get; set; }
         public decimal SumatoriaTotalIngresos { get; set; }
@@ -185,9 +187,9 @@ namespace OBSANIA.Common.BE
         public DateTime? t_Fecha { get; set; }
         public DateTime? t_FecModificacion { get; set; }
         public DateTime? t_FechaCaducidad { get; set; }
-        public DateTime? fechacadu { get; set; }
-        public DateTime? fechaCaducidadInicio { get; set; }
-        public DateTime? fechaCaducidadFin { get; set; }
+        public int fechacadu { get; set; }
+        public string fechaCaducidadInicio { get; set; }
+        public string fechaCaducidadFin { get; set; }
 
         public int nroregistro { get; set; }
         public string t87_codigoproducto { get; set; }
