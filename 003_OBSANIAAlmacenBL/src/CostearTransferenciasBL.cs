@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using OBSANIA.Common.Resource;
+using OBSANIA.Common.BE;
 using System.ComponentModel;
 using System.Data;
 using Dapper;
