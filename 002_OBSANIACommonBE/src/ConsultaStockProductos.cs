@@ -162,5 +162,7 @@ namespace OBSANIA.Common.BE
         public string SiglasZona { get; set; }
         public int? IdTipoAlmacen { get; set; }
         public string UmValor { get; set; }
+        public int StockUnd { get; set; }
+        public int StockCaja { get; set; }
     }
 }

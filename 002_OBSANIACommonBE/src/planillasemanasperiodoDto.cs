@@ -7,5 +7,16 @@ namespace OBSANIA.Common.BE
     [DataContract]
     public class planillasemanasperiodoDto
     {
+        [DataMember]
+        public int? i_IdSemana { get; set; }
+
+        [DataMember]
+        public int? i_NroSemana { get; set; }
+
+        [DataMember]
+        public DateTime? t_FechaInicio { get; set; }
+
+        [DataMember]
+        public DateTime? t_FechaFin { get; set; }
     }
 }

@@ -45,6 +45,8 @@ namespace OBSANIA.Common.BE
 
         [DataMember]
         public productoDto producto { get; set; }
+
+        public string t77_codigoproducto { get; set; }
         #endregion
 
         #region Constructores

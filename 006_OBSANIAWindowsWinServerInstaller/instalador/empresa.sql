@@ -92,6 +92,7 @@ CREATE TABLE marca (
 
 CREATE TABLE almacen (
     "i_IdAlmacen" integer PRIMARY KEY,
+    "v_Codigo" varchar,
     "v_Nombre" varchar,
     "i_Eliminado" integer DEFAULT 0
 );

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace OBSANIA.Common.BE
+{
+    [DataContract]
+    public class activofijoanexoDto
+    {
+        [DataMember]
+        public int? i_IdActivoFijoAnexo { get; set; }
+
+        [DataMember]
+        public string v_IdActivoFijo { get; set; }
+
+        [DataMember]
+        public int? i_IdTipoDocumento { get; set; }
+
+        [DataMember]
+        public string v_NroDocumento { get; set; }
+
+        [DataMember]
+        public DateTime? t_FechaEmision { get; set; }
+
+        [DataMember]
+        public byte[] b_Foto { get; set; }
+
+        [DataMember]
+        public string v_Observaciones { get; set; }
+
+        [DataMember]
+        public string v_UbicacionFoto { get; set; }
+
+        [DataMember]
+        public int? i_Eliminado { get; set; }
+
+        [DataMember]
+        public int? i_InsertaIdUsuario { get; set; }
+
+        [DataMember]
+        public DateTime? t_InsertaFecha { get; set; }
+
+        [DataMember]
+        public int? i_ActualizaIdUsuario { get; set; }
+
+        [DataMember]
+        public DateTime? t_ActualizaFecha { get; set; }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace OBSANIA.Common.BE
+{
+    [DataContract]
+    public class datahierarchyDto
+    {
+        [DataMember]
+        public int? i_GroupId { get; set; }
+
+        [DataMember]
+        public int? i_ItemId { get; set; }
+
+        [DataMember]
+        public string v_Value1 { get; set; }
+
+        [DataMember]
+        public string v_Value2 { get; set; }
+
+        [DataMember]
+        public string v_Field { get; set; }
+
+        [DataMember]
+        public int? i_ParentItemId { get; set; }
+
+        [DataMember]
+        public int? i_Header { get; set; }
+
+        [DataMember]
+        public int? i_Sort { get; set; }
+
+        [DataMember]
+        public int? i_IsDeleted { get; set; }
+
+        [DataMember]
+        public int? i_InsertUserId { get; set; }
+
+        [DataMember]
+        public decimal? d_InsertDate { get; set; }
+
+        [DataMember]
+        public int? i_UpdateUserId { get; set; }
+
+        [DataMember]
+        public decimal? d_UpdateDate { get; set; }
+
+        [DataMember]
+        public int? i_SyncStatusId { get; set; }
+
+        [DataMember]
+        public int? i_RecordStatusId { get; set; }
+
+        [DataMember]
+        public string v_Value4 { get; set; }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace OBSANIA.Common.BE
+{
+    [DataContract]
+    public class planillaafecleyesempDto
+    {
+        [DataMember]
+        public int i_Id { get; set; }
+
+        [DataMember]
+        public string v_Periodo { get; set; }
+
+        [DataMember]
+        public string v_Mes { get; set; }
+
+        [DataMember]
+        public string v_IdConceptoPlanilla { get; set; }
+
+        [DataMember]
+        public int? i_SeguroPensiones { get; set; }
+
+        [DataMember]
+        public int? i_Essalud { get; set; }
+
+        [DataMember]
+        public int? i_SNT { get; set; }
+
+        [DataMember]
+        public int? i_SCTR { get; set; }
+
+        [DataMember]
+        public int? i_Eliminado { get; set; }
+
+        [DataMember]
+        public int? i_InsertaIdUsuario { get; set; }
+
+        [DataMember]
+        public DateTime? t_InsertaFecha { get; set; }
+
+        [DataMember]
+        public int? i_ActualizaIdUsuario { get; set; }
+
+        [DataMember]
+        public DateTime? t_ActualizaFecha { get; set; }
+    }
+}

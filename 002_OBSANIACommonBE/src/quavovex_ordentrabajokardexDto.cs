@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace OBSANIA.Common.BE
+{
+    [DataContract]
+    public class quavovex_ordentrabajokardexDto
+    {
+        [DataMember]
+        public string v_IdOrdenTrabajoKardex { get; set; }
+
+        [DataMember]
+        public string v_IdOrdenTrabajo { get; set; }
+
+        [DataMember]
+        public string v_NroKardex { get; set; }
+
+        [DataMember]
+        public string v_TipoKardex { get; set; }
+
+        [DataMember]
+        public int? i_Eliminado { get; set; }
+
+        [DataMember]
+        public int? i_InsertaIdUsuario { get; set; }
+
+        [DataMember]
+        public DateTime? t_InsertaFecha { get; set; }
+
+        [DataMember]
+        public int? i_ActualizaIdUsuario { get; set; }
+
+        [DataMember]
+        public DateTime? t_ActualizaFecha { get; set; }
+
+        [DataMember]
+        public decimal? d_Monto { get; set; }
+    }
+}

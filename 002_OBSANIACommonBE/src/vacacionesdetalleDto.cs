@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace OBSANIA.Common.BE
+{
+    [DataContract]
+    public class vacacionesdetalleDto
+    {
+        [DataMember]
+        public int? i_IdVacacionesDetalle { get; set; }
+
+        [DataMember]
+        public int? i_IdVacaciones { get; set; }
+
+        [DataMember]
+        public DateTime? t_FechaInicio { get; set; }
+
+        [DataMember]
+        public DateTime? t_FechaFinal { get; set; }
+
+        [DataMember]
+        public string v_Observacion { get; set; }
+
+        [DataMember]
+        public int? i_Eliminado { get; set; }
+
+        [DataMember]
+        public int? i_IdUsuarioInserta { get; set; }
+
+        [DataMember]
+        public DateTime? t_FechaInsercion { get; set; }
+
+        [DataMember]
+        public int? i_IdUsuarioActualiza { get; set; }
+
+        [DataMember]
+        public DateTime? t_FechaActualizacion { get; set; }
+    }
+}

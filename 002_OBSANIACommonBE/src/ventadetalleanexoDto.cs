@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace OBSANIA.Common.BE
+{
+    [DataContract]
+    public class ventadetalleanexoDto
+    {
+        [DataMember]
+        public int? i_IdVentaDetalleAnexo { get; set; }
+
+        [DataMember]
+        public string v_Anexo { get; set; }
+
+        [DataMember]
+        public int? i_Eliminado { get; set; }
+
+        [DataMember]
+        public int? i_InsertaIdUsuario { get; set; }
+
+        [DataMember]
+        public DateTime? t_InsertaFecha { get; set; }
+
+        [DataMember]
+        public int? i_ActualizaIdUsuario { get; set; }
+
+        [DataMember]
+        public DateTime? t_ActualizaFecha { get; set; }
+    }
+}
