@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using OBSANIA.Common.DataModel.MSSQLWIN;
 using System.Transactions;
 using System.Data.Entity;
 using OBSANIA.Common.BE;

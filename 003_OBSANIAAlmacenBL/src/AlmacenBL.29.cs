@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using OBSANIA.Common.BL;
 using OBSANIA.Common.BE;
-using OBSANIA.Common.DataModel.MSSQLWIN;
 using System.Data.Linq.SqlClient;
 using OBSANIA.CommonWIN.BL;
 using OBSANIA.Common.Resource;

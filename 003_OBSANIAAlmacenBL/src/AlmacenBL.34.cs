@@ -284,7 +284,7 @@ namespace OBSANIA.Almacen.BL
                 {
                     // A new inventory query runs for every row, so the cost grows with the number
                     // of rows.
-                    ProductoinventarioBL oProductoinventarioBL = new ProductoinventarioBL();
+                    ProductoInventarioBL oProductoinventarioBL = new ProductoInventarioBL();
                     List<productoinventarioDto> oProductoinventarioDtoLista = new List<productoinventarioDto>();
                     // The date argument is null here, so stock is read without an end date.
                     oProductoinventarioDtoLista = oProductoinventarioBL.ConsultarRango(item.CodProducto, null, oAlmacenes, Establecimiento, EstadoProducto, TipoMovimiento, marca, Modelo, EsActivoFijo, EsServicio, PeriodoCargaInicial, Pedido, pstrCodigoProducto);
@@ -300,7 +300,7 @@ namespace OBSANIA.Almacen.BL
             {
                 // Otherwise each row gets stock as of FechaFin, minus the row's own movement, plus
                 // product detail fields.
-                ProductoinventarioBL oProductoinventarioBL = new ProductoinventarioBL();
+                ProductoInventarioBL oProductoinventarioBL = new ProductoInventarioBL();
 
                 foreach (var item in ListaKardexFinal)
                 {

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using OBSANIA.Common.BL;
 using OBSANIA.Common.Resource;
+using OBSANIA.Common.BE;
 using System;
 
 namespace OBSANIA.Almacen.BL

@@ -12,6 +12,7 @@ using Dapper;
 using Devart.Data.PostgreSql;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.DataModel;
+using OBSANIA.Common.BL;
 using OBSANIA.Common.Resource;
 
 #endregion NAMESPACES

@@ -164,7 +164,7 @@ namespace OBSANIA.Common.BE
         public decimal? StockActual { get; set; }
         public decimal StockActualUM { get; set; }
         public decimal? StockActual_1 { get; set; }
-        public decimal StockMinimo { get; set; }
+        public decimal? StockMinimo { get; set; }
 
         public decimal? Ingreso_Cantidad { get; set; }
         public decimal? Ingreso_Precio { get; set; }

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using OBSANIA.Common.DataModel;
+
+namespace OBSANIA.Almacen.BL
+{
+    // The kardex pieces reach the company model (OBSANIAEntitiesModelWin) under these names as
+    // well: each is that model, created the same way.
+    public class OBSANIA_WIN_Context : OBSANIAEntitiesModelWin
+    {
+    }
+
+    public class OBSANIADataContext : OBSANIAEntitiesModelWin
+    {
+    }
+
+    public class OBSANIAAlmacenEntities : OBSANIAEntitiesModelWin
+    {
+    }
+
+    /// <summary>
+    /// Warehouse data access: Db is the company model, opened on first use.
+    /// </summary>
+    public class AlmacenCE
+    {
+        private OBSANIAEntitiesModelWin _db;
+
+        public OBSANIAEntitiesModelWin Db
+        {
+            get { return _db ?? (_db = new OBSANIAEntitiesModelWin()); }
+        }
+    }
+
+    /// <summary>
+    /// Movement lines of the company model between two dates, optionally of one product model
+    /// and brand (null or empty takes all).
+    /// </summary>
+    public class AlmacenMSSQLRepository
+    {
+        public List<movimientodetalle> ObtenerLista(DateTime FechaInicio, DateTime FechaFin, string Modelo, string marca)
+        {
+            var context = new OBSANIAEntitiesModelWin();
+            return context.movimientodetalle
+                .Where(d => d.i_Eliminado == 0 && d.movimiento.i_Eliminado == 0
+                            && d.movimiento.t_Fecha >= FechaInicio && d.movimiento.t_Fecha <= FechaFin
+                            && (Modelo == null || Modelo == "" || d.productodetalle.producto.v_Modelo == Modelo)
+                            && (marca == null || marca == "" || d.productodetalle.producto.v_IdMarca == marca))
+                .ToList();
+        }
+    }
+
+    public partial class AlmacenBL
+    {
+        private OBSANIAEntitiesModelWin _context;
+
+        /// <summary>
+        /// The company model the kardex-by-customer piece queries, opened on first use.
+        /// </summary>
+        private OBSANIAEntitiesModelWin context
+        {
+            get { return _context ?? (_context = new OBSANIAEntitiesModelWin()); }
+        }
+
+        private readonly AlmacenCE almacenCE = new AlmacenCE();
+    }
+}
