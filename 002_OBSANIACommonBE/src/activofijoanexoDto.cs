@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class activofijoanexoDto
     {
         [DataMember]
-        public int? i_IdActivoFijoAnexo { get; set; }
+        public int i_IdActivoFijoAnexo { get; set; }
 
         [DataMember]
         public string v_IdActivoFijo { get; set; }

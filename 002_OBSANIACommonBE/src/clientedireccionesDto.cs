@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class clientedireccionesDto
     {
         [DataMember]
-        public int? i_IdDireccionCliente { get; set; }
+        public int i_IdDireccionCliente { get; set; }
 
         [DataMember]
         public string v_Direccion { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class clientemoduloDto
     {
         [DataMember]
-        public int? i_IdClienteModulo { get; set; }
+        public int i_IdClienteModulo { get; set; }
 
         [DataMember]
         public int? i_IdModulo { get; set; }

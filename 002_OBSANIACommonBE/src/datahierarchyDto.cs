@@ -8,10 +8,10 @@ namespace OBSANIA.Common.BE
     public class datahierarchyDto
     {
         [DataMember]
-        public int? i_GroupId { get; set; }
+        public int i_GroupId { get; set; }
 
         [DataMember]
-        public int? i_ItemId { get; set; }
+        public int i_ItemId { get; set; }
 
         [DataMember]
         public string v_Value1 { get; set; }

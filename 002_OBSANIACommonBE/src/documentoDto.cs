@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class documentoDto
     {
         [DataMember]
-        public int? i_CodigoDocumento { get; set; }
+        public int i_CodigoDocumento { get; set; }
 
         [DataMember]
         public int? i_Eliminado { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class documentopercepcionhomologacionDto
     {
         [DataMember]
-        public int? i_Idhomologacion { get; set; }
+        public int i_Idhomologacion { get; set; }
 
         [DataMember]
         public int? i_IdDocumentoPercepcion { get; set; }

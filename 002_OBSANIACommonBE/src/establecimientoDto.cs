@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class establecimientoDto
     {
         [DataMember]
-        public int? i_IdEstablecimiento { get; set; }
+        public int i_IdEstablecimiento { get; set; }
 
         [DataMember]
         public string v_Nombre { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class establecimientodetalleDto
     {
         [DataMember]
-        public int? i_IdEstablecimientoDetalle { get; set; }
+        public int i_IdEstablecimientoDetalle { get; set; }
 
         [DataMember]
         public int? i_IdEstablecimiento { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class nodeempresaDto
     {
         [DataMember]
-        public int? i_IdNodeDetalle { get; set; }
+        public int i_IdNodeDetalle { get; set; }
 
         [DataMember]
         public int? i_NodeId { get; set; }

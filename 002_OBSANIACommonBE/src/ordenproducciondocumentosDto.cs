@@ -17,7 +17,7 @@ namespace OBSANIA.Common.BE
         public int? i_IdOrdenProduccion { get; set; }
 
         [DataMember]
-        public int? i_IdOrdenProduccionDocumentos { get; set; }
+        public int i_IdOrdenProduccionDocumentos { get; set; }
 
         [DataMember]
         public int? i_IdTipoDocumento { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class organizationDto
     {
         [DataMember]
-        public int? i_OrganizationId { get; set; }
+        public int i_OrganizationId { get; set; }
 
         [DataMember]
         public string v_IdentificationNumber { get; set; }

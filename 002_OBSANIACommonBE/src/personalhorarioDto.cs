@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class personalhorarioDto
     {
         [DataMember]
-        public int? i_IdPersonalHorario { get; set; }
+        public int i_IdPersonalHorario { get; set; }
 
         [DataMember]
         public string v_CodigoHorario { get; set; }

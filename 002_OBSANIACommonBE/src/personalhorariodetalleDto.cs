@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class personalhorariodetalleDto
     {
         [DataMember]
-        public int? i_IdPersonalHorarioDetalle { get; set; }
+        public int i_IdPersonalHorarioDetalle { get; set; }
 
         [DataMember]
         public int? i_IdPersonalHorario { get; set; }

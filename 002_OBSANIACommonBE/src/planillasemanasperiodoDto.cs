@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class planillasemanasperiodoDto
     {
         [DataMember]
-        public int? i_IdSemana { get; set; }
+        public int i_IdSemana { get; set; }
 
         [DataMember]
         public int? i_NroSemana { get; set; }

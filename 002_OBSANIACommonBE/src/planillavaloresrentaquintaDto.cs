@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class planillavaloresrentaquintaDto
     {
         [DataMember]
-        public int? i_Id { get; set; }
+        public int i_Id { get; set; }
 
         [DataMember]
         public string v_Periodo { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class prestamosDto
     {
         [DataMember]
-        public int? i_IdPrestamos { get; set; }
+        public int i_IdPrestamos { get; set; }
 
         [DataMember]
         public string v_IdPersona { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class productomoduloDto
     {
         [DataMember]
-        public int? i_IdProductoModulo { get; set; }
+        public int i_IdProductoModulo { get; set; }
 
         [DataMember]
         public int? i_IdModulo { get; set; }

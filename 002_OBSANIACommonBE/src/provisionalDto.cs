@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class provisionalDto
     {
         [DataMember]
-        public int? i_IdProvisional { get; set; }
+        public int i_IdProvisional { get; set; }
 
         [DataMember]
         public string v_Periodo { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class registroasistenciaabmtxDto
     {
         [DataMember]
-        public int? i_IdAsistencia { get; set; }
+        public int i_IdAsistencia { get; set; }
 
         [DataMember]
         public DateTime? t_Ingreso { get; set; }

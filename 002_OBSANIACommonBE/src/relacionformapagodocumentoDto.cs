@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class relacionformapagodocumentoDto
     {
         [DataMember]
-        public int? i_IdRelacion { get; set; }
+        public int i_IdRelacion { get; set; }
 
         [DataMember]
         public int? i_IdFormaPago { get; set; }

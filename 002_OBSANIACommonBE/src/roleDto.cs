@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class roleDto
     {
         [DataMember]
-        public int? i_RoleId { get; set; }
+        public int i_RoleId { get; set; }
 
         [DataMember]
         public string v_Name { get; set; }

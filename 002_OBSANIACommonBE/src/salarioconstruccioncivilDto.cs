@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class salarioconstruccioncivilDto
     {
         [DataMember]
-        public int? i_IdSalarioConstruccionCivil { get; set; }
+        public int i_IdSalarioConstruccionCivil { get; set; }
 
         [DataMember]
         public int? i_IdTipoTrabajador { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class salarioconstruccioncivildetalleDto
     {
         [DataMember]
-        public int? i_IdSalarioConstruccionCivilDetalle { get; set; }
+        public int i_IdSalarioConstruccionCivilDetalle { get; set; }
 
         [DataMember]
         public int? i_IdSalarioConstruccionCivil { get; set; }

@@ -23,7 +23,7 @@ namespace OBSANIA.Common.BE
         public int? i_Eliminado { get; set; }
 
         [DataMember]
-        public int? i_IdServicioRepuesto { get; set; }
+        public int i_IdServicioRepuesto { get; set; }
 
         [DataMember]
         public int? i_UsuarioElimina { get; set; }

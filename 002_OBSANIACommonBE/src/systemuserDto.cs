@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class systemuserDto
     {
         [DataMember]
-        public int? i_SystemUserId { get; set; }
+        public int i_SystemUserId { get; set; }
 
         [DataMember]
         public int? i_PersonId { get; set; }

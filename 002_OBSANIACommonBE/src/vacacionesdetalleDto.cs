@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class vacacionesdetalleDto
     {
         [DataMember]
-        public int? i_IdVacacionesDetalle { get; set; }
+        public int i_IdVacacionesDetalle { get; set; }
 
         [DataMember]
         public int? i_IdVacaciones { get; set; }

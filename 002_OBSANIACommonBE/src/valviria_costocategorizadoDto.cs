@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class valviria_costocategorizadoDto
     {
         [DataMember]
-        public int? i_IdCostoCategorizado { get; set; }
+        public int i_IdCostoCategorizado { get; set; }
 
         [DataMember]
         public string v_IdIngresoReferencia { get; set; }

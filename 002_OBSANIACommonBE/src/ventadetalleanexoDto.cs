@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class ventadetalleanexoDto
     {
         [DataMember]
-        public int? i_IdVentaDetalleAnexo { get; set; }
+        public int i_IdVentaDetalleAnexo { get; set; }
 
         [DataMember]
         public string v_Anexo { get; set; }

@@ -14,7 +14,7 @@ namespace OBSANIA.Common.BE
         public int? i_Eliminado { get; set; }
 
         [DataMember]
-        public int? i_IdVentadetallePropiedadAdicional { get; set; }
+        public int i_IdVentadetallePropiedadAdicional { get; set; }
 
         [DataMember]
         public int? i_InsertaIdUsuario { get; set; }

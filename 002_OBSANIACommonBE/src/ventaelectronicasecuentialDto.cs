@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class ventaelectronicasecuentialDto
     {
         [DataMember]
-        public int? i_Id { get; set; }
+        public int i_Id { get; set; }
 
         [DataMember]
         public int? i_IdTipoOperacion { get; set; }

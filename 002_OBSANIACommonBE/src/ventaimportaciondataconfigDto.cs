@@ -14,7 +14,7 @@ namespace OBSANIA.Common.BE
         public int? i_EsMigracionVentaContable { get; set; }
 
         [DataMember]
-        public int? i_Id { get; set; }
+        public int i_Id { get; set; }
 
         [DataMember]
         public int? i_IdDocumentoAmericanExpress { get; set; }

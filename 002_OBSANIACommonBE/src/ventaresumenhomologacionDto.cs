@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class ventaresumenhomologacionDto
     {
         [DataMember]
-        public int? i_Idventaresumen { get; set; }
+        public int i_Idventaresumen { get; set; }
 
         [DataMember]
         public string v_Ticket { get; set; }

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.BE
     public class zonasasignadasDto
     {
         [DataMember]
-        public int? i_IdZonaAsignada { get; set; }
+        public int i_IdZonaAsignada { get; set; }
 
         [DataMember]
         public int? i_IdZona { get; set; }

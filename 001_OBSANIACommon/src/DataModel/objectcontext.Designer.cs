@@ -706,6 +706,7 @@ namespace OBSANIA.Common.DataModel
     
     }
     
+#if false // dbconfig is built from 005 OBSANIA.Common.DataModel.Classes.cs
     /// <summary>
     /// No Metadoc Comments for EntityType dbconfig
     /// </summary>
@@ -844,6 +845,7 @@ namespace OBSANIA.Common.DataModel
     
     }
     
+#endif
     /// <summary>
     /// No Metadoc Comments for EntityType licenses
     /// </summary>

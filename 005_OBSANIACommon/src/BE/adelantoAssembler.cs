@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using OBSANIA.Common.BE.Core;
 using OBSANIA.Common.DataModel;
 
 namespace OBSANIA.Common.BE

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using OBSANIA.Common.DataModel;
-using OBSANIA.Common.Resource;
-using OBSANIA.Common.Util;
 
 namespace OBSANIA.Common.BE 
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using OBSANIA.Common.DataModel;
-using OBSANIA.Common.Resource;
-using OBSANIA.Common.Util;
 
 namespace OBSANIA.Common.BE 
 {
@@ -103,9 +101,9 @@ namespace OBSANIA.Common.BE
             return dtos == null ? null : dtos.Select(e => e.ToEntity()).ToList();
         }
 
-        public static List<cajachicadetalleDto> ToDTOs(this IEnumerable<cajachicadetalle> entities)
+        public static List<embarquedetalleDto> ToDTOs(this IEnumerable<embarquedetalle> entities)
         {
-            return entities == null ? null : entities.Select(e => cajachicadetalleAssembler.ToDTO(e)).ToList();
+            return entities == null ? null : entities.Select(e => embarquedetalleAssembler.ToDTO(e)).ToList();
         }
 
         #endregion

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using OBSANIA.Common.DataModel;
-using OBSANIA.Common.DataModel.Repository;
 using OBSANIA.Common.BE;
 namespace OBSANIA.Common.BE
 {

@@ -8,6 +8,7 @@ namespace OBSANIA.Common.DataModel
 {
     #region Entidades
 
+#if false // nodewarehouse is built from 001 nodewarehouse.Designer.cs
     /// <summary>
     /// No Metadoc
     /// </summary>
@@ -254,6 +255,7 @@ namespace OBSANIA.Common.DataModel
         #endregion
 
     }
+#endif
 
     /// <summary>
     /// No Metadoc

@@ -14,7 +14,7 @@ namespace OBSANIA.Common.DataModel {
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [EdmEntityTypeAttribute(NamespaceName="OBSANIA.Common.DataModel", Name="productodetalle")]
-    public class productodetalle : EntityObject {
+    public partial class productodetalle : EntityObject {
         /// <summary>
         /// Create a new productodetalle object.
         /// </summary>
