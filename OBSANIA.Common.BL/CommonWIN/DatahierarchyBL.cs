@@ -31,7 +31,7 @@ namespace OBSANIA.CommonWIN.BL
                                                 "where \"i_GroupId\" = @GroupId and coalesce(\"i_IsDeleted\", 0) = 0 order by \"i_ItemId\"",
                         new { GroupId = pintGroupId }).ToList();
                     pobjOperationResult.Success = 1;
-                    return items.Select(p => new GridKeyValueDTO { Id = p.i_ItemId.ToString(), Value1 = p.v_Value1, Value2 = p.v_Value2 }).ToList();
+                    return items.Select(p => new GridKeyValueDTO { Id = p.i_ItemId.ToString(), Value2 = p.v_Value2 }).ToList();
                 }
             }
             catch (Exception ex)
