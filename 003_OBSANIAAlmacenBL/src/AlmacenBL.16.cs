@@ -375,7 +375,7 @@ namespace OBSANIA.Almacen.BL
                     return dbContext.almacen
                         .Where(o => o.v_Siglas != null && o.i_Eliminado == 0)
                         .OrderBy(o => o.v_Siglas)
-                        .ToList().ConvertAll(o => new KeyValueDTO { Value = o.v_Siglas, Text = o.v_Siglas })
+                        .ToList().ConvertAll(o => new KeyValueDTO { Id = o.v_Siglas, Value1 = o.v_Siglas })
                         .Distinct(new EqualityKeyValue())
                         .ToList();
                 }

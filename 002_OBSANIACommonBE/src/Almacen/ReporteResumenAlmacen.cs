@@ -15,15 +15,15 @@ namespace OBSANIA.Common.BE
         public string unidadMedida { get; set; }
         public string v_almacen { get; set; }
         public string pedido { get; set; }
-        public int IdAlmacen { get; set; }
+        public int? IdAlmacen { get; set; }
         public int tipoMovimiento { get; set; }
         public int Devolucion { get; set; }
         public int pIntMoneda { get; set; }
         public DateTime Fecha { get; set; }
         public decimal? tipoCambio { get; set; }
         public decimal cantidad { get; set; }
-        public decimal precio { get; set; }
-        public decimal valor { get; set; }
+        public decimal? precio { get; set; }
+        public decimal? valor { get; set; }
         public decimal cantidadAnterior { get; set; }
         public decimal precioAnterior { get; set; }
         public decimal valorAnterior { get; set; }
