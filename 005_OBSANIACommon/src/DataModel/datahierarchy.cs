@@ -400,5 +400,53 @@ namespace OBSANIA.Common.DataModel
         }
         partial void v_Value4Changing(string value);
         partial void v_Value4Changed();
+
+        private string _v_Name;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_Name
+        {
+            get
+            {
+                return _v_Name;
+            }
+            set
+            {
+                if (_v_Name != value)
+                {
+                    v_NameChanging(value);
+                    ReportPropertyChanging("v_Name");
+                    _v_Name = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_Name");
+                    v_NameChanged();
+                }
+            }
+        }
+        partial void v_NameChanging(string value);
+        partial void v_NameChanged();
+
+        private Nullable<int> _i_Value1;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_Value1
+        {
+            get
+            {
+                return _i_Value1;
+            }
+            set
+            {
+                if (_i_Value1 != value)
+                {
+                    i_Value1Changing(value);
+                    ReportPropertyChanging("i_Value1");
+                    _i_Value1 = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_Value1");
+                    i_Value1Changed();
+                }
+            }
+        }
+        partial void i_Value1Changing(Nullable<int> value);
+        partial void i_Value1Changed();
     }
 }

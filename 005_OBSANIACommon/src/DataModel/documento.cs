@@ -1024,5 +1024,77 @@ namespace OBSANIA.Common.DataModel
         }
         partial void v_provimp_3iChanging(string value);
         partial void v_provimp_3iChanged();
+
+        private string _v_IdDocumento;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdDocumento
+        {
+            get
+            {
+                return _v_IdDocumento;
+            }
+            set
+            {
+                if (_v_IdDocumento != value)
+                {
+                    v_IdDocumentoChanging(value);
+                    ReportPropertyChanging("v_IdDocumento");
+                    _v_IdDocumento = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_IdDocumento");
+                    v_IdDocumentoChanged();
+                }
+            }
+        }
+        partial void v_IdDocumentoChanging(string value);
+        partial void v_IdDocumentoChanged();
+
+        private string _nuserie;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string nuserie
+        {
+            get
+            {
+                return _nuserie;
+            }
+            set
+            {
+                if (_nuserie != value)
+                {
+                    nuserieChanging(value);
+                    ReportPropertyChanging("nuserie");
+                    _nuserie = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("nuserie");
+                    nuserieChanged();
+                }
+            }
+        }
+        partial void nuserieChanging(string value);
+        partial void nuserieChanged();
+
+        private string _v_IdTipoDocumento;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdTipoDocumento
+        {
+            get
+            {
+                return _v_IdTipoDocumento;
+            }
+            set
+            {
+                if (_v_IdTipoDocumento != value)
+                {
+                    v_IdTipoDocumentoChanging(value);
+                    ReportPropertyChanging("v_IdTipoDocumento");
+                    _v_IdTipoDocumento = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_IdTipoDocumento");
+                    v_IdTipoDocumentoChanged();
+                }
+            }
+        }
+        partial void v_IdTipoDocumentoChanging(string value);
+        partial void v_IdTipoDocumentoChanged();
     }
 }

@@ -12,34 +12,34 @@ namespace OBSANIA.Common.DataModel
         /// <summary>
         /// Factory that sets only the key.
         /// </summary>
-        public static establecimiento Createestablecimiento(int i_IdEstablecimiento)
+        public static establecimiento Createestablecimiento(string v_IdEstablecimiento)
         {
-            return new establecimiento { i_IdEstablecimiento = i_IdEstablecimiento };
+            return new establecimiento { v_IdEstablecimiento = v_IdEstablecimiento };
         }
 
-        private int _i_IdEstablecimiento;
+        private string _v_IdEstablecimiento;
         [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         [DataMember()]
-        public int i_IdEstablecimiento
+        public string v_IdEstablecimiento
         {
             get
             {
-                return _i_IdEstablecimiento;
+                return _v_IdEstablecimiento;
             }
             set
             {
-                if (_i_IdEstablecimiento != value)
+                if (_v_IdEstablecimiento != value)
                 {
-                    i_IdEstablecimientoChanging(value);
-                    ReportPropertyChanging("i_IdEstablecimiento");
-                    _i_IdEstablecimiento = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("i_IdEstablecimiento");
-                    i_IdEstablecimientoChanged();
+                    v_IdEstablecimientoChanging(value);
+                    ReportPropertyChanging("v_IdEstablecimiento");
+                    _v_IdEstablecimiento = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("v_IdEstablecimiento");
+                    v_IdEstablecimientoChanged();
                 }
             }
         }
-        partial void i_IdEstablecimientoChanging(int value);
-        partial void i_IdEstablecimientoChanged();
+        partial void v_IdEstablecimientoChanging(string value);
+        partial void v_IdEstablecimientoChanged();
 
         private Nullable<int> _i_ActualizaIdUsuario;
         [EdmScalarProperty()]
@@ -112,6 +112,30 @@ namespace OBSANIA.Common.DataModel
         }
         partial void i_IdCentroCostoChanging(Nullable<int> value);
         partial void i_IdCentroCostoChanged();
+
+        private int _i_IdEstablecimiento;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public int i_IdEstablecimiento
+        {
+            get
+            {
+                return _i_IdEstablecimiento;
+            }
+            set
+            {
+                if (_i_IdEstablecimiento != value)
+                {
+                    i_IdEstablecimientoChanging(value);
+                    ReportPropertyChanging("i_IdEstablecimiento");
+                    _i_IdEstablecimiento = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_IdEstablecimiento");
+                    i_IdEstablecimientoChanged();
+                }
+            }
+        }
+        partial void i_IdEstablecimientoChanging(int value);
+        partial void i_IdEstablecimientoChanged();
 
         private Nullable<int> _i_InsertaIdUsuario;
         [EdmScalarProperty()]
@@ -400,5 +424,29 @@ namespace OBSANIA.Common.DataModel
         }
         partial void v_UrbanizacionChanging(string value);
         partial void v_UrbanizacionChanged();
+
+        private string _v_Id;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_Id
+        {
+            get
+            {
+                return _v_Id;
+            }
+            set
+            {
+                if (_v_Id != value)
+                {
+                    v_IdChanging(value);
+                    ReportPropertyChanging("v_Id");
+                    _v_Id = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_Id");
+                    v_IdChanged();
+                }
+            }
+        }
+        partial void v_IdChanging(string value);
+        partial void v_IdChanged();
     }
 }

@@ -13,7 +13,7 @@ namespace OBSANIA.Common.DataModel
     [Serializable()]
     [DataContract(IsReference = true)]
     [EdmEntityTypeAttribute(NamespaceName="OBSANIA.Common.DataModel", Name="establecimientoalmacen")]
-    public class establecimientoalmacen : EntityObject
+    public partial class establecimientoalmacen : EntityObject
     {
         #region Factory Method
     

@@ -1,6 +1,7 @@
 using System;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace OBSANIA.Common.DataModel
 {
@@ -1528,5 +1529,397 @@ namespace OBSANIA.Common.DataModel
         }
         partial void t90_fechamovimientoChanging(string value);
         partial void t90_fechamovimientoChanged();
+
+        private Nullable<int> _i_Anio;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_Anio
+        {
+            get
+            {
+                return _i_Anio;
+            }
+            set
+            {
+                if (_i_Anio != value)
+                {
+                    i_AnioChanging(value);
+                    ReportPropertyChanging("i_Anio");
+                    _i_Anio = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_Anio");
+                    i_AnioChanged();
+                }
+            }
+        }
+        partial void i_AnioChanging(Nullable<int> value);
+        partial void i_AnioChanged();
+
+        private Nullable<int> _i_Bonificacion;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_Bonificacion
+        {
+            get
+            {
+                return _i_Bonificacion;
+            }
+            set
+            {
+                if (_i_Bonificacion != value)
+                {
+                    i_BonificacionChanging(value);
+                    ReportPropertyChanging("i_Bonificacion");
+                    _i_Bonificacion = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_Bonificacion");
+                    i_BonificacionChanged();
+                }
+            }
+        }
+        partial void i_BonificacionChanging(Nullable<int> value);
+        partial void i_BonificacionChanged();
+
+        private Nullable<int> _i_CentroCosto;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_CentroCosto
+        {
+            get
+            {
+                return _i_CentroCosto;
+            }
+            set
+            {
+                if (_i_CentroCosto != value)
+                {
+                    i_CentroCostoChanging(value);
+                    ReportPropertyChanging("i_CentroCosto");
+                    _i_CentroCosto = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_CentroCosto");
+                    i_CentroCostoChanged();
+                }
+            }
+        }
+        partial void i_CentroCostoChanging(Nullable<int> value);
+        partial void i_CentroCostoChanged();
+
+        private Nullable<int> _i_Descuento;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_Descuento
+        {
+            get
+            {
+                return _i_Descuento;
+            }
+            set
+            {
+                if (_i_Descuento != value)
+                {
+                    i_DescuentoChanging(value);
+                    ReportPropertyChanging("i_Descuento");
+                    _i_Descuento = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_Descuento");
+                    i_DescuentoChanged();
+                }
+            }
+        }
+        partial void i_DescuentoChanging(Nullable<int> value);
+        partial void i_DescuentoChanged();
+
+        private Nullable<int> _i_EsAfecto;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_EsAfecto
+        {
+            get
+            {
+                return _i_EsAfecto;
+            }
+            set
+            {
+                if (_i_EsAfecto != value)
+                {
+                    i_EsAfectoChanging(value);
+                    ReportPropertyChanging("i_EsAfecto");
+                    _i_EsAfecto = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_EsAfecto");
+                    i_EsAfectoChanged();
+                }
+            }
+        }
+        partial void i_EsAfectoChanging(Nullable<int> value);
+        partial void i_EsAfectoChanged();
+
+        private Nullable<int> _i_EsCombo;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_EsCombo
+        {
+            get
+            {
+                return _i_EsCombo;
+            }
+            set
+            {
+                if (_i_EsCombo != value)
+                {
+                    i_EsComboChanging(value);
+                    ReportPropertyChanging("i_EsCombo");
+                    _i_EsCombo = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_EsCombo");
+                    i_EsComboChanged();
+                }
+            }
+        }
+        partial void i_EsComboChanging(Nullable<int> value);
+        partial void i_EsComboChanged();
+
+        private Nullable<int> _i_Estado;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_Estado
+        {
+            get
+            {
+                return _i_Estado;
+            }
+            set
+            {
+                if (_i_Estado != value)
+                {
+                    i_EstadoChanging(value);
+                    ReportPropertyChanging("i_Estado");
+                    _i_Estado = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_Estado");
+                    i_EstadoChanged();
+                }
+            }
+        }
+        partial void i_EstadoChanging(Nullable<int> value);
+        partial void i_EstadoChanged();
+
+        private Nullable<int> _i_IdEmpresa;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_IdEmpresa
+        {
+            get
+            {
+                return _i_IdEmpresa;
+            }
+            set
+            {
+                if (_i_IdEmpresa != value)
+                {
+                    i_IdEmpresaChanging(value);
+                    ReportPropertyChanging("i_IdEmpresa");
+                    _i_IdEmpresa = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_IdEmpresa");
+                    i_IdEmpresaChanged();
+                }
+            }
+        }
+        partial void i_IdEmpresaChanging(Nullable<int> value);
+        partial void i_IdEmpresaChanged();
+
+        private Nullable<int> _i_IdSucursal;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_IdSucursal
+        {
+            get
+            {
+                return _i_IdSucursal;
+            }
+            set
+            {
+                if (_i_IdSucursal != value)
+                {
+                    i_IdSucursalChanging(value);
+                    ReportPropertyChanging("i_IdSucursal");
+                    _i_IdSucursal = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_IdSucursal");
+                    i_IdSucursalChanged();
+                }
+            }
+        }
+        partial void i_IdSucursalChanging(Nullable<int> value);
+        partial void i_IdSucursalChanged();
+
+        private string _v_IdProveedor;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdProveedor
+        {
+            get
+            {
+                return _v_IdProveedor;
+            }
+            set
+            {
+                if (_v_IdProveedor != value)
+                {
+                    v_IdProveedorChanging(value);
+                    ReportPropertyChanging("v_IdProveedor");
+                    _v_IdProveedor = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_IdProveedor");
+                    v_IdProveedorChanged();
+                }
+            }
+        }
+        partial void v_IdProveedorChanging(string value);
+        partial void v_IdProveedorChanged();
+
+        private string _v_CodigoMovimientoReferencia;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_CodigoMovimientoReferencia
+        {
+            get
+            {
+                return _v_CodigoMovimientoReferencia;
+            }
+            set
+            {
+                if (_v_CodigoMovimientoReferencia != value)
+                {
+                    v_CodigoMovimientoReferenciaChanging(value);
+                    ReportPropertyChanging("v_CodigoMovimientoReferencia");
+                    _v_CodigoMovimientoReferencia = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_CodigoMovimientoReferencia");
+                    v_CodigoMovimientoReferenciaChanged();
+                }
+            }
+        }
+        partial void v_CodigoMovimientoReferenciaChanging(string value);
+        partial void v_CodigoMovimientoReferenciaChanged();
+
+        private string _v_Serie;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_Serie
+        {
+            get
+            {
+                return _v_Serie;
+            }
+            set
+            {
+                if (_v_Serie != value)
+                {
+                    v_SerieChanging(value);
+                    ReportPropertyChanging("v_Serie");
+                    _v_Serie = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_Serie");
+                    v_SerieChanged();
+                }
+            }
+        }
+        partial void v_SerieChanging(string value);
+        partial void v_SerieChanged();
+
+        private string _v_Numero;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_Numero
+        {
+            get
+            {
+                return _v_Numero;
+            }
+            set
+            {
+                if (_v_Numero != value)
+                {
+                    v_NumeroChanging(value);
+                    ReportPropertyChanging("v_Numero");
+                    _v_Numero = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_Numero");
+                    v_NumeroChanged();
+                }
+            }
+        }
+        partial void v_NumeroChanging(string value);
+        partial void v_NumeroChanged();
+
+        private Nullable<int> _i_IdAlmacen;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_IdAlmacen
+        {
+            get
+            {
+                return _i_IdAlmacen;
+            }
+            set
+            {
+                if (_i_IdAlmacen != value)
+                {
+                    i_IdAlmacenChanging(value);
+                    ReportPropertyChanging("i_IdAlmacen");
+                    _i_IdAlmacen = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_IdAlmacen");
+                    i_IdAlmacenChanged();
+                }
+            }
+        }
+        partial void i_IdAlmacenChanging(Nullable<int> value);
+        partial void i_IdAlmacenChanged();
+
+        private Nullable<int> _i_TipoMovimiento;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_TipoMovimiento
+        {
+            get
+            {
+                return _i_TipoMovimiento;
+            }
+            set
+            {
+                if (_i_TipoMovimiento != value)
+                {
+                    i_TipoMovimientoChanging(value);
+                    ReportPropertyChanging("i_TipoMovimiento");
+                    _i_TipoMovimiento = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_TipoMovimiento");
+                    i_TipoMovimientoChanged();
+                }
+            }
+        }
+        partial void i_TipoMovimientoChanging(Nullable<int> value);
+        partial void i_TipoMovimientoChanged();
+
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("OBSANIA.Common.DataModel", "FK_movimiento_documento", "documento")]
+        public documento documento
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documento>("OBSANIA.Common.DataModel.FK_movimiento_documento", "documento").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documento>("OBSANIA.Common.DataModel.FK_movimiento_documento", "documento").Value = value;
+            }
+        }
+
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("OBSANIA.Common.DataModel", "FK_movimiento_cliente", "cliente")]
+        public cliente cliente
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_movimiento_cliente", "cliente").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_movimiento_cliente", "cliente").Value = value;
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace OBSANIA.Common.DataModel
 {
@@ -1840,5 +1841,229 @@ namespace OBSANIA.Common.DataModel
         }
         partial void t90_operacionChanging(string value);
         partial void t90_operacionChanged();
+
+        private string _v_IdProducto;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdProducto
+        {
+            get
+            {
+                return _v_IdProducto;
+            }
+            set
+            {
+                if (_v_IdProducto != value)
+                {
+                    v_IdProductoChanging(value);
+                    ReportPropertyChanging("v_IdProducto");
+                    _v_IdProducto = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_IdProducto");
+                    v_IdProductoChanged();
+                }
+            }
+        }
+        partial void v_IdProductoChanging(string value);
+        partial void v_IdProductoChanged();
+
+        private Nullable<int> _i_EsServicio;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_EsServicio
+        {
+            get
+            {
+                return _i_EsServicio;
+            }
+            set
+            {
+                if (_i_EsServicio != value)
+                {
+                    i_EsServicioChanging(value);
+                    ReportPropertyChanging("i_EsServicio");
+                    _i_EsServicio = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_EsServicio");
+                    i_EsServicioChanged();
+                }
+            }
+        }
+        partial void i_EsServicioChanging(Nullable<int> value);
+        partial void i_EsServicioChanged();
+
+        private string _v_IdDocumento;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdDocumento
+        {
+            get
+            {
+                return _v_IdDocumento;
+            }
+            set
+            {
+                if (_v_IdDocumento != value)
+                {
+                    v_IdDocumentoChanging(value);
+                    ReportPropertyChanging("v_IdDocumento");
+                    _v_IdDocumento = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_IdDocumento");
+                    v_IdDocumentoChanged();
+                }
+            }
+        }
+        partial void v_IdDocumentoChanging(string value);
+        partial void v_IdDocumentoChanged();
+
+        private string _v_SerieDocumento;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_SerieDocumento
+        {
+            get
+            {
+                return _v_SerieDocumento;
+            }
+            set
+            {
+                if (_v_SerieDocumento != value)
+                {
+                    v_SerieDocumentoChanging(value);
+                    ReportPropertyChanging("v_SerieDocumento");
+                    _v_SerieDocumento = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_SerieDocumento");
+                    v_SerieDocumentoChanged();
+                }
+            }
+        }
+        partial void v_SerieDocumentoChanging(string value);
+        partial void v_SerieDocumentoChanged();
+
+        private Nullable<int> _i_IdTipoDocumentoDetalle;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_IdTipoDocumentoDetalle
+        {
+            get
+            {
+                return _i_IdTipoDocumentoDetalle;
+            }
+            set
+            {
+                if (_i_IdTipoDocumentoDetalle != value)
+                {
+                    i_IdTipoDocumentoDetalleChanging(value);
+                    ReportPropertyChanging("i_IdTipoDocumentoDetalle");
+                    _i_IdTipoDocumentoDetalle = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_IdTipoDocumentoDetalle");
+                    i_IdTipoDocumentoDetalleChanged();
+                }
+            }
+        }
+        partial void i_IdTipoDocumentoDetalleChanging(Nullable<int> value);
+        partial void i_IdTipoDocumentoDetalleChanged();
+
+        private string _un;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string un
+        {
+            get
+            {
+                return _un;
+            }
+            set
+            {
+                if (_un != value)
+                {
+                    unChanging(value);
+                    ReportPropertyChanging("un");
+                    _un = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("un");
+                    unChanged();
+                }
+            }
+        }
+        partial void unChanging(string value);
+        partial void unChanged();
+
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("OBSANIA.Common.DataModel", "FK_movimientodetalle_movimiento", "movimiento")]
+        public movimiento movimiento
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<movimiento>("OBSANIA.Common.DataModel.FK_movimientodetalle_movimiento", "movimiento").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<movimiento>("OBSANIA.Common.DataModel.FK_movimientodetalle_movimiento", "movimiento").Value = value;
+            }
+        }
+
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("OBSANIA.Common.DataModel", "FK_movimientodetalle_productodetalle", "productodetalle")]
+        public productodetalle productodetalle
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_movimientodetalle_productodetalle", "productodetalle").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_movimientodetalle_productodetalle", "productodetalle").Value = value;
+            }
+        }
+
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("OBSANIA.Common.DataModel", "FK_movimientodetalle_datahierarchy", "datahierarchy")]
+        public datahierarchy datahierarchy
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<datahierarchy>("OBSANIA.Common.DataModel.FK_movimientodetalle_datahierarchy", "datahierarchy").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<datahierarchy>("OBSANIA.Common.DataModel.FK_movimientodetalle_datahierarchy", "datahierarchy").Value = value;
+            }
+        }
+
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("OBSANIA.Common.DataModel", "FK_movimientodetalle_almacen", "almacen")]
+        public almacen almacen
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<almacen>("OBSANIA.Common.DataModel.FK_movimientodetalle_almacen", "almacen").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<almacen>("OBSANIA.Common.DataModel.FK_movimientodetalle_almacen", "almacen").Value = value;
+            }
+        }
+
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("OBSANIA.Common.DataModel", "FK_movimientodetalle_datahierarchy2", "datahierarchy")]
+        public datahierarchy datahierarchy2
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<datahierarchy>("OBSANIA.Common.DataModel.FK_movimientodetalle_datahierarchy2", "datahierarchy").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<datahierarchy>("OBSANIA.Common.DataModel.FK_movimientodetalle_datahierarchy2", "datahierarchy").Value = value;
+            }
+        }
     }
 }

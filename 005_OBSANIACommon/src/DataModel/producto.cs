@@ -1,6 +1,7 @@
 using System;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 
 namespace OBSANIA.Common.DataModel
 {
@@ -2920,5 +2921,45 @@ namespace OBSANIA.Common.DataModel
         }
         partial void i_AceptaExistenciaChanging(Nullable<int> value);
         partial void i_AceptaExistenciaChanged();
+
+        private string _v_IdUnidadMedida;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdUnidadMedida
+        {
+            get
+            {
+                return _v_IdUnidadMedida;
+            }
+            set
+            {
+                if (_v_IdUnidadMedida != value)
+                {
+                    v_IdUnidadMedidaChanging(value);
+                    ReportPropertyChanging("v_IdUnidadMedida");
+                    _v_IdUnidadMedida = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_IdUnidadMedida");
+                    v_IdUnidadMedidaChanged();
+                }
+            }
+        }
+        partial void v_IdUnidadMedidaChanging(string value);
+        partial void v_IdUnidadMedidaChanged();
+
+        [XmlIgnore]
+        [SoapIgnore]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("OBSANIA.Common.DataModel", "FK_producto_marca", "marca")]
+        public marca marca
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<marca>("OBSANIA.Common.DataModel.FK_producto_marca", "marca").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<marca>("OBSANIA.Common.DataModel.FK_producto_marca", "marca").Value = value;
+            }
+        }
     }
 }

@@ -6,7 +6,6 @@ namespace OBSANIA.Common.DataModel
 {
     public partial class productodetalle : EntityObject
     {
-
         private string _t75_idestablecimiento;
         [EdmScalarProperty()]
         [DataMember()]
@@ -150,5 +149,77 @@ namespace OBSANIA.Common.DataModel
         }
         partial void v_CodigoProductoChanging(string value);
         partial void v_CodigoProductoChanged();
+
+        private string _v_IdMovimientoDetalle;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdMovimientoDetalle
+        {
+            get
+            {
+                return _v_IdMovimientoDetalle;
+            }
+            set
+            {
+                if (_v_IdMovimientoDetalle != value)
+                {
+                    v_IdMovimientoDetalleChanging(value);
+                    ReportPropertyChanging("v_IdMovimientoDetalle");
+                    _v_IdMovimientoDetalle = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_IdMovimientoDetalle");
+                    v_IdMovimientoDetalleChanged();
+                }
+            }
+        }
+        partial void v_IdMovimientoDetalleChanging(string value);
+        partial void v_IdMovimientoDetalleChanged();
+
+        private string _v_IdProductoReal;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public string v_IdProductoReal
+        {
+            get
+            {
+                return _v_IdProductoReal;
+            }
+            set
+            {
+                if (_v_IdProductoReal != value)
+                {
+                    v_IdProductoRealChanging(value);
+                    ReportPropertyChanging("v_IdProductoReal");
+                    _v_IdProductoReal = StructuralObject.SetValidValue(value, true);
+                    ReportPropertyChanged("v_IdProductoReal");
+                    v_IdProductoRealChanged();
+                }
+            }
+        }
+        partial void v_IdProductoRealChanging(string value);
+        partial void v_IdProductoRealChanged();
+
+        private Nullable<int> _i_IdUnidadMedida;
+        [EdmScalarProperty()]
+        [DataMember()]
+        public Nullable<int> i_IdUnidadMedida
+        {
+            get
+            {
+                return _i_IdUnidadMedida;
+            }
+            set
+            {
+                if (_i_IdUnidadMedida != value)
+                {
+                    i_IdUnidadMedidaChanging(value);
+                    ReportPropertyChanging("i_IdUnidadMedida");
+                    _i_IdUnidadMedida = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("i_IdUnidadMedida");
+                    i_IdUnidadMedidaChanged();
+                }
+            }
+        }
+        partial void i_IdUnidadMedidaChanging(Nullable<int> value);
+        partial void i_IdUnidadMedidaChanged();
     }
 }
