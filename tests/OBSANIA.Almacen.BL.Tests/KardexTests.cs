@@ -104,5 +104,19 @@ namespace OBSANIA.Almacen.BL.Tests
             var ex = Assert.Throws<System.ServiceModel.FaultException<string>>(() => AlmacenBL.Consolidado(null));
             Assert.Contains("source", ex.Detail);
         }
+        [Fact]
+        public void OrdenarLineasPoneLosPadresPrimeroYRespetaElOrdenDeEntrada()
+        {
+            var lineas = new List<lineaDto>
+            {
+                new lineaDto { v_IdLinea = "H1", i_EsRegistroPadre = 0 },
+                new lineaDto { v_IdLinea = "P1", i_EsRegistroPadre = 1 },
+                new lineaDto { v_IdLinea = "H2", i_EsRegistroPadre = 0 },
+                new lineaDto { v_IdLinea = "P2", i_EsRegistroPadre = 1 },
+            };
+            var r = new AlmacenBL().OrdenarLineas(lineas);
+            Assert.Equal(new[] { "P1", "P2", "H1", "H2" }, r.Select(l => l.v_IdLinea));
+            Assert.Equal(new int?[] { 0, 1, 2, 3 }, lineas.Select(l => l.i_NroOrden));
+        }
     }
 }

@@ -145,5 +145,25 @@ namespace OBSANIA.Almacen.BL.Tests
                 Thread.CurrentThread.CurrentCulture = previa;
             }
         }
+        [Fact]
+        public void ElPrecioDelProductoEsElDeSuUltimoIngresoRedondeado()
+        {
+            var bl = new AlmacenBL();
+            var ingresos = new Dictionary<string, List<NotaIngresoReporteStockConsolidado>>
+            {
+                ["PD1" + "3"] = new List<NotaIngresoReporteStockConsolidado>
+                {
+                    new NotaIngresoReporteStockConsolidado { t_Fecha = new DateTime(2024, 5, 2), d_Precio = 12.345m },
+                    new NotaIngresoReporteStockConsolidado { t_Fecha = new DateTime(2024, 1, 9), d_Precio = 99m },
+                },
+                ["PD2" + "3"] = new List<NotaIngresoReporteStockConsolidado> { new NotaIngresoReporteStockConsolidado { t_Fecha = new DateTime(2024, 5, 2) } },
+                ["PD3" + "3"] = null,
+            };
+
+            Assert.Equal(12.35m, bl.EncontrarPrecioProducto(ingresos, "PD13"));
+            Assert.Equal(0m, bl.EncontrarPrecioProducto(ingresos, "PD23"));
+            Assert.Equal(0m, bl.EncontrarPrecioProducto(ingresos, "PD33"));
+            Assert.Equal(0m, bl.EncontrarPrecioProducto(ingresos, "OTRO"));
+        }
     }
 }
