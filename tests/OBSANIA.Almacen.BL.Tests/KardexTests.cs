@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using OBSANIA.Almacen.BL;
 using OBSANIA.Common.BE;
+using OBSANIA.Common.DataModel;
 using Xunit;
 
 namespace OBSANIA.Almacen.BL.Tests
@@ -117,6 +118,35 @@ namespace OBSANIA.Almacen.BL.Tests
             var r = new AlmacenBL().OrdenarLineas(lineas);
             Assert.Equal(new[] { "P1", "P2", "H1", "H2" }, r.Select(l => l.v_IdLinea));
             Assert.Equal(new int?[] { 0, 1, 2, 3 }, lineas.Select(l => l.i_NroOrden));
+        }
+        [Fact]
+        public void QuitarServiciosProyectaLasLineasYOcultaElComprobante()
+        {
+            var detalles = new[]
+            {
+                new movimientodetalle { v_IdMovimiento = "M1", v_IdProductoDetalle = "D1", d_Cantidad = 4, d_CantidadEmpaque = 48 },
+                new movimientodetalle { v_IdMovimiento = "M1", v_IdProductoDetalle = "D2", d_Cantidad = 1 },
+                new movimientodetalle { v_IdMovimiento = "SIN", v_IdProductoDetalle = "D1", d_Cantidad = 5 },
+            };
+            var productos = new[]
+            {
+                new producto { v_IdProducto = "P1", v_CodInterno = "C1", v_Descripcion = "TORNILLO", i_Eliminado = 0 },
+                new producto { v_IdProducto = "P2", v_CodInterno = "SERV", v_Descripcion = "FLETE", i_Eliminado = 0 },
+            };
+            var productoDetalles = new[]
+            {
+                new productodetalle { v_IdProductoDetalle = "D1", v_IdProducto = "P1", i_Eliminado = 0 },
+                new productodetalle { v_IdProductoDetalle = "D2", v_IdProducto = "P2", i_Eliminado = 0 },
+            };
+            var movimientos = new[] { new movimiento { v_IdMovimiento = "M1", i_IdTipoMovimiento = 2, i_EsDevolucion = 0, i_Eliminado = 0 } };
+
+            var r = AlmacenBL.QuitarServicios(detalles, productos, productoDetalles, movimientos, "SERV").ToList();
+
+            Assert.Equal(new[] { "C1", "C1" }, r.Select(k => k.CodProducto));
+            Assert.Equal(new decimal?[] { 48, 5 }, r.Select(k => k.d_Cantidad));
+            Assert.Equal(new int?[] { 2, 3 }, r.Select(k => k.i_IdTipoMovimiento));
+            Assert.Equal("TORNILLO", r[0].v_NombreProducto);
+            Assert.Equal(3, AlmacenBL.QuitarServicios(detalles, productos, productoDetalles, movimientos, "SERV", false).Count());
         }
     }
 }

@@ -165,5 +165,28 @@ namespace OBSANIA.Almacen.BL.Tests
             Assert.Equal(0m, bl.EncontrarPrecioProducto(ingresos, "PD33"));
             Assert.Equal(0m, bl.EncontrarPrecioProducto(ingresos, "OTRO"));
         }
+        [Fact]
+        public void LasNotasDeSalidaEnAmbasMonedasLlevanElSaldoEnSolesYEnDolares()
+        {
+            var bl = new AlmacenBL();
+            var op = new OperationResult();
+            decimal ultimo = 0, ultimoDolares = 0;
+            var lista = new List<ReporteListadoSalidaAlmacenAnalitico>();
+            var ingreso = bl.ProcesoValorizacionProductoAlmacenPedidoNotasSalida2017Redondeado(ref op, 1, "", "P1", "1", -1, "", 0, 3m, 1, 10m, 0, 4m,
+                ref ultimo, 0, lista, 30m, 7.5m, 10m, ref ultimoDolares);
+            lista.Add(new ReporteListadoSalidaAlmacenAnalitico
+            {
+                Saldo_Cantidad = ingreso.Saldo_Cantidad, Saldo_Precio = ingreso.Saldo_Precio, Saldo_Total = ingreso.Saldo_Total,
+                Saldo_CantidadDolares = ingreso.Saldo_CantidadDolares, Saldo_PrecioDolares = ingreso.Saldo_PrecioDolares, Saldo_TotalDolares = ingreso.Saldo_TotalDolares
+            });
+            var salida = bl.ProcesoValorizacionProductoAlmacenPedidoNotasSalida2017Redondeado(ref op, 2, "P1 1", "P1", "1", -1, "", 0, 1m, 1, 0m, 1, 4m,
+                ref ultimo, 0, lista, 0m, 0m, 0m, ref ultimoDolares);
+
+            Assert.Equal(1, op.Success);
+            Assert.Equal(new decimal?[] { 30m, 7.5m, 2.5m }, new[] { ingreso.Saldo_Total, ingreso.Saldo_TotalDolares, ingreso.Saldo_PrecioDolares });
+            Assert.Equal(new decimal?[] { 10m, 10m, 2m, 20m }, new[] { salida.Salida_Precio, salida.Salida_Total, salida.Saldo_Cantidad, salida.Saldo_Total });
+            Assert.Equal(new decimal?[] { 2.5m, 2.5m, 2m, 5m }, new[] { salida.Salida_PrecioDolares, salida.Salida_TotalDolares, salida.Saldo_CantidadDolares, salida.Saldo_TotalDolares });
+            Assert.Equal(2.5m, ultimoDolares);
+        }
     }
 }
