@@ -117,8 +117,13 @@ namespace OBSANIA.Almacen.BL
             }
         }
 
-        // Stand-ins: the kardex stock report and the analytic goods-issue listing are not in the
-        // first commit; they report that through the operation result and return no rows.
+        /// <summary>
+        /// Stock per product and warehouse: the kardex lines of the period (ObtenerKardex) in the
+        /// given warehouses, product, order and line (empty or -1 takes all), valued in order at
+        /// weighted average cost (ProcesoValorizacionProductoAlmacenPedido2017) and collapsed to the
+        /// last line of each product and warehouse with its sums (Agrupar). Each SoloStock* flag
+        /// set to 1 keeps only zero, positive, negative or at/below-minimum balances.
+        /// </summary>
         public List<KardexList> ReporteStock_(ref OperationResult pobjOperationResult, int Establecimiento, DateTime? pdtFechaInicio, DateTime? pdtFechaFin,
             string pstrFilterExpression, int pintIdMoneda, string pstrCodigoProducto, string Pedido, string Linea,
             int SoloStock0, int SoloStock, int SoloStockNegativo, int SoloStockMinimo, int ConsideraDocInternos, int FormatoCant, string Modelo,
@@ -127,9 +132,55 @@ namespace OBSANIA.Almacen.BL
             string pstrIdMarca = "-1", int pintTipoProducto = -1, bool SoloActivos = false, bool SoloServicios = false, int EstadoProducto = 1,
             bool EsActivoFijo = false, bool ProductosConLote = false)
         {
-            return NoDisponible<KardexList>(ref pobjOperationResult, "AlmacenBL.ReporteStock_()");
+            try
+            {
+                var lineas = ObtenerKardex(pdtFechaInicio.Value, pdtFechaFin.Value, pintIdMoneda, Modelo, ConsideraDocInternos, IncluirNroPedido, "", pstrIdMarca == "-1" ? "" : pstrIdMarca).Kardex
+                    .Where(k => (Almacenes == null || Almacenes.Contains(k.IdAlmacen))
+                                && (string.IsNullOrEmpty(pstrCodigoProducto) || k.CodProducto == pstrCodigoProducto)
+                                && (string.IsNullOrEmpty(Pedido) || k.NroPedido == Pedido)
+                                && (string.IsNullOrEmpty(Linea) || Linea == "-1" || k.v_IdLinea == Linea)
+                                && (TipoMovimiento == -1 || k.i_IdTipoMovimiento == TipoMovimiento))
+                    .OrderBy(k => k.v_IdProducto).ThenBy(k => k.IdAlmacen).ThenBy(k => k.t_Fecha).ThenBy(k => k.OrdenamientoNs)
+                    .ToList();
+
+                var valorizadas = new List<KardexList>();
+                decimal ultimoPrecioSaldo = 0;
+                string anterior = "";
+                for (int i = 0; i < lineas.Count; i++)
+                {
+                    var k = lineas[i];
+                    var v = ProcesoValorizacionProductoAlmacenPedido2017(ref pobjOperationResult, k.i_IdTipoMovimiento ?? 1, anterior, k.v_IdProducto, k.IdAlmacen.ToString(),
+                        pintIdMoneda, k.Origen, k.i_EsDevolucion ?? 0, k.d_Cantidad ?? 0, k.IdMoneda, k.d_Cantidad == 0 ? 0 : (k.d_Precio ?? 0) / (k.d_Cantidad ?? 1), i, k.TipoCambio,
+                        ref ultimoPrecioSaldo, 0, valorizadas, k.d_Total ?? 0);
+                    if (v == null) return null;
+                    k.Ingreso_Cantidad = v.Ingreso_Cantidad; k.Ingreso_Precio = v.Ingreso_Precio; k.Ingreso_Total = v.Ingreso_Total;
+                    k.Salida_Cantidad = v.Salida_Cantidad; k.Salida_Precio = v.Salida_Precio; k.Salida_Total = v.Salida_Total;
+                    k.Saldo_Cantidad = v.Saldo_Cantidad; k.Saldo_Precio = v.Saldo_Precio; k.Saldo_Total = v.Saldo_Total;
+                    valorizadas.Add(k);
+                    anterior = k.v_IdProducto + " " + k.IdAlmacen;
+                }
+
+                var stock = Agrupar(valorizadas).ToList();
+                if (SoloStock0 == 1) stock = stock.Where(k => k.Saldo_Cantidad == 0).ToList();
+                if (SoloStock == 1) stock = stock.Where(k => k.Saldo_Cantidad > 0).ToList();
+                if (SoloStockNegativo == 1) stock = stock.Where(k => k.Saldo_Cantidad < 0).ToList();
+                if (SoloStockMinimo == 1) stock = stock.Where(k => k.Saldo_Cantidad <= k.StockMinimo).ToList();
+                pobjOperationResult.Success = 1;
+                return stock;
+            }
+            catch (Exception ex)
+            {
+                pobjOperationResult.Success = 0;
+                pobjOperationResult.AdditionalInformation = "AlmacenBL.ReporteStock_()";
+                pobjOperationResult.ErrorMessage = ex.Message;
+                pobjOperationResult.ExceptionMessage = ex.InnerException != null ? ex.InnerException.Message : string.Empty;
+                Utils.ExceptionToLog(Globals.ClientSession.i_SystemUserId, pobjOperationResult);
+                return null;
+            }
         }
 
+        // Stand-in: the analytic goods-issue listing (accounts per line) is not in the first
+        // commit; it reports that through the operation result and returns no rows.
         public List<ReporteListadoSalidaAlmacenAnalitico> ReporteListadoSalidaAlmacenAnalitico(ref OperationResult objOperationResult, DateTime FechaInicio, DateTime FechaFin,
             string pstrFilterExpression, string pstrCodigoProducto, string pstrIdAlmacen, int pintIdMoneda, string pstrIdLinea, string pstrIdMarca,
             string pstrOrderExpression, string pstrGrupoLlave, string pstrGrupoLlave2, string pstrNombreGrupoLlave, string pstrNombreGrupoLlave2,
