@@ -123,7 +123,7 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
                 HostFixture.ClosingFileDialog("instalador\\empresa.backup", () =>
                     typeof(FrmServerManager).GetMethod("txtBackUpPath_EditorButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(form, new object[] { path, new EditorButtonEventArgs(path.ButtonsRight[0]) }));
-                Assert.EndsWith("EMPRESA.BACKUP", path.Text);
+                Assert.EndsWith("instalador\\empresa.backup", path.Text, StringComparison.OrdinalIgnoreCase);
             }
         }
     }

@@ -77,13 +77,13 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
             {
                 while (!Volatile.Read(ref done))
                 {
-                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && f.GetType().Name == "FileDialogForm");
+                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && f.GetType().Name == "DialogForm");
                     if (dialog != null)
                     {
                         dialog.Invoke((MethodInvoker)(() =>
                         {
                             var controls = All(dialog).ToList();
-                            controls.OfType<ComboBox>().First(c => c.Name == "fileNameComboBox" || c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                            controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
                             controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
                         }));
                         return;
