@@ -66,7 +66,7 @@ namespace OBSANIA.Almacen.BL
                                                        {
                                                            Fecha = A.Fecha,
                                                            AlmacenOrigen = A.AlmacenOrigen,
-                                                           Documento = ObtenerSiglasDocumento(A.Documento, Documentos),
+                                                           Documento = ObtenerSiglasDocumento(int.Parse(A.Documento), Documentos),
                                                            Series = A.Series,
                                                            Numero = A.Numero,
                                                            Glosa = A.Glosa,
