@@ -26,7 +26,7 @@ cp "$here/instalador/postgresql.conf" "$dir/instalador\\postgresql.conf"
 cp "$here/host/pg_restore.exe" "$pf/PostgreSQL/8.4/bin/pg_restore.exe"
 ln -sf "ProgramFilesX86/PostgreSQL/8.4/bin/pg_restore.exe" "$dir/ProgramFilesX86\\PostgreSQL\\8.4\\bin\\pg_restore.exe"
 
-export PGPASSWORD="$pw"
+export PGPASSWORD="$pw" PGOPTIONS="-c client_min_messages=warning"
 pgbin=/usr/lib/postgresql/15/bin
 make_backup() {
   local sql="$1" out="$2" tmp="obsania_backup_$$"
