@@ -11,10 +11,6 @@ namespace OBSANIA.Almacen.BL
     {
     }
 
-    public class OBSANIADataContext : OBSANIAEntitiesModelWin
-    {
-    }
-
     public class OBSANIAAlmacenEntities : OBSANIAEntitiesModelWin
     {
     }
