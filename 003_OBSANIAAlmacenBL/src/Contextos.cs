@@ -16,15 +16,15 @@ namespace OBSANIA.Almacen.BL
     }
 
     /// <summary>
-    /// Warehouse data access: Db is the company model, opened on first use.
+    /// Warehouse data access: Db is its model, opened on first use.
     /// </summary>
     public class AlmacenCE
     {
-        private OBSANIAEntitiesModelWin _db;
+        private AlmacenCEContext _db;
 
-        public OBSANIAEntitiesModelWin Db
+        public AlmacenCEContext Db
         {
-            get { return _db ?? (_db = new OBSANIAEntitiesModelWin()); }
+            get { return _db ?? (_db = new AlmacenCEContext()); }
         }
     }
 
