@@ -7,10 +7,6 @@ namespace OBSANIA.Almacen.BL
 {
     // The kardex pieces reach the company model (OBSANIAEntitiesModelWin) under these names as
     // well: each is that model, created the same way.
-    public class OBSANIA_WIN_Context : OBSANIAEntitiesModelWin
-    {
-    }
-
     public class OBSANIAAlmacenEntities : OBSANIAEntitiesModelWin
     {
     }

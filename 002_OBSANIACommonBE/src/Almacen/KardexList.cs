@@ -37,6 +37,7 @@ namespace OBSANIA.Common.BE
         public string v_NombreProducto { get; set; }
         public string v_NombreProductoConsignacion { get; set; }
         public string v_NombreProductoInventarioSunat { get; set; }
+        public string v_NombreProductoAuxiliar { get; set; }
         public string v_NombreTipoMotivo { get; set; }
         public string v_NombreTipoMovimiento { get; set; }
         public string v_NombreTipoProducto { get; set; }
@@ -128,7 +129,7 @@ namespace OBSANIA.Common.BE
         public int? i_IdTipoMotivo { get; set; }
         public int? i_IdTipoMovimiento { get; set; }
         public int? i_IdTipoOperacion { get; set; }
-        public int i_IdTipoProducto { get; set; }
+        public int? i_IdTipoProducto { get; set; }
         public int i_IdUnidad { get; set; }
         public int i_IdUnidadMedida { get; set; }
         public int i_IdUnidadMedidaProducto { get; set; }
@@ -177,6 +178,19 @@ namespace OBSANIA.Common.BE
         public decimal? Saldo_Total { get; set; }
         public decimal? Saldo_PrecioExcel { get; set; }
         public decimal? Saldo_TotalExcel { get; set; }
+        public decimal? IngresoCantidadCalculo { get; set; }
+        public decimal? IngresoTotalCalculo { get; set; }
+        public decimal? Salida_CantidadCalculos { get; set; }
+        public decimal? SalidaTotalCalculo { get; set; }
+        public decimal? Ingreso_CantidadInicial { get; set; }
+        public decimal? Ingreso_PrecioInicial { get; set; }
+        public decimal? Ingreso_TotalInicial { get; set; }
+        public int StockCajaIngreso { get; set; }
+        public int StockSetIngreso { get; set; }
+        public int StockUndIngreso { get; set; }
+        public int StockCajaSalida { get; set; }
+        public int StockSetSalida { get; set; }
+        public int StockUndSalida { get; set; }
         public decimal SumatoriaIngresos { get; set; }
         public decimal SumatoriaSalidas { get; set; }
         public decimal SumatoriaTotalIngresos { get; set; }
