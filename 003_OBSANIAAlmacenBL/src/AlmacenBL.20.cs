@@ -217,7 +217,7 @@ namespace OBSANIA.Almacen.BL
             }
         }
 
-        public List<OBSANIA.Common.BE.almacen> ListarAlmacenBase(Int32 Tipo, Int32 codigoEmpresa)
+        public List<almacen> ListarAlmacenBase(Int32 Tipo, Int32 codigoEmpresa)
         {
             using (MaestrosConEntidadesIndependientesBE asd = new MaestrosConEntidadesIndependientesBE())
             {
@@ -270,7 +270,7 @@ namespace OBSANIA.Almacen.BL
 
         #region Nuevos Metodos
 
-        public List<OBSANIA.Common.BE.almacen> ListaAlmacenPorEmpresaSede(int empresa, int sede)
+        public List<almacen> ListaAlmacenPorEmpresaSede(int empresa, int sede)
         {
             using (MaestrosConEntidadesIndependientesBE asd = new MaestrosConEntidadesIndependientesBE())
             {
@@ -278,7 +278,7 @@ namespace OBSANIA.Almacen.BL
             }
         }
 
-        public List<OBSANIA.Common.BE.almacen> ListarTodoAlmacenes(Int32 codigoEmpresa, int Estado)
+        public List<almacen> ListarTodoAlmacenes(Int32 codigoEmpresa, int Estado)
         {
             using (MaestrosConEntidadesIndependientesBE asd = new MaestrosConEntidadesIndependientesBE())
             {
@@ -370,10 +370,10 @@ namespace OBSANIA.Almacen.BL
 
         public List<OBSANIA.Common.BE.AlmacenVista> BuscarAlmacenPaginadoFiltradoPorListaProductos(Parameters parameters, int index, int pageSize, String databaseName, string motivoDocumetnto, string codigoAlmacenOrigen, string ProductoDocumentoEntrada)
         {
-            IEnumerable<OBSANIA.Common.BE.productodetalle> oProductoPadre = null;
+            IEnumerable<productodetalle> oProductoPadre = null;
 
             #region LOGICA Y FILTROS DE LISTADO DE ALMACENES
-            IEnumerable<OBSANIA.Common.BE.productodetalle> oProductoHijo;
+            IEnumerable<productodetalle> oProductoHijo;
             using (MaestrosConEntidadesIndependientesBE introducido = new MaestrosConEntidadesIndependientesBE())
             {
                 oProductoHijo = introducido.listaProductosDetallesHijos(null, ProductoDocumentoEntrada, 1);
@@ -391,11 +391,11 @@ namespace OBSANIA.Almacen.BL
                 // whose control type matches a product that accepts stock.
                 if (oProductoHijo.Count() == 0)
                 {
-                    oProductoPadre = context.Database.SqlQuery<OBSANIA.Common.BE.productodetalle>("SP_LIS_ALMACEN_PAGINADO @Busqueda, @CodigoAlmacen", spBusqueda, spCodigoAlmacen);
+                    oProductoPadre = context.Database.SqlQuery<productodetalle>("SP_LIS_ALMACEN_PAGINADO @Busqueda, @CodigoAlmacen", spBusqueda, spCodigoAlmacen);
                 }
                 else
                 {
-                    IEnumerable<OBSANIA.Common.BE.productodetalle> oDetalleProductos;
+                    IEnumerable<productodetalle> oDetalleProductos;
                     using (MaestrosConEntidadesIndependientesBE introducido = new MaestrosConEntidadesIndependientesBE())
                     {
                         oDetalleProductos = introducido.listaProductosDetallesHijos(null, ProductoDocumentoEntrada);
@@ -510,7 +510,7 @@ namespace OBSANIA.Almacen.BL
                                        from prodsubfam in productdetalleprodsubfamil.DefaultIfEmpty()
                                        where productodetalle.i_Eliminado == 0 && productodetalle.i_InsertaIdUsuario == codigoEmpresa
                                        && prodetalle.i_SubFamiliaId != 46
-                                       select new OBSANIA.Common.BE.productodetalle()
+                                       select new productodetalle()
                                        {
                                            v_IdProductoDetalle = prodetalle.v_IdProducto,
                                            v_Descripcion = prodsubfam.v_Descripcion + ": " + prodetalle.v_Descripcion,

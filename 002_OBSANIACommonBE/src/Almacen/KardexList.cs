@@ -216,6 +216,27 @@ namespace OBSANIA.Common.BE
         public string t90_operacion { get; set; }
         public string t90_tipooperacion { get; set; }
 
+        public int? i_IdAlmacenOrigen { get; set; }
+        public int? i_IdAlmacenDestino { get; set; }
+        public string v_Tipo { get; set; }
+        public string CodMarca { get; set; }
+        public string v_Documento { get; set; }
+        public string v_SerieDocumentoVenta { get; set; }
+        public string v_SerieDocumento { get; set; }
+        public string v_NumeroDocumento { get; set; }
+        public string v_IdMovimiento { get; set; }
+        public string v_Comentario { get; set; }
+        public string v_IdMovimientoRef { get; set; }
+        public string SubFamilia { get; set; }
+        public int? OrigenInterno { get; set; }
+        public DateTime Fecha { get; set; }
+        public string v_RUC { get; set; }
+        public int? i_IndicadorPago { get; set; }
+        public string NombreProvedor { get; set; }
+        public string SerieDocumentoVentaRef { get; set; }
+        public string v_NombreDocumento { get; set; }
+        public string v_NombreDocumentoReferencia { get; set; }
+
         public object Clone()
         {
             return MemberwiseClone();
