@@ -334,8 +334,10 @@ namespace OBSANIA.Windows.WinServer.Installer
 
                 installerProcess.BeginErrorReadLine();
                 // Waits at most 30 s; a longer restore is not killed, and judgement is made on
-                // whatever output arrived so far.
-                installerProcess.WaitForExit(30000);
+                // whatever output arrived so far. When it has exited, the parameterless wait lets
+                // the last stderr lines arrive before they are counted.
+                if (installerProcess.WaitForExit(30000))
+                    installerProcess.WaitForExit();
                 installerProcess.Close();
 
                 if (iterations < 10 && !string.IsNullOrWhiteSpace(lastDataRecived))
