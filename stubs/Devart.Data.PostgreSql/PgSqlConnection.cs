@@ -10,10 +10,6 @@ namespace Devart.Data.PostgreSql
     {
         private readonly NpgsqlConnection _inner;
 
-        public PgSqlConnection() : this(string.Empty)
-        {
-        }
-
         public PgSqlConnection(string connectionString)
         {
             _inner = new NpgsqlConnection(connectionString);

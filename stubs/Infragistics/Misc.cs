@@ -104,7 +104,7 @@ namespace Infragistics.Win.Misc
         public Validation Validate(bool showMessageBox, bool setFocus)
         {
             var invalid = _settings
-                .Where(s => s.Value.IsRequired && s.Key.Enabled && string.IsNullOrWhiteSpace(s.Key.Text))
+                .Where(s => s.Value.IsRequired && string.IsNullOrWhiteSpace(s.Key.Text))
                 .Select(s => s.Key)
                 .OrderBy(c => c.TabIndex)
                 .ToList();
