@@ -47,6 +47,8 @@ namespace OBSANIA.Common.BE
         public productoDto producto { get; set; }
 
         public string t77_codigoproducto { get; set; }
+        public Nullable<decimal> t77_cantidadinicial { get; set; }
+        public Nullable<decimal> t77_cantidadinicial_lote { get; set; }
         #endregion
 
         #region Constructores

@@ -1578,29 +1578,8 @@ namespace OBSANIA.Common.DataModel
         partial void t90_nrodocumentoChanging(string value);
         partial void t90_nrodocumentoChanged();
 
-        private string _t87_fechamovcorto;
-        [EdmScalarProperty()]
         [DataMember()]
-        public string t87_fechamovcorto
-        {
-            get
-            {
-                return _t87_fechamovcorto;
-            }
-            set
-            {
-                if (_t87_fechamovcorto != value)
-                {
-                    t87_fechamovcortoChanging(value);
-                    ReportPropertyChanging("t87_fechamovcorto");
-                    _t87_fechamovcorto = StructuralObject.SetValidValue(value, true);
-                    ReportPropertyChanged("t87_fechamovcorto");
-                    t87_fechamovcortoChanged();
-                }
-            }
-        }
-        partial void t87_fechamovcortoChanging(string value);
-        partial void t87_fechamovcortoChanged();
+        public fechamovcorto t87_fechamovcorto { get; set; }
 
         private string _t88_codigomoneda;
         [EdmScalarProperty()]
@@ -2064,6 +2043,19 @@ namespace OBSANIA.Common.DataModel
             {
                 ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<datahierarchy>("OBSANIA.Common.DataModel.FK_movimientodetalle_datahierarchy2", "datahierarchy").Value = value;
             }
+        }
+    }
+
+    /// <summary>
+    /// Short move date of a movement line: its month, by which the lines are ordered.
+    /// </summary>
+    public struct fechamovcorto : IComparable<fechamovcorto>
+    {
+        public int Mes { get; set; }
+
+        public int CompareTo(fechamovcorto other)
+        {
+            return Mes.CompareTo(other.Mes);
         }
     }
 }
