@@ -10,7 +10,7 @@ namespace OBSANIA.Common.BE
         public string v_IdProductoAlmacen { get; set; }
 
         [DataMember]
-        public int? i_IdAlmacen { get; set; }
+        public int i_IdAlmacen { get; set; }
 
         [DataMember]
         public string v_Periodo { get; set; }

@@ -91,7 +91,7 @@ namespace OBSANIA.Almacen.BL
                 // only feed Any().
                 List<int> lstIntEpisodio = context.productoalmacen
                     .Where(a => a.i_IdAlmacen == pintIdAlmacen && a.i_Eliminado == 0)
-                    .Select(a => (int)a.i_IdAlmacen)
+                    .Select(a => a.i_IdAlmacen)
                     .ToList();
 
                 return lstIntEpisodio.Any();

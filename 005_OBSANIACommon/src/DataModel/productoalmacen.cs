@@ -281,10 +281,10 @@ namespace OBSANIA.Common.DataModel
         partial void i_EsMercaderiaConsignacionChanging(Nullable<int> value);
         partial void i_EsMercaderiaConsignacionChanged();
 
-        private Nullable<int> _i_IdAlmacen;
-        [EdmScalarProperty()]
+        private int _i_IdAlmacen;
+        [EdmScalarProperty(IsNullable=false)]
         [DataMember()]
-        public Nullable<int> i_IdAlmacen
+        public int i_IdAlmacen
         {
             get
             {
@@ -302,7 +302,7 @@ namespace OBSANIA.Common.DataModel
                 }
             }
         }
-        partial void i_IdAlmacenChanging(Nullable<int> value);
+        partial void i_IdAlmacenChanging(int value);
         partial void i_IdAlmacenChanged();
 
         private Nullable<int> _i_InsertaIdUsuario;
