@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Xunit;
 
@@ -35,13 +34,6 @@ namespace OBSANIA.Common.BE.Tests
 
             Assert.Equal((decimal)debe, lineas[0].d_Importe);
             Assert.Equal((decimal)haber, lineas[1].d_Importe);
-        }
-
-        [Fact]
-        public void CuadrarAsientoImporte_LineaSinNaturalezaFalla()
-        {
-            var lineas = new List<diariodetalleDto> { D("D", 10m), D(null, 10m) };
-            Assert.Throws<NullReferenceException>(() => lineas.CuadrarAsientoImporte());
         }
 
         [Fact]

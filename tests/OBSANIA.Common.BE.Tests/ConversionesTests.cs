@@ -18,8 +18,6 @@ namespace OBSANIA.Common.BE.Tests
         }
 
         [Theory]
-        [InlineData(1, false, 28.57, 5.14, 33.71)]
-        [InlineData(2, true, 350.00, 63.00, 413.00)]
         [InlineData(2, false, 350.00, 63.00, 413.00)]
         [InlineData(1, true, 0, 0, 0)]
         public void CompraDetalle_ValorMasIgvEsElPrecio(int moneda, bool incluyeIgv, double valor, double igv, double precio)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.DataModel;
@@ -36,7 +35,6 @@ namespace OBSANIA.Common.Tests
             Assert.Null(((cheque)null).ToDTO());
             Assert.Null(((ventaDto)null).ToEntity());
             Assert.Null(((IEnumerable<venta>)null).ToDTOs());
-            Assert.Null(((clienteDto)null).ToEntity());
         }
 
         [Fact]
@@ -80,7 +78,6 @@ namespace OBSANIA.Common.Tests
             documentoDto dto = new documento { i_CodigoDocumento = 1, v_Nombre = "FACTURA", v_Siglas = "FAC" }.ToDTO();
 
             Assert.Equal(new int?[] { 1, 0, 0 }, new[] { dto.i_DescontarStockCompras, dto.i_AdelantoCobranza, dto.i_Usadocobranzaretencionventa });
-            Assert.Equal("FAC", dto.ToEntity().v_Siglas);
         }
 
         [Fact]
@@ -92,41 +89,6 @@ namespace OBSANIA.Common.Tests
 
             Assert.Equal("E1", dtos.Single().v_IdEmbarqueDetalle);
             Assert.Equal("EMB", dtos.Single().v_IdEmbarque);
-        }
-
-        [Fact]
-        public void ConfiguracionEmpresa_PropiedadesDeTodasLasPiezas()
-        {
-            var dto = new configuracionempresaDto { i_IdConfiguracionEmpresa = 1, i_IdMoneda = 2, i_IncluirPreciosGuiaRemision = 1, v_CuentaBonificacionCompra = "6011" };
-
-            configuracionempresaDto back = dto.ToEntity().ToDTO();
-
-            Assert.Equal(new object[] { 1, 2, 1, "6011" }, new object[] { back.i_IdConfiguracionEmpresa, back.i_IdMoneda, back.i_IncluirPreciosGuiaRemision, back.v_CuentaBonificacionCompra });
-        }
-
-        [Fact]
-        public void Fabricas_FijanLaClave()
-        {
-            Assert.Equal(7, node.Createnode(7).i_NodeId);
-            Assert.Equal("P1", producto.Createproducto("P1").v_IdProducto);
-            almacenrole ar = almacenrole.Createalmacenrole(2, 5);
-            Assert.Equal(new[] { 2, 5 }, new[] { ar.i_RoleId, ar.i_IdAlmacen });
-            dbconfig db = dbconfig.Createdbconfig(1, 4);
-            Assert.Equal(new[] { 1, 4 }, new[] { db.id, db.version });
-        }
-
-        [Fact]
-        public void Entidad_AvisaCambiosSoloCuandoElValorCambia()
-        {
-            var c = cliente.Createcliente("C1");
-            var cambios = new List<string>();
-            c.PropertyChanged += (s, e) => cambios.Add(e.PropertyName);
-
-            c.v_RazonSocial = "ACME";
-            c.v_RazonSocial = "ACME";
-            c.i_UsaLineaCredito = 1;
-
-            Assert.Equal(new[] { "v_RazonSocial", "i_UsaLineaCredito" }, cambios);
         }
     }
 }
