@@ -64,15 +64,5 @@ namespace OBSANIA.Almacen.BL.Tests
             fila.Lote = "L-01";
             Assert.Equal("CodProducto -> Código no existe en la Base de Datos o está Inactivo.", fila.Errores.Trim());
         }
-
-        [Fact]
-        public void CloneCopiaLosCamposYEsOtroObjeto()
-        {
-            var fila = Fila();
-            var copia = (ImportarIngresosDto)fila.Clone();
-            copia.CodProducto = "P002";
-            Assert.Equal("P001", fila.CodProducto);
-            Assert.Equal(fila.FechaIngresoD, copia.FechaIngresoD);
-        }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using OBSANIA.Almacen.BL;
 using OBSANIA.Common.BE;
@@ -80,6 +81,17 @@ namespace OBSANIA.Almacen.BL.Tests
             Assert.Equal(6m, p2.d_Empaque);
             Assert.Equal(3, p2.i_IdTipoOperacion);
             Assert.Equal("3100", p2.v_CodigoSunat);
+        }
+
+        [Fact]
+        public void LasFilasSkuDeCodigosFueraDelCatalogoSeDescartan()
+        {
+            var filas = new BindingList<excelCodigoSku>
+            {
+                new excelCodigoSku { CodigoInterno = "NO-EXISTE", CodigoSku = "SKU-1", Ruc = "20000000001" },
+            };
+
+            Assert.Empty(new ProcesoProductoExcelBL().ObtenerProductoClienteSkuResultado(filas).lProductoClienteSkuResultado);
         }
     }
 }
