@@ -21,13 +21,11 @@ namespace OBSANIA.Common.BL
         }
 
         /// <summary>
-        /// An active product detail as listed for a line: its internal code and description.
+        /// An active product detail as listed for a line: its internal code.
         /// </summary>
         public class ProductoDetalleActivo
         {
-            public string v_IdProductoDetalle { get; set; }
             public string codigo { get; set; }
-            public string descripcion { get; set; }
         }
 
         /// <summary>
@@ -40,7 +38,7 @@ namespace OBSANIA.Common.BL
             using (var cnx = Utils.GetNewAdoConnection())
             {
                 return cnx.Query<ProductoDetalleActivo>(
-                    "select pd.\"v_IdProductoDetalle\", p.\"v_CodInterno\" as \"codigo\", p.\"v_Descripcion\" as \"descripcion\" " +
+                    "select p.\"v_CodInterno\" as \"codigo\" " +
                     "from productodetalle pd join producto p on p.\"v_IdProducto\" = pd.\"v_IdProducto\" " +
                     "where coalesce(pd.\"i_Eliminado\", 0) = 0 and coalesce(p.\"i_Eliminado\", 0) = 0 and coalesce(p.\"i_EsServicio\", 0) = 0 " +
                     "and coalesce(p.\"i_EsActivo\", 1) = 1 " +
