@@ -14,7 +14,8 @@ namespace OBSANIA.Common.BL
     {
         /// <summary>
         /// Counts dated from pdtFechaInicio to the end of pdtFechaFin, of the establishment and
-        /// warehouse (-1 means any), of the line and product code (empty or "-1" means any).
+        /// warehouse (-1 means any), of the line and product code (empty or "-1" means any); each
+        /// count is also the product's opening quantity (t77_cantidadinicial) under its code.
         /// </summary>
         public List<productoinventarioDto> GetData(ref OperationResult pobjOperationResult, DateTime pdtFechaInicio, DateTime pdtFechaFin,
             int pintIdEstablecimiento, int pintIdAlmacen, string pstrIdLinea, string pstrCodProducto)
@@ -36,6 +37,11 @@ namespace OBSANIA.Common.BL
                                       && (codigo == "" || codigo == "-1" || p.v_CodInterno == codigo)
                                 select new { pi, p.v_CodInterno, p.v_Descripcion };
                     var lista = query.ToList().Select(x => Dto(x.pi, x.v_CodInterno, x.v_Descripcion)).ToList();
+                    foreach (var dto in lista)
+                    {
+                        dto.t77_codigoproducto = dto.Codigo;
+                        dto.t77_cantidadinicial = dto.d_Cantidad;
+                    }
                     pobjOperationResult.Success = 1;
                     return lista;
                 }
