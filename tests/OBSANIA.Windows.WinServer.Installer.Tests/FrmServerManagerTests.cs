@@ -65,8 +65,11 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
             {
                 var data = Environment.CurrentDirectory + "/ProgramFilesX86\\PostgreSQL\\8.4\\data\\postgresql.conf";
                 File.Delete(data);
+                // The install step sets the status bar from a worker thread: as above, the window
+                // is hidden so Mono does not repaint it from two threads.
+                form.Hide();
 
-                Field<UltraButton>(form, "btnCrearEmpresaNueva").PerformClick();
+                Click(form, "btnCrearEmpresaNueva_Click");
 
                 Assert.True(HostFixture.WaitFor(() => File.Exists(data)));
                 Assert.True(HostFixture.WaitFor(() => Status(form) == "Listo!" && Field<UltraButton>(form, "btnCrearEmpresaNueva").Enabled));
@@ -102,7 +105,13 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
                 Field<UltraTextEditor>(form, "txtEmpresaRazonSocial").Text = "EMPRESA DE PRUEBA";
                 Field<UltraTextEditor>(form, "txtEmpresaDireccion").Text = "LIMA";
 
-                var boxes = HostFixture.ClosingMessageBoxes(() => Click(form, "btnCrearEmpresa_Click"), 2);
+                // The code shows these boxes from the restore's worker thread; hiding the window
+                // keeps Mono from repainting it from two threads while they open and close.
+                var boxes = HostFixture.ClosingMessageBoxes(() =>
+                {
+                    Click(form, "btnCrearEmpresa_Click");
+                    form.Hide();
+                }, 2);
 
                 Assert.Equal(new[] { "Error de Registro", "Error de Internet" }, boxes);
                 Assert.True(Utils.BdExists(ruc));
