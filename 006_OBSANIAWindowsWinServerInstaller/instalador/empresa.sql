@@ -1,8 +1,10 @@
 -- Company database: the tables that the warehouse jobs' SQL reads and writes (packaging-unit
--- recalculation, transfer costing, stock and kardex reports, product codes, customer SKU codes).
+-- recalculation, transfer costing, stock and kardex reports, product codes, customer SKU codes),
+-- and the error log and maintenance history the business layer writes.
 -- instalador\empresa.backup is made from this file: load it into an empty database, then
 -- pg_dump -Fc that database.
--- Column types follow the entity classes: v_ text, i_ integer, d_ numeric, t_ timestamp.
+-- Column types follow the entity classes: v_ text, i_ integer, d_ numeric, t_ timestamp;
+-- store-generated keys are serial.
 
 CREATE TABLE venta (
     "v_IdVenta" varchar PRIMARY KEY,
@@ -84,6 +86,24 @@ CREATE TABLE datahierarchy (
     PRIMARY KEY ("i_GroupId", "i_ItemId")
 );
 
+-- Error log (Utils.ExceptionToLog) and maintenance history (Utils.Windows.GeneraHistorial).
+CREATE TABLE log (
+    "i_IdLogError" serial PRIMARY KEY,
+    "i_SystemUserId" integer,
+    "v_Error" varchar,
+    "v_Exception" varchar,
+    "v_InformacionAdicional" varchar,
+    "v_NombrePC" varchar,
+    "t_FechaHoraError" timestamp
+);
+
+CREATE TABLE loghistorial (
+    "i_IdHistorial" serial PRIMARY KEY,
+    "v_Accion" varchar,
+    "v_NombrePC" varchar,
+    "t_FechaHora" timestamp
+);
+
 CREATE TABLE marca (
     "v_IdMarca" varchar PRIMARY KEY,
     "v_Nombre" varchar,
@@ -131,6 +151,7 @@ CREATE TABLE producto (
     "d_Empaque" numeric,
     "i_EsServicio" integer DEFAULT 0,
     "i_EsActivoFijo" integer DEFAULT 0,
+    "i_EsActivo" integer DEFAULT 1,
     "i_Eliminado" integer DEFAULT 0
 );
 
