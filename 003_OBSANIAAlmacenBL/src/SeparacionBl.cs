@@ -1,15 +1,23 @@
-// Stand-in: the recalculation of the stock separated (reserved) for orders is not in the first
-// commit, nor are the tables it keeps; only the members the callers use are here.
-using System;
 using System.ComponentModel;
+using Dapper;
+using OBSANIA.Common.Resource;
 
 namespace OBSANIA.Almacen.BL
 {
+    /// <summary>
+    /// Recalculates the stock separated (reserved) for orders: each productoalmacen row of Periodo in
+    /// Almacen gets the sum of its live separacionproducto quantities, 0 where there are none.
+    /// </summary>
     public class SeparacionBl : CalculoAlmacenBl
     {
         public override void _bkWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            throw new NotSupportedException("SeparacionBl: el recálculo de stock separado no está disponible.");
+            using (var cnx = Utils.GetNewAdoConnection())
+            {
+                cnx.Execute("update productoalmacen pa set \"d_SeparacionTotal\" = coalesce((select sum(s.\"d_Separacion_Cantidad\") from separacionproducto s" +
+                            " where s.\"v_IdProductoAlmacen\" = pa.\"v_IdProductoAlmacen\" and s.\"i_Eliminado\" = 0), 0)" +
+                            " where pa.\"i_Eliminado\" = 0 and pa.\"v_Periodo\" = @Periodo and pa.\"i_IdAlmacen\" = @Almacen", new { Periodo, Almacen });
+            }
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Linq;
 using Dapper;
 using OBSANIA.Common.BE;
 using OBSANIA.Common.Resource;
+using OBSANIA.CommonWIN.BL;
 
 namespace OBSANIA.Almacen.BL
 {
@@ -54,16 +55,49 @@ namespace OBSANIA.Almacen.BL
             }
         }
 
+        /// <summary>Sequence (secuential table id) the productoalmacen keys are numbered by, as in ProductoBL.</summary>
+        private const int TablaProductoAlmacen = 1;
+
+        private const string ActualizarStock =
+            "update productoalmacen set \"d_StockActual\" = @Cantidad where \"i_Eliminado\" = 0 and \"v_Periodo\" = @Periodo" +
+            " and \"i_IdAlmacen\" = @Almacen and \"v_ProductoDetalleId\" = @IdProductoDetalle and coalesce(\"v_NroSerie\", '') = @Serie" +
+            " and coalesce(\"v_NroLote\", '') = @NroLote and coalesce(\"v_NroPedido\", '') = coalesce(@Pedido, '')";
+
         /// <summary>
-        /// Works out the stock of Periodo in Almacen: the whole period when fullProcess is set,
-        /// else up to today; the rows are the worker's result.
+        /// Works out the stock of Periodo in Almacen (the whole period when fullProcess is set, else
+        /// up to today) and writes it into the period's productoalmacen rows of the warehouse: rows
+        /// with no balance get 0, missing ones are inserted.
         /// </summary>
         public override void _bkWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             var objOperationResult = new OperationResult();
             var anio = int.Parse(Periodo);
             var hasta = fullProcess ? new DateTime(anio, 12, 31) : DateTime.Today;
-            e.Result = ObtenerStock(ref objOperationResult, Periodo, new[] { Almacen }, new DateTime(anio, 1, 1), hasta).ToList();
+            var stock = ObtenerStock(ref objOperationResult, Periodo, new[] { Almacen }, new DateTime(anio, 1, 1), hasta).ToList();
+            if (objOperationResult.Success == 0)
+                throw new Exception(objOperationResult.ErrorMessage);
+
+            var nodo = Globals.ClientSession.i_CurrentExecutionNodeId;
+            var secuentialBL = new SecuentialBL();
+            using (var cnx = Utils.GetNewAdoConnection())
+            using (var tx = cnx.BeginTransaction())
+            {
+                cnx.Execute("update productoalmacen set \"d_StockActual\" = 0 where \"i_Eliminado\" = 0 and \"v_Periodo\" = @Periodo and \"i_IdAlmacen\" = @Almacen",
+                    new { Periodo, Almacen }, tx);
+                foreach (var s in stock)
+                {
+                    var fila = new { Periodo, s.Almacen, s.IdProductoDetalle, s.Serie, s.NroLote, Pedido = s.v_NroPedido, s.Cantidad };
+                    if (cnx.Execute(ActualizarStock, fila, tx) > 0) continue;
+                    cnx.Execute("insert into productoalmacen (\"v_IdProductoAlmacen\", \"v_ProductoDetalleId\", \"i_IdAlmacen\", \"v_Periodo\", \"v_NroSerie\", \"v_NroLote\", \"v_NroPedido\", \"d_StockActual\", \"i_Eliminado\")" +
+                                " values (@Id, @IdProductoDetalle, @Almacen, @Periodo, @Serie, @NroLote, @Pedido, @Cantidad, 0)",
+                        new
+                        {
+                            Id = Utils.GetNewId(nodo, secuentialBL.GetNextSecuentialId(nodo, TablaProductoAlmacen, null), "PA"),
+                            fila.IdProductoDetalle, fila.Almacen, fila.Periodo, fila.Serie, fila.NroLote, fila.Pedido, fila.Cantidad
+                        }, tx);
+                }
+                tx.Commit();
+            }
         }
     }
 }

@@ -215,3 +215,32 @@ CREATE TABLE movimientodetalle (
     "t_FechaCaducidad" timestamp,
     "i_Eliminado" integer DEFAULT 0
 );
+
+-- Key sequences (SecuentialBL), the stock of each product detail per warehouse and period
+-- (StockBl, SeparacionBl) and the quantities reserved (separated) on it.
+CREATE TABLE secuential (
+    "i_NodeId" integer NOT NULL,
+    "i_TableId" integer NOT NULL,
+    "i_SecuentialId" integer,
+    PRIMARY KEY ("i_NodeId", "i_TableId")
+);
+
+CREATE TABLE productoalmacen (
+    "v_IdProductoAlmacen" varchar PRIMARY KEY,
+    "v_ProductoDetalleId" varchar,
+    "i_IdAlmacen" integer NOT NULL,
+    "v_Periodo" varchar,
+    "v_NroSerie" varchar,
+    "v_NroLote" varchar,
+    "v_NroPedido" varchar,
+    "d_StockActual" numeric,
+    "d_SeparacionTotal" numeric,
+    "i_Eliminado" integer DEFAULT 0
+);
+
+CREATE TABLE separacionproducto (
+    "v_IdSeparacionProducto" varchar PRIMARY KEY,
+    "v_IdProductoAlmacen" varchar REFERENCES productoalmacen ("v_IdProductoAlmacen"),
+    "d_Separacion_Cantidad" numeric,
+    "i_Eliminado" integer DEFAULT 0
+);
