@@ -228,7 +228,7 @@ namespace OBSANIA.Windows.WinServer.Installer
 
                         Terminado(this, EventArgs.Empty);
                     }
-                }, TaskCreationOptions.LongRunning);
+                }, System.Threading.CancellationToken.None, TaskCreationOptions.LongRunning, TaskScheduler.Default);
             }
             catch (Exception ex)
             {

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Dapper;
+using Devart.Data.PostgreSql;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;
@@ -73,6 +75,29 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
 
                 Assert.True(HostFixture.WaitFor(() => File.Exists(data)));
                 Assert.True(HostFixture.WaitFor(() => Status(form) == "Listo!" && Field<UltraButton>(form, "btnCrearEmpresaNueva").Enabled));
+            }
+        }
+
+        [Fact]
+        public void EjecutarWithTheEngineInstalledRestoresTheSystemDatabaseAndChecksAgain()
+        {
+            HostFixture.DropDatabase(Constants.TisIntegradoBdName);
+            using (var form = OpenChecked())
+            {
+                // On Windows the service manager answers that the engine is installed; Mono has none.
+                typeof(FrmServerManager).GetField("postgresInstalado", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+                var ventana = Thread.CurrentThread;
+                var bloqueada = false;
+                // A restore that blocks the window's thread is woken after 30 s (its box closed),
+                // so that the test fails instead of hanging.
+                using (new System.Threading.Timer(_ => { bloqueada = true; HostFixture.ClosingMessageBoxes(ventana.Interrupt, 1); }, null, 30000, Timeout.Infinite))
+                {
+                    Click(form, "btnCrearEmpresaNueva_Click");
+                    Assert.True(HostFixture.WaitFor(() => Status(form) == "Listo!" && Utils.BdExists(Constants.TisIntegradoBdName)));
+                }
+                Assert.False(bloqueada);
+                using (var pg = new PgSqlConnection(Utils.ConnectionString(Constants.TisIntegradoBdName) + ";Pooling=false"))
+                    Assert.Equal(16, pg.ExecuteScalar<int>("select count(*) from information_schema.tables where table_schema = 'public'"));
             }
         }
 
