@@ -9,6 +9,7 @@ namespace OBSANIA.Common.BE
         public CabeceraGastos()
         {
             Detalle = new BindingList<DetalleGastos>();
+            PropertyChanged += delegate { };
         }
 
         public BindingList<DetalleGastos> Detalle { get; set; }
