@@ -55,8 +55,8 @@ namespace OBSANIA.Common.BE.Custom
 
             /// <summary>
             /// Joins document type, padded series and padded correlative, so type 1, series "12"
-            /// and number "345" give "1001200000345". A non-numeric correlative becomes "??", so
-            /// such rows can share one key.
+            /// and number "345" give "1001200000345". A non-numeric correlative is kept as written,
+            /// trimmed, like a non-numeric series.
             /// </summary>
             public string KeyCompra
             {
@@ -66,7 +66,7 @@ namespace OBSANIA.Common.BE.Custom
                     // The series and correlative must be non-null here, or Trim throws before any
                     // validation runs.
                     string s = i_IdTipoDocumento + (Int32.TryParse(v_SerieDocumento.Trim(), out entero) ? entero.ToString("0000") : v_SerieDocumento).Trim() +
-                        (Int32.TryParse(v_CorrelativoDocumento.Trim(), out entero) ? entero.ToString("00000000") : "??").Trim();
+                        (Int32.TryParse(v_CorrelativoDocumento.Trim(), out entero) ? entero.ToString("00000000") : v_CorrelativoDocumento).Trim();
                     return s;
                 }
             }
