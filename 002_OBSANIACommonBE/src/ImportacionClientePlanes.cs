@@ -34,8 +34,8 @@ namespace OBSANIA.Common.BE
             get
             {
                 var errores = new StringBuilder();
-                // Producto must not be null, because it is trimmed before the blank check.
-                if (string.IsNullOrWhiteSpace(Producto.Trim()))
+                // Producto may be null; it is trimmed before the blank check when present.
+                if (string.IsNullOrWhiteSpace(Producto?.Trim()))
                     errores.AppendLine($"Cod. Producto -> El código del artículo no puede estar en blanco.");
 
                 if (string.IsNullOrEmpty(v_IdProductoDetalle))
