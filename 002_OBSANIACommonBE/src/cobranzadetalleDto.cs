@@ -302,9 +302,10 @@ namespace OBSANIA.Common.BE
         public cobranzaDto cobranza { get; set; }
 
         /// <summary>
-        /// Not marked DataMember, so the commission is dropped by DataContract serialization even
-        /// though the full constructor sets it.
+        /// Marked DataMember, so the commission set by the full constructor is carried by
+        /// DataContract serialization.
         /// </summary>
+        [DataMember]
         public Nullable<decimal> d_Comision { get; set; }
 
         /// <summary>
