@@ -188,6 +188,7 @@ namespace OBSANIA.Common.BE
             this.i_IdPresentacion = i_IdPresentacion;
             this.i_FactorPresentacion = i_FactorPresentacion;
             this.v_IdMarca = v_IdMarca;
+            OP_Insumos = new List<produccioninsumosDto>();
             // This assigns the property to itself, so it stays null after this constructor.
             v_IdProduccionProductoEnProcesoOP = v_IdProduccionProductoEnProcesoOP;
         }
