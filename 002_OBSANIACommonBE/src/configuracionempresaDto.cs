@@ -610,6 +610,7 @@ namespace OBSANIA.Common.BE
             // substitution happens anywhere in this constructor.
             this.i_IdConfiguracionEmpresa = i_IdConfiguracionEmpresa;
             this.i_IdMoneda = i_IdMoneda;
+            this.i_IdMonedaProducto = i_IdMonedaProducto;
             this.i_AfectoIgvCompras = i_AfectoIgvCompras;
             this.i_PrecioIncluyeIgvCompras = i_PrecioIncluyeIgvCompras;
             this.i_AfectoIgvVentas = i_AfectoIgvVentas;
@@ -825,6 +826,11 @@ namespace OBSANIA.Common.BE
             this.i_EstadoAceptacionOrdenCompra = i_EstadoAceptacionOrdenCompra;
             this.i_MostrarEstadoAceptacionOdc = i_MostrarEstadoAceptacionOdc;
             this.v_CuentaBonificacionCompra = v_CuentaBonificacionCompra;
+            this.i_EstadoAceptacionCompra = i_EstadoAceptacionCompra;
+            this.i_MostrarEstadoAceptacionCompra = i_MostrarEstadoAceptacionCompra;
+            this.v_CuentaComisionCobranza = v_CuentaComisionCobranza;
+            this.v_IdProductoAdelanto = v_IdProductoAdelanto;
+            this.v_CodServicioAdelanto = v_CodServicioAdelanto;
             this.i_BloquearGenerarPedido = i_BloquearGenerarPedido;
             this.i_ExtraerNotaSalidaDetallesValidado = i_ExtraerNotaSalidaDetallesValidado;
             this.i_UnaListaPrecioPorEstablecimiento = i_UnaListaPrecioPorEstablecimiento;
