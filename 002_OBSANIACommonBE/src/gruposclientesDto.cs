@@ -24,20 +24,28 @@ namespace OBSANIA.Common.BE
         /// Links v_IdCliente with v_IdClienteAsociacion to form a client group. The extended
         /// members describe the associated client.
         /// </summary>
+        [DataMember]
         public int i_IdGruposClientes { get; set; }
 
+        [DataMember]
         public string v_IdCliente { get; set; }
 
+        [DataMember]
         public string v_IdClienteAsociacion { get; set; }
 
+        [DataMember]
         public Nullable<int> i_Eliminado { get; set; }
 
+        [DataMember]
         public Nullable<System.DateTime> t_FechaInsercion { get; set; }
 
+        [DataMember]
         public Nullable<System.DateTime> t_FechaActualizacion { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdUsuarioInserta { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdUsuarioActualiza { get; set; }
 
         public gruposclientesDto()
