@@ -5,7 +5,7 @@ namespace OBSANIA.Common.BE
 {
     /// <summary>
     /// Under DataContract, DataContractSerializer writes only members marked DataMember. Here that
-    /// is only i_IdPedidoReglaAceptacion.
+    /// is every stored field of the rule; DescripcionCondicionPago is display text only.
     /// </summary>
     [DataContract]
     public class pedidoreglaaceptacionDto
@@ -15,29 +15,40 @@ namespace OBSANIA.Common.BE
         [DataMember]
         public int i_IdPedidoReglaAceptacion { get; set; }
 
+        [DataMember]
         public string v_DescripcionRegla { get; set; }
 
+        [DataMember]
         public Nullable<decimal> d_PrecioTotalSoles { get; set; }
 
+        [DataMember]
         public Nullable<decimal> d_PrecioTotalDolares { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdCondicionPago { get; set; }
 
+        [DataMember]
         public Nullable<int> i_Eliminado { get; set; }
 
+        [DataMember]
         public Nullable<System.DateTime> t_FechaInsercion { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdUsuarioInserta { get; set; }
 
+        [DataMember]
         public Nullable<System.DateTime> t_FechaActualizacion { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdUsuarioActualiza { get; set; }
 
         /// <summary>
         /// Symbol text used with the soles and dollar price totals of the rule.
         /// </summary>
+        [DataMember]
         public string v_SimboloValidacionSoles { get; set; }
 
+        [DataMember]
         public string v_SimboloValidacionDolares { get; set; }
 
         public pedidoreglaaceptacionDto()
