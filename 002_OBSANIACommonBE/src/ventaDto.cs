@@ -1129,7 +1129,7 @@ namespace OBSANIA.Common.BE
             // Las operaciones de rendondeo pueden dar como resultado números no representables en
             // coma flotante (por ejemplo 20.475 / 4 = 5.11875). Por esa razon se toma el resultado a n-decimales
             // y se parsea el resultado con decimal.Parse
-            return decimal.Parse(Math.Round(valor, nroDecimales, midpointRounding).ToString(System.Globalization.CultureInfo.InvariantCulture));
+            return decimal.Parse(Math.Round(valor, nroDecimales, midpointRounding).ToString(System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>
