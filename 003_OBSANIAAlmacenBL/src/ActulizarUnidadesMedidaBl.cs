@@ -7,6 +7,7 @@ namespace OBSANIA.Almacen.BL
     using Dapper;
     using System.Transactions;
     using System.Linq;
+    using System.Globalization;
     using OBSANIA.Common.Resource;
     using OBSANIA.Common.BE;
 
@@ -157,10 +158,10 @@ namespace OBSANIA.Almacen.BL
                         //HAGO EL CONTROL PREGUNTANDO SI ES DISTINTO LA CANTIDAD QUE ME DEVOLVIO CON EL QUE TENIA ACTUALMENTE
                         if (fila.CantidadEmpaqueNuevo != fila.CantidadEmpaque)
                         {
-                            // The decimal is formatted with the current culture; the statement
-                            // text relies on it producing a dot as the decimal separator, so 2.5
+                            // The decimal is formatted with the invariant culture so the
+                            // statement text always uses a dot as the decimal separator, so 2.5
                             // becomes "= 2.5".
-                            querys.Add(string.Format(@"update ventadetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdVentaDetalle"" = '{1}' ;",
+                            querys.Add(string.Format(CultureInfo.InvariantCulture, @"update ventadetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdVentaDetalle"" = '{1}' ;",
                                                     fila.CantidadEmpaqueNuevo, fila.PK));
                         }
                     }
@@ -209,7 +210,7 @@ namespace OBSANIA.Almacen.BL
                         // counts as different, so such rows are always rewritten.
                         if (fila.CantidadEmpaqueNuevo != fila.CantidadEmpaque)
                         {
-                            querys.Add(string.Format(@"update compradetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdCompraDetalle"" = '{1}' ;",
+                            querys.Add(string.Format(CultureInfo.InvariantCulture, @"update compradetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdCompraDetalle"" = '{1}' ;",
                                                     fila.CantidadEmpaqueNuevo, fila.PK));
                         }
                     }
@@ -257,7 +258,7 @@ namespace OBSANIA.Almacen.BL
                         //HAGO EL CONTROL PREGUNTANDO SI ES DISTINTO LA CANTIDAD QUE ME DEVOLVIO CON EL QUE TENIA ACTUALMENTE
                         if (fila.CantidadEmpaqueNuevo != fila.CantidadEmpaque)
                         {
-                            querys.Add(string.Format(@"update movimientodetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdMovimientoDetalle"" = '{1}' ;",
+                            querys.Add(string.Format(CultureInfo.InvariantCulture, @"update movimientodetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdMovimientoDetalle"" = '{1}' ;",
                                                     fila.CantidadEmpaqueNuevo, fila.PK));
                         }
 
@@ -308,7 +309,7 @@ where pd.""i_Eliminado"" = 0 and p.""v_Periodo"" = '" + periodo + "' and \"v_IdP
 
                         if (fila.CantidadEmpaqueNuevo != fila.CantidadEmpaque)
                         {
-                            querys.Add(string.Format(@"update pedidodetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdPedidoDetalle"" = '{1}' ;",
+                            querys.Add(string.Format(CultureInfo.InvariantCulture, @"update pedidodetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdPedidoDetalle"" = '{1}' ;",
                                                 fila.CantidadEmpaqueNuevo, fila.PK));
                         }
                     }
@@ -354,7 +355,7 @@ where gd.""i_Eliminado"" = 0 and g.""v_Periodo"" = '" + periodo + "' and \"v_IdP
 
                         if (fila.CantidadEmpaqueNuevo != fila.CantidadEmpaque)
                         {
-                            querys.Add(string.Format(@"update guiaremisiondetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdGuiaRemisionDetalle"" = '{1}' ;",
+                            querys.Add(string.Format(CultureInfo.InvariantCulture, @"update guiaremisiondetalle set ""d_CantidadEmpaque"" = {0} where ""v_IdGuiaRemisionDetalle"" = '{1}' ;",
                                                 fila.CantidadEmpaqueNuevo, fila.PK));
                         }
                     }
