@@ -149,8 +149,13 @@ namespace OBSANIA.Almacen.BL
                             int RegKardexCount;
                             RegKardexCount = Lista.Count();
                             // If the previous balance price is 0, because the balance ran to zero,
-                            // outgoing stock is valued at the last non-zero price instead.
-                            if ((decimal?)Lista[RegKardexCount - 1].Saldo_Precio == 0)
+                            // outgoing stock is valued at the last non-zero price instead. A new
+                            // product or warehouse is valued at d_Precio, as its balance below.
+                            if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                            {
+                                objCantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio;
+                            }
+                            else if ((decimal?)Lista[RegKardexCount - 1].Saldo_Precio == 0)
                             {
                                 objCantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                             }
@@ -173,7 +178,7 @@ namespace OBSANIA.Almacen.BL
                             // Outgoing stock on the first line opens a negative balance, or a
                             // positive one for a return.
                             objCantidadValorizadas.Saldo_Cantidad = (i_EsDevolucion != 1) ? ((decimal?)objCantidadValorizadas.Salida_Cantidad * -1)
-                                                                                          : objCantidadValorizadas.Salida_Cantidad;
+                                                                                          : d_Cantidad;
                             // The null Salida_Total from the first line becomes a balance total of
                             // 0.
                             objCantidadValorizadas.Saldo_Total = (objCantidadValorizadas.Salida_Total != null)
@@ -330,8 +335,12 @@ namespace OBSANIA.Almacen.BL
                             int RegKardexCount;
                             RegKardexCount = Lista.Count();
                             // If the previous balance price is 0, outgoing stock falls back to
-                            // UltimoPrecioSaldo.
-                            if ((decimal?)Lista[RegKardexCount - 1].Saldo_Precio == 0)
+                            // UltimoPrecioSaldo. A new product or warehouse is valued at d_Precio.
+                            if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                            {
+                                objCantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio / TipoCambio;
+                            }
+                            else if ((decimal?)Lista[RegKardexCount - 1].Saldo_Precio == 0)
                             {
                                 objCantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                             }
