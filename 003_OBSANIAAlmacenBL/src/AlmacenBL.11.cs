@@ -149,11 +149,14 @@ namespace OBSANIA.Almacen.BL
                         n_Count_S = Lista.Count();
                         if (IncluirCostos == 1)
                         {
-                            // When the previous balance price is exactly zero but present, the
-                            // last non-zero average in UltimoPrecioSaldo is used instead. This
+                            // An exit of a new product is priced at d_Precio, as its balance
+                            // below. When the previous balance price is exactly zero but present,
+                            // the last non-zero average in UltimoPrecioSaldo is used instead. This
                             // stops a zero-stock row from valuing the exit at 0. A null previous
                             // price falls to .Value and throws.
-                            if (Lista[n_Count_S - 1].Saldo_Precio == 0 && Lista[n_Count_S - 1].Saldo_Precio.HasValue)
+                            if (IdProductoOld != v_NombreProducto)
+                                oCantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio;
+                            else if (Lista[n_Count_S - 1].Saldo_Precio == 0 && Lista[n_Count_S - 1].Saldo_Precio.HasValue)
                                 oCantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                             else
                                 oCantidadValorizadas.Salida_Precio = oCantidadValorizadas.Salida_Precio = Utils.Windows.DevuelveValorRedondeado(Lista[n_Count_S - 1].Saldo_Precio.Value, 6, MidpointRounding.AwayFromZero);
@@ -167,8 +170,8 @@ namespace OBSANIA.Almacen.BL
                     if (0 == i)
                     {
                         // The sign is inverted here: a normal exit gives a negative balance, and a
-                        // returned exit, already negative in Salida_Cantidad, stays negative.
-                        oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion != 1 ? oCantidadValorizadas.Salida_Cantidad * -1 : oCantidadValorizadas.Salida_Cantidad;
+                        // returned exit, already negative in Salida_Cantidad, becomes positive.
+                        oCantidadValorizadas.Saldo_Cantidad = oCantidadValorizadas.Salida_Cantidad * -1;
                         oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
                         if (IncluirCostos == 1)
                         {
@@ -329,7 +332,9 @@ namespace OBSANIA.Almacen.BL
                         n_Count_S = Lista.Count();
                         if (IncluirCostos == 1)
                         {
-                            if (Lista[n_Count_S - 1].Saldo_Precio == 0 && Lista[n_Count_S - 1].Saldo_Precio.HasValue)
+                            if (IdProductoOld != v_NombreProducto)
+                                oCantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio / TipoCambio;
+                            else if (Lista[n_Count_S - 1].Saldo_Precio == 0 && Lista[n_Count_S - 1].Saldo_Precio.HasValue)
                                 oCantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                             else
                                 oCantidadValorizadas.Salida_Precio = Lista[n_Count_S - 1].Saldo_Precio.Value;
@@ -344,7 +349,7 @@ namespace OBSANIA.Almacen.BL
                     if (0 == i)
                     {
                         // This branch gives a returned exit a positive balance of d_Cantidad,
-                        // while line 130 keeps it negative for the same input.
+                        // as line 130 does for the same input.
                         if (i_EsDevolucion == 1)
                         {
                             oCantidadValorizadas.Saldo_Cantidad = d_Cantidad;
