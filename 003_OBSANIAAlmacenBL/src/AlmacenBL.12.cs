@@ -89,8 +89,12 @@ namespace OBSANIA.Almacen.BL
                         int count = Lista.Count();
                         // When the previous balance price is zero, the exit is priced at
                         // UltimoPrecioSaldo instead, so issuing from an emptied balance does not
-                        // cost zero.
-                        if (Lista[count - 1].Saldo_Precio == 0)
+                        // cost zero. A new product is priced at d_Precio, as its balance below.
+                        if (IdProductoOld != v_NombreProducto)
+                        {
+                            objCV.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio;
+                        }
+                        else if (Lista[count - 1].Saldo_Precio == 0)
                         {
                             objCV.Salida_Precio = UltimoPrecioSaldo;
                         }
@@ -107,7 +111,7 @@ namespace OBSANIA.Almacen.BL
                     {//Primer Kardex Historico
                         // An exit is stored as a positive Salida_Cantidad but lowers the balance,
                         // hence the sign flip. A return goes the other way.
-                        objCV.Saldo_Cantidad = i_EsDevolucion != 1 ? objCV.Salida_Cantidad * -1 : objCV.Salida_Cantidad;
+                        objCV.Saldo_Cantidad = i_EsDevolucion != 1 ? d_Cantidad * -1 : d_Cantidad;
                         objCV.Saldo_Total = objCV.Salida_Total == null ? 0 : (i_EsDevolucion != 1 ? objCV.Salida_Total * -1 : objCV.Salida_Total);
                         objCV.Saldo_Precio = objCV.Salida_Precio == null ? 0 : objCV.Salida_Precio;
                         if (objCV.Saldo_Cantidad != 0 && objCV.Saldo_Precio != 0)
@@ -200,7 +204,11 @@ namespace OBSANIA.Almacen.BL
                     if (i != 0)
                     {
                         int count = Lista.Count();
-                        if (Lista[count - 1].Saldo_Precio == 0)
+                        if (IdProductoOld != v_NombreProducto)
+                        {
+                            objCV.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio / TipoCambio;
+                        }
+                        else if (Lista[count - 1].Saldo_Precio == 0)
                         {
                             objCV.Salida_Precio = UltimoPrecioSaldo;
                         }
