@@ -125,14 +125,17 @@ namespace OBSANIA.Almacen.BL
                         // An exit reverses the sign rule: a returned exit is posted as a negative
                         // exit, and later it adds to the balance.
                         cantidadValorizadas.Salida_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * new Decimal(-1) : d_Cantidad;
-                        // An exit is costed at the previous row's average price. If that price is
+                        // An exit is costed at the previous row's average price, or at the
+                        // document price when it opens a new group. If that average is
                         // 0, the carried last nonzero price is used. On the first row (i == 0) no
                         // price is set, so Salida_Price stays null and the exit total comes out as
                         // 0.
                         if (i != 0)
                         {
                             int values = Enumerable.Count(Lista);
-                            if (Lista[values - 1].Saldo_Precio == 0M)
+                            if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                                cantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_Precio * TipoCambio, 6, MidpointRounding.AwayFromZero);
+                            else if (Lista[values - 1].Saldo_Precio == 0M)
                                 cantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                             else
                                 cantidadValorizadas.Salida_Precio = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(Lista[values - 1].Saldo_Precio.Value, 6, MidpointRounding.AwayFromZero);
@@ -146,7 +149,7 @@ namespace OBSANIA.Almacen.BL
                             // Negating Salida_Cantidad gives the balance effect. A normal exit
                             // becomes negative stock, and a returned exit, which is already
                             // negative, is posted as positive stock.
-                            cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? cantidadValorizadas.Salida_Cantidad : cantidadValorizadas.Salida_Cantidad * new Decimal(-1);
+                            cantidadValorizadas.Saldo_Cantidad = cantidadValorizadas.Salida_Cantidad * new Decimal(-1);
                             cantidadValorizadas.Saldo_Total = cantidadValorizadas.Salida_Total.HasValue ? (i_EsDevolucion == 1 ? cantidadValorizadas.Salida_Total : cantidadValorizadas.Salida_Total * new Decimal(-1)) : 0M;
                             cantidadValorizadas.Saldo_Total = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_Total ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                             cantidadValorizadas.Saldo_Precio = cantidadValorizadas.Salida_Precio ?? 0M;
@@ -156,8 +159,8 @@ namespace OBSANIA.Almacen.BL
                         else if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
                         {
                             // A new group opened by an exit uses the document price, converted
-                            // without the Origen "I" exception that entries have. It ignores the
-                            // computed exit price.
+                            // without the Origen "I" exception that entries have, as the exit
+                            // price above.
                             cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad : d_Cantidad * new Decimal(-1);
                             cantidadValorizadas.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_Precio * TipoCambio, 6, MidpointRounding.AwayFromZero);
                             cantidadValorizadas.Saldo_Total = cantidadValorizadas.Saldo_Cantidad * cantidadValorizadas.Saldo_Precio;
@@ -199,11 +202,10 @@ namespace OBSANIA.Almacen.BL
                         cantidadValorizadas.Ingreso_Total = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Ingreso_Total ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                         if (i == 0)
                         {
-                            // Multiplying by +1 here means a returned entry on the first row opens
-                            // with a positive balance quantity, while Ingreso_Cantidad and
-                            // Saldo_Total are negative. The local branch uses -1 at the same
-                            // point.
-                            cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * new Decimal(1) : d_Cantidad;
+                            // A returned entry on the first row opens with a negative balance
+                            // quantity, matching Ingreso_Cantidad and Saldo_Total. The local
+                            // branch uses -1 at the same point.
+                            cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * new Decimal(-1) : d_Cantidad;
                             cantidadValorizadas.Saldo_Total = cantidadValorizadas.Ingreso_Total;
                             cantidadValorizadas.Saldo_Total = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_Total ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                             cantidadValorizadas.Saldo_Precio = cantidadValorizadas.Ingreso_Precio;
@@ -244,7 +246,9 @@ namespace OBSANIA.Almacen.BL
                         if (i != 0)
                         {
                             int values = Enumerable.Count(Lista);
-                            if (Lista[values - 1].Saldo_Precio == 0M)
+                            if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                                cantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_Precio / TipoCambio, 6, MidpointRounding.AwayFromZero);
+                            else if (Lista[values - 1].Saldo_Precio == 0M)
                                 cantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                             else
                                 cantidadValorizadas.Salida_Precio = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(Lista[values - 1].Saldo_Precio.Value, 6, MidpointRounding.AwayFromZero);
@@ -348,7 +352,9 @@ namespace OBSANIA.Almacen.BL
                             if (i != 0)
                             {
                                 int values = Enumerable.Count(Lista);
-                                if (Lista[values - 1].Saldo_Precio == 0M)
+                                if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                                    cantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_Precio * TipoCambio, 6, MidpointRounding.AwayFromZero);
+                                else if (Lista[values - 1].Saldo_Precio == 0M)
                                     cantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                                 else
                                     cantidadValorizadas.Salida_Precio = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(Lista[values - 1].Saldo_Precio.Value, 6, MidpointRounding.AwayFromZero);
@@ -357,7 +363,7 @@ namespace OBSANIA.Almacen.BL
                             cantidadValorizadas.Salida_Total = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Salida_Total ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                             if (i == 0)
                             {
-                                cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? cantidadValorizadas.Salida_Cantidad : cantidadValorizadas.Salida_Cantidad * new Decimal(-1);
+                                cantidadValorizadas.Saldo_Cantidad = cantidadValorizadas.Salida_Cantidad * new Decimal(-1);
                                 cantidadValorizadas.Saldo_Total = cantidadValorizadas.Salida_Total.HasValue ? (i_EsDevolucion == 1 ? cantidadValorizadas.Salida_Total : cantidadValorizadas.Salida_Total * new Decimal(-1)) : 0M;
                                 cantidadValorizadas.Saldo_Total = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_Total ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                                 cantidadValorizadas.Saldo_Precio = cantidadValorizadas.Salida_Precio ?? 0M;
@@ -406,7 +412,7 @@ namespace OBSANIA.Almacen.BL
                             cantidadValorizadas.Ingreso_TotalDolares = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Ingreso_TotalDolares ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                             if (i == 0)
                             {
-                                cantidadValorizadas.Saldo_CantidadDolares = i_EsDevolucion == 1 ? d_Cantidad * new Decimal(1) : d_Cantidad;
+                                cantidadValorizadas.Saldo_CantidadDolares = i_EsDevolucion == 1 ? d_Cantidad * new Decimal(-1) : d_Cantidad;
                                 cantidadValorizadas.Saldo_TotalDolares = cantidadValorizadas.Ingreso_TotalDolares;
                                 cantidadValorizadas.Saldo_TotalDolares = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_TotalDolares ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                                 cantidadValorizadas.Saldo_PrecioDolares = cantidadValorizadas.Ingreso_PrecioDolares;
@@ -419,10 +425,10 @@ namespace OBSANIA.Almacen.BL
                             else if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
                             {
                                 cantidadValorizadas.Saldo_CantidadDolares = i_EsDevolucion == 1 ? d_Cantidad * new Decimal(-1) : d_Cantidad;
-                                // A new group is priced from d_PrecioDolares, still divided by
-                                // TipoCambio for a foreign currency unless Origen is "I". That
-                                // differs from the entry price rule above.
-                                cantidadValorizadas.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : (Origen == "I" ? d_PrecioDolares : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_PrecioDolares / TipoCambio, 6, MidpointRounding.AwayFromZero));
+                                // A new group is priced from d_PrecioDolares, except for a foreign
+                                // currency when Origen is not "I", where d_Precio is divided by
+                                // TipoCambio as in the entry price rule above.
+                                cantidadValorizadas.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : (Origen == "I" ? d_PrecioDolares : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_Precio / TipoCambio, 6, MidpointRounding.AwayFromZero));
                                 cantidadValorizadas.Saldo_TotalDolares = cantidadValorizadas.Saldo_CantidadDolares * cantidadValorizadas.Saldo_PrecioDolares;
                                 cantidadValorizadas.Saldo_TotalDolares = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_TotalDolares ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                                 UltimoPrecioSaldoDolares = (cantidadValorizadas.Saldo_CantidadDolares != 0M && cantidadValorizadas.Saldo_PrecioDolares != 0M) ? (cantidadValorizadas.Saldo_PrecioDolares ?? 0M) : 0M;
@@ -455,10 +461,13 @@ namespace OBSANIA.Almacen.BL
                             if (i != 0)
                             {
                                 int values = Enumerable.Count(Lista);
-                                // The exit is costed at the previous row's dollar average, or at
-                                // the carried dollar price when that average is 0. On the first
-                                // row no price is set, so the total comes out as 0.
-                                if (Lista[values - 1].Saldo_PrecioDolares == 0M)
+                                // The exit is costed at the previous row's dollar average, at the
+                                // document's dollar price when it opens a new group, or at the
+                                // carried dollar price when that average is 0. On the first row no
+                                // price is set, so the total comes out as 0.
+                                if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                                    cantidadValorizadas.Salida_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_Precio / TipoCambio, 6, MidpointRounding.AwayFromZero);
+                                else if (Lista[values - 1].Saldo_PrecioDolares == 0M)
                                     cantidadValorizadas.Salida_PrecioDolares = UltimoPrecioSaldoDolares;
                                 else
                                     cantidadValorizadas.Salida_PrecioDolares = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(Lista[values - 1].Saldo_PrecioDolares.Value, 6, MidpointRounding.AwayFromZero);
@@ -485,7 +494,7 @@ namespace OBSANIA.Almacen.BL
                                     cantidadValorizadas.Saldo_CantidadDolares = d_Cantidad;
                                 else
                                     cantidadValorizadas.Saldo_CantidadDolares = d_Cantidad * new Decimal(-1);
-                                cantidadValorizadas.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_PrecioDolares / TipoCambio, 6, MidpointRounding.AwayFromZero);
+                                cantidadValorizadas.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(d_Precio / TipoCambio, 6, MidpointRounding.AwayFromZero);
                                 cantidadValorizadas.Saldo_TotalDolares = cantidadValorizadas.Saldo_CantidadDolares * cantidadValorizadas.Saldo_PrecioDolares;
                                 cantidadValorizadas.Saldo_TotalDolares = OBSANIA.Common.Resource.Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_TotalDolares ?? new Decimal(0), 2, MidpointRounding.AwayFromZero);
                                 UltimoPrecioSaldoDolares = (cantidadValorizadas.Saldo_CantidadDolares != 0M && cantidadValorizadas.Saldo_PrecioDolares != 0M) ? (cantidadValorizadas.Saldo_PrecioDolares ?? 0M) : 0M;
