@@ -152,8 +152,9 @@ namespace OBSANIA.Almacen.BL
                             // The exit is valued at the previous line's balance price. When that
                             // price is 0, for example after stock reached zero, the last non-zero
                             // price carried in UltimoPrecioSaldo is used. If the previous balance
-                            // was 6.00, an exit of 3 units costs 18.00.
-                            cantidadValorizadas.Salida_Precio = Lista[j_conteo - 1].Saldo_Precio.Value == 0 ? UltimoPrecioSaldo : (decimal?)Lista[j_conteo - 1].Saldo_Precio.Value;
+                            // was 6.00, an exit of 3 units costs 18.00. An exit that opens a new
+                            // group is valued at its own price, as its balance below.
+                            cantidadValorizadas.Salida_Precio = IdProductoOld != v_NombreProducto + " " + IdAlmacen ? (pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio) : Lista[j_conteo - 1].Saldo_Precio.Value == 0 ? UltimoPrecioSaldo : (decimal?)Lista[j_conteo - 1].Saldo_Precio.Value;
                         }
 
                         // The exit total is quantity times price, not the caller's Total. A
@@ -166,10 +167,9 @@ namespace OBSANIA.Almacen.BL
 
                             if (i == 0)
                             {
-                                // An opening exit gives a negative balance. A returned exit keeps
-                                // the negative Salida_Cantidad unchanged instead of flipping its
-                                // sign.
-                                cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? cantidadValorizadas.Salida_Cantidad : cantidadValorizadas.Salida_Cantidad * -1;
+                                // An opening exit gives a negative balance. A returned exit gives
+                                // a positive balance.
+                                cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad : d_Cantidad * -1;
                                 cantidadValorizadas.Saldo_Total = cantidadValorizadas.Salida_Total == null ? 0 : i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? cantidadValorizadas.Salida_Total : cantidadValorizadas.Salida_Total * -1;
                                 cantidadValorizadas.Saldo_Total = Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_Total.Value, 2);
                                 // With no previous line, the opening balance price is 0.
@@ -251,10 +251,9 @@ namespace OBSANIA.Almacen.BL
 
                             if (i == 0)
                             {
-                                // The opening balance quantity is taken as d_Cantidad in both
-                                // cases here, while the opening total keeps the sign of
-                                // Ingreso_Total.
-                                cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * 1 : d_Cantidad;
+                                // A return opens with a negative balance quantity, matching the
+                                // sign of Ingreso_Total.
+                                cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                                 cantidadValorizadas.Saldo_Total = cantidadValorizadas.Ingreso_Total;
                                 cantidadValorizadas.Saldo_Total = Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_Total.Value, 2);
                                 cantidadValorizadas.Saldo_Precio = cantidadValorizadas.Ingreso_Precio;
@@ -326,8 +325,9 @@ namespace OBSANIA.Almacen.BL
                             {
                                 int j_conteo = Lista.Count();
                                 // The previous line's balance price is used, or the last non-zero
-                                // dollar-branch price when that is 0.
-                                cantidadValorizadas.Salida_Precio = Lista[j_conteo - 1].Saldo_Precio.Value == 0 ? UltimoPrecioSaldo : (decimal?)Lista[j_conteo - 1].Saldo_Precio.Value;
+                                // dollar-branch price when that is 0. A new group uses its own
+                                // price.
+                                cantidadValorizadas.Salida_Precio = IdProductoOld != v_NombreProducto + " " + IdAlmacen ? (pintIdMoneda == IdMoneda ? d_Precio : d_Precio / TipoCambio) : Lista[j_conteo - 1].Saldo_Precio.Value == 0 ? UltimoPrecioSaldo : (decimal?)Lista[j_conteo - 1].Saldo_Precio.Value;
                             }
                             cantidadValorizadas.Salida_Total = cantidadValorizadas.Salida_Cantidad * cantidadValorizadas.Salida_Precio;
                             cantidadValorizadas.Salida_Total = Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Salida_Total ?? 0, 2);
@@ -484,14 +484,14 @@ namespace OBSANIA.Almacen.BL
                                     // Local exits carry their price through UltimoPrecioSaldo.
                                     // Dollar exits below use UltimoPrecioSaldoDolares, so the two
                                     // carried prices never mix.
-                                    cantidadValorizadas.Salida_Precio = Lista[j_conteo - 1].Saldo_Precio.Value == 0 ? UltimoPrecioSaldo : (decimal?)Lista[j_conteo - 1].Saldo_Precio.Value;
+                                    cantidadValorizadas.Salida_Precio = IdProductoOld != v_NombreProducto + " " + IdAlmacen ? (pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio) : Lista[j_conteo - 1].Saldo_Precio.Value == 0 ? UltimoPrecioSaldo : (decimal?)Lista[j_conteo - 1].Saldo_Precio.Value;
                                 }
                                 cantidadValorizadas.Salida_Total = cantidadValorizadas.Salida_Cantidad * cantidadValorizadas.Salida_Precio;
                                 cantidadValorizadas.Salida_Total = Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Salida_Total ?? 0, 2);
 
                                 if (i == 0)
                                 {
-                                    cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? cantidadValorizadas.Salida_Cantidad : cantidadValorizadas.Salida_Cantidad * -1;
+                                    cantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad : d_Cantidad * -1;
                                     cantidadValorizadas.Saldo_Total = cantidadValorizadas.Salida_Total == null ? 0 : i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? cantidadValorizadas.Salida_Total : cantidadValorizadas.Salida_Total * -1;
                                     cantidadValorizadas.Saldo_Total = Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_Total.Value, 2);
                                     cantidadValorizadas.Saldo_Precio = cantidadValorizadas.Salida_Precio == null ? 0 : cantidadValorizadas.Salida_Precio;
@@ -562,10 +562,9 @@ namespace OBSANIA.Almacen.BL
 
                                     if (i == 0)
                                     {
-                                        // The opening dollar balance quantity is d_Cantidad in
-                                        // both cases, while its total follows
-                                        // Ingreso_TotalDolares.
-                                        cantidadValorizadas.Saldo_CantidadDolares = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * 1 : d_Cantidad;
+                                        // A return opens with a negative dollar balance quantity,
+                                        // matching the sign of Ingreso_TotalDolares.
+                                        cantidadValorizadas.Saldo_CantidadDolares = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                                         cantidadValorizadas.Saldo_TotalDolares = cantidadValorizadas.Ingreso_TotalDolares;
                                         cantidadValorizadas.Saldo_TotalDolares = Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_TotalDolares.Value, 2);
                                         cantidadValorizadas.Saldo_PrecioDolares = cantidadValorizadas.Ingreso_PrecioDolares;
@@ -585,11 +584,10 @@ namespace OBSANIA.Almacen.BL
                                         {
                                             cantidadValorizadas.Saldo_CantidadDolares = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
 
-                                            // The new-group dollar price is taken from
-                                            // d_PrecioDolares, not d_Precio. It is divided by
-                                            // TipoCambio only when the movement is not in dollars
-                                            // and Origen is not "I".
-                                            cantidadValorizadas.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : Origen == "I" ? d_PrecioDolares : (d_PrecioDolares / TipoCambio);
+                                            // The new-group dollar price is d_PrecioDolares for a
+                                            // dollar movement or Origen "I". Otherwise d_Precio is
+                                            // divided by TipoCambio.
+                                            cantidadValorizadas.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : Origen == "I" ? d_PrecioDolares : (d_Precio / TipoCambio);
 
                                             cantidadValorizadas.Saldo_TotalDolares = cantidadValorizadas.Saldo_CantidadDolares * cantidadValorizadas.Saldo_PrecioDolares;
                                             cantidadValorizadas.Saldo_TotalDolares = Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_TotalDolares.Value, 2);
@@ -650,7 +648,7 @@ namespace OBSANIA.Almacen.BL
                                         int j_conteo = Lista.Count();
                                         // A zero previous dollar price falls back to
                                         // UltimoPrecioSaldoDolares.
-                                        cantidadValorizadas.Salida_PrecioDolares = Lista[j_conteo - 1].Saldo_PrecioDolares.Value == 0 ? UltimoPrecioSaldoDolares : (decimal?)Lista[j_conteo - 1].Saldo_PrecioDolares.Value;
+                                        cantidadValorizadas.Salida_PrecioDolares = IdProductoOld != v_NombreProducto + " " + IdAlmacen ? (pintIdMoneda == IdMoneda ? d_PrecioDolares : d_Precio / TipoCambio) : Lista[j_conteo - 1].Saldo_PrecioDolares.Value == 0 ? UltimoPrecioSaldoDolares : (decimal?)Lista[j_conteo - 1].Saldo_PrecioDolares.Value;
                                     }
 
                                     cantidadValorizadas.Salida_TotalDolares = cantidadValorizadas.Salida_CantidadDolares * cantidadValorizadas.Salida_PrecioDolares;
@@ -679,10 +677,10 @@ namespace OBSANIA.Almacen.BL
                                         {
                                             cantidadValorizadas.Saldo_CantidadDolares =
                                             i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad : d_Cantidad * -1;
-                                            // On a group change the dollar exit price comes from
-                                            // d_PrecioDolares. It is divided by TipoCambio when
-                                            // the movement is not in dollars.
-                                            cantidadValorizadas.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : d_PrecioDolares / TipoCambio;
+                                            // On a group change the dollar exit price is
+                                            // d_PrecioDolares for a dollar movement. Otherwise
+                                            // d_Precio is divided by TipoCambio.
+                                            cantidadValorizadas.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : d_Precio / TipoCambio;
                                             cantidadValorizadas.Saldo_TotalDolares = cantidadValorizadas.Saldo_CantidadDolares * cantidadValorizadas.Saldo_PrecioDolares;
                                             cantidadValorizadas.Saldo_TotalDolares = Utils.Windows.DevuelveValorRedondeado(cantidadValorizadas.Saldo_TotalDolares.Value, 2);
 
