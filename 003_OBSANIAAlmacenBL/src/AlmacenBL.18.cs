@@ -46,9 +46,9 @@ namespace OBSANIA.Almacen.BL
                &&
                G.i_IdAlmacen.Equals(a.i_Value1)
                &&
-               ((D.i_IdMoneda == null) || (a.i_IdMoneda != null && D.i_IdMoneda == a.i_IdMoneda))
+               ((a.i_IdMoneda == null) || (a.i_IdMoneda != null && D.i_IdMoneda == a.i_IdMoneda))
                &&
-               ((D.i_IdFormaPago == null) || (a.i_IdFormaPago != null && D.i_IdFormaPago == a.i_IdFormaPago))
+               ((a.i_IdFormaPago == null) || (a.i_IdFormaPago != null && D.i_IdFormaPago == a.i_IdFormaPago))
                &&
                H.i_CodigoDocumento.Equals(a.i_ValorEstado)
                select new { G, A, B, C, D, E, H, I }).AsEnumerable().Select(B => new movimientodetalle()
@@ -110,9 +110,9 @@ namespace OBSANIA.Almacen.BL
                &&
                G.i_IdAlmacen.Equals(a.i_Value1)
                &&
-               ((D.i_IdMoneda == null) || (a.i_IdMoneda != null && D.i_IdMoneda == a.i_IdMoneda))
+               ((a.i_IdMoneda == null) || (a.i_IdMoneda != null && D.i_IdMoneda == a.i_IdMoneda))
                &&
-               ((D.i_IdFormaPago == null) || (a.i_IdFormaPago != null && D.i_IdFormaPago == a.i_IdFormaPago))
+               ((a.i_IdFormaPago == null) || (a.i_IdFormaPago != null && D.i_IdFormaPago == a.i_IdFormaPago))
                &&
                H.i_CodigoDocumento.Equals(a.i_ValorEstado)
                select new { G, A, B, C, D, E, H, I }).AsEnumerable().Select(B => new movimientodetalle()
