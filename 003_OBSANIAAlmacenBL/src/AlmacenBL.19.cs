@@ -35,8 +35,9 @@ namespace OBSANIA.Almacen.BL
         }
 
         /// <summary>
-        /// Collapses all movement rows of one product into a single row. Quantity, price and total
-        /// are the sums over the group, and the document text is split into series and number.
+        /// Collapses all movement rows of one product into a single row. Quantity and total are the
+        /// sums over the group, price is the average, and the document text is split into series
+        /// and number.
         /// </summary>
         private KardexList SELECT_GROUP_CUENTAS_POR_COBRAR(IGrouping<dynamic,KardexList> d)
         {
@@ -54,8 +55,8 @@ namespace OBSANIA.Almacen.BL
             // Sum skips null quantities, and an all-null group sums to zero. For quantities 3,
             // null and 2 the row shows 5.
             item.d_Cantidad = d.Sum(h => h.d_Cantidad);
-            // The unit prices are summed too, not averaged. Prices 10 and 12 give 22.
-            item.d_Precio = d.Sum(l => l.d_Precio);
+            // The unit prices are averaged. Prices 10 and 12 give 11.
+            item.d_Precio = d.Average(l => l.d_Precio);
             item.d_Total = d.Sum(l => l.d_Total);
             // Only a text with exactly one dash is split, as "F001-123" into series "F001" and
             // number "123". Any other shape, including one with no dash, leaves both parts empty,
@@ -479,8 +480,8 @@ namespace OBSANIA.Almacen.BL
         /// </summary>
         private void MODIFICAR_GUIA_Y_FACTURA(KardexList o)
         {
-            var guia = o.Guia.Split('-');
-            var docinsunat = o.DocumentoInventarioSunat.Split('-');
+            var guia = (o.Guia ?? "").Split('-');
+            var docinsunat = (o.DocumentoInventarioSunat ?? "").Split('-');
 
             if (guia.Count() == 2)
             {
