@@ -196,17 +196,15 @@ namespace OBSANIA.Almacen.BL
         {
             decimal total = 0;
             int id = objKardex.i_IdUnidadMedidaProducto;
-            // This check has no effect: total is already 0, and execution goes on to the next test
-            // either way.
+            // With no packaging quantity there is nothing to convert, so the result is 0.
             if (((EmpaqueDetalles)objKardex).d_Empaque == null)
             {
-                total = 0;
+                return 0;
             }
             // Uses the non-short-circuit &, so both sides are always evaluated.
             if (objKardex.v_IdProducto != null & objKardex.i_IdUnidad != -1)
             {
-                // Throws InvalidOperationException when d_Empaque is null and the product and unit
-                // tests pass.
+                // d_Empaque has a value here; the null case returned above.
                 decimal valor = (decimal)((EmpaqueDetalles)objKardex).d_Empaque;
                 // Saldo_Cantidad must have a value here; .Value below throws otherwise.
                 decimal? StockActual = objKardex.Saldo_Cantidad;
