@@ -175,12 +175,11 @@ namespace OBSANIA.Almacen.BL
 
         public int UpdateAlmacen(almacen entity, String databaseName, Boolean estadoModificacion, Int32 codigoAlmacenModificado, String Descripcion, Int32 codigoUsuario)
         {
-            using (SAMBHSMSSQLWINContext context = new SAMBHSMSSQLWINContext())
+            using (SAMBHSMSSQLWINContext context = new SAMBHSMSSQLWINContext(databaseName))
             {
                 // The row is loaded so that ApplyCurrentValues has a tracked entity with the same
                 // key to copy the incoming values onto; without it nothing is updated. This
-                // overload ignores databaseName and the audit arguments and opens the default
-                // database.
+                // overload ignores the audit arguments.
                 var row = context.almacen.Where(o => o.i_IdAlmacen == entity.i_IdAlmacen).SingleOrDefault();
                 context.almacen.ApplyCurrentValues(entity);
                 context.SaveChanges();
@@ -347,13 +346,12 @@ namespace OBSANIA.Almacen.BL
                 context.Database.CommandTimeout = 900;
                 IEnumerable<OBSANIA.Common.BE.AlmacenVista> almacen = context.Database.SqlQuery<OBSANIA.Common.BE.AlmacenVista>("SP_LIS_ALMACEN_PAGINADO @Busqueda, @CodigoAlmacen", spBusqueda, spCodigoAlmacen);
                 // The procedure result lives in memory, so this filter issues one count query per
-                // warehouse. Only kardex rows of period "2014" for this product are considered,
+                // warehouse. Kardex rows of every period for this product are considered,
                 // and the two crate types are ignored.
                 almacen = almacen.Where(a =>
                    context.kardexproducto.Where(k => k.v_IdAlmacen == a.i_IdAlmacen.ToString()
                                                     && (k.v_Tipo != "Ingreso por Jabas" && k.v_Tipo != "Salida por Aumento Jabas")
-                                                    && k.v_IdProducto == codigoProducto.ToString()
-                                                    && k.v_Periodo == "2014")
+                                                    && k.v_IdProducto == codigoProducto.ToString())
                             .Count() == 0);
                 #region SWITCH ORDENAMIENTO
                 switch (parameters.ValorOrden.ToString().ToUpper())
@@ -412,11 +410,10 @@ namespace OBSANIA.Almacen.BL
                                                         where c.v_IdProductoDetalle == d.v_IdProducto
                                                         && Convert.ToInt32(d.i_AceptaExistencia) != 0
                                                         select d);
-                    // Joined against the live context query rather than a materialized list, so
                     // oProducto2 is an in-memory sequence; Entity Framework can only combine a
-                    // local sequence of primitives with a database query, so this join is expected
-                    // to be evaluated through the in-memory path once enumerated below.
-                    oProductoPadre = (from c in context.productodetalle
+                    // local sequence of primitives with a database query, so the product details
+                    // are read into memory and this join is evaluated there once enumerated below.
+                    oProductoPadre = (from c in context.productodetalle.AsEnumerable()
                                       from d in oProducto2
                                       where Convert.ToInt32(c.i_IdTipoControl) == Convert.ToInt32(d.i_IdProducto)
                                       select c);
@@ -431,17 +428,17 @@ namespace OBSANIA.Almacen.BL
                 if (ProductoDocumentoEntrada != String.Empty)
                 {
                     //incluye sobrantes y todos los productos que no acepten existencia 
-                    almacen = (from a in context.almacen
+                    almacen = (from a in context.almacen.AsEnumerable()
                                join pd in oProductoPadre on a.i_IdAlmacen.ToString() equals pd.Almacen into pda
                                from pdaplus in pda.DefaultIfEmpty()
                                where a.i_TipoArea == 2 && a.i_Eliminado == 0
-                               && (pdaplus.Almacen == codigoAlmacenOrigen || motivoDocumetnto == "0071")
+                               && ((pdaplus != null ? pdaplus.Almacen : null) == codigoAlmacenOrigen || motivoDocumetnto == "0071")
                                select new AlmacenVista()
                                {
                                    i_IdAlmacen = a.i_IdAlmacen,
                                    v_NombreAlmacen = a.v_NombreAlmacen,
                                    v_Direccion = a.v_DireccionAlmacen
-                               }).Distinct().ToList();
+                               }).GroupBy(v => v.i_IdAlmacen).Select(g => g.First()).ToList();
 
                     // If no warehouse matches the filter, the list falls back to every area type 2
                     // warehouse that is not deleted, so this branch never returns an empty list
@@ -461,16 +458,16 @@ namespace OBSANIA.Almacen.BL
                 else
                 {
                     //incluye los productos que no acepten existencia
-                    almacen = (from a in context.almacen
+                    almacen = (from a in context.almacen.AsEnumerable()
                                join pd in oProductoPadre on a.i_IdAlmacen.ToString() equals pd.Almacen into pda
                                from pdaplus in pda.DefaultIfEmpty()
-                               where (a.i_TipoArea == 2 && a.i_Eliminado == 0) && (pdaplus.Almacen == codigoAlmacenOrigen || (motivoDocumetnto == "0071" && pdaplus.i_Anexo == 1))
+                               where (a.i_TipoArea == 2 && a.i_Eliminado == 0) && ((pdaplus != null ? pdaplus.Almacen : null) == codigoAlmacenOrigen || (motivoDocumetnto == "0071" && pdaplus != null && pdaplus.i_Anexo == 1))
                                select new AlmacenVista()
                                {
                                    i_IdAlmacen = a.i_IdAlmacen,
                                    v_NombreAlmacen = a.v_NombreAlmacen,
                                    v_Direccion = a.v_DireccionAlmacen
-                               }).Distinct().ToList();
+                               }).GroupBy(v => v.i_IdAlmacen).Select(g => g.First()).ToList();
                 }
                 #endregion
 
