@@ -334,7 +334,7 @@ namespace OBSANIA.Almacen.BL
                     a => a.dJoin.DefaultIfEmpty(),
                     (a, d) => new { detalle = a, d = d })
                                 .GroupJoin(listaProductos,
-                                a => new { a.d.v_IdProducto, i_Eliminado = 0 },
+                                a => new { v_IdProducto = a.d == null ? null : a.d.v_IdProducto, i_Eliminado = 0 },
                                 p => new { p.v_IdProducto, i_Eliminado = p.i_Eliminado.Value },
                                 (a, pJoin) => new { conDetalle = a, pJoin })
                                 .SelectMany(
@@ -345,7 +345,7 @@ namespace OBSANIA.Almacen.BL
                                     a => new { a.v_IdMovimiento, i_Eliminado = a.i_Eliminado.Value },
                                     (a, aJoin) => new { conProducto = a, aJoin })
                                     .SelectMany(a => a.aJoin.DefaultIfEmpty(), (b, a) => new { conMovimientos = b, a = a })
-                                    .Where(a => !ocultarServicios || a.conMovimientos.conProducto.p.v_CodInterno != Comprobante)
+                                    .Where(a => !ocultarServicios || a.conMovimientos.conProducto.p == null || a.conMovimientos.conProducto.p.v_CodInterno != Comprobante)
                                 .Select(b => new KardexList
                                 {
                                     CodProducto = b.conMovimientos.conProducto.p == null ? "" : b.conMovimientos.conProducto.p.v_CodInterno,
