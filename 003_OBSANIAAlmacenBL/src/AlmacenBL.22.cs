@@ -200,7 +200,7 @@ namespace OBSANIA.Almacen.BL
                     d_Peso = o.d_Peso,
                     UbicacionProducto = o.UbicacionProducto,
                     CantidadBulto = o.CantidadBulto.HasValue ? o.CantidadBulto.GetValueOrDefault() : 0m,
-                    LineaHijo = this._NombreLinea != "" ? o.NombreLinea : this._NombreLinea,
+                    LineaHijo = !string.IsNullOrEmpty(this._NombreLinea) ? this._NombreLinea : o.NombreLinea,
                     GlosaVenta = o.glosaVenta,
                     NombreVendedor = o.NombreVendedor
                 };
@@ -275,7 +275,7 @@ namespace OBSANIA.Almacen.BL
                     d_PesoTotal = A.d_PesoTotal,
                     UbicacionProducto = A.UbicacionProducto,
                     CantidadBulto = A.CantidadBulto.HasValue ? A.CantidadBulto.GetValueOrDefault() : 0m,
-                    LineaHijo = this.Linea._NombreLinea != "" ? A.NombreLinea : this.Linea._NombreLinea,
+                    LineaHijo = !string.IsNullOrEmpty(this.Linea._NombreLinea) ? this.Linea._NombreLinea : A.NombreLinea,
                     GlosaVenta = A.glosaVenta,
                     NombreVendedor = A.NombreVendedor
                 };
@@ -283,14 +283,14 @@ namespace OBSANIA.Almacen.BL
 
             public void AsignarDatosPedido(ReporteNotaSalidaAlmacen pedidoasoc)
             {
-                // Only the first pedido detail with the same v_IdProductoDetalle is used. Later
-                // duplicates for the same product detail are ignored, and list order decides which
-                // one wins.
+                // Only the first pedido detail with the same v_IdProductoDetalle and lot (no lot
+                // matches no lot) is used. Later duplicates are ignored, and list order decides
+                // which one wins.
                 pedidodetalleDto pedidodetalleDto = this.pedidos.Where<pedidodetalleDto>(o =>
                 {
                     if (!(o.v_IdProductoDetalle == pedidoasoc.v_IdProductoDetalle))
                         return false;
-                    return o.v_NroLote == o.v_NroLote;
+                    return (o.v_NroLote ?? "") == (pedidoasoc.NroLote ?? "");
                 }).FirstOrDefault<pedidodetalleDto>();
                 // With no matching pedido detail, every text field below becomes an empty string
                 // instead of null.
@@ -388,7 +388,7 @@ namespace OBSANIA.Almacen.BL
                     d_Peso = o.d_Peso,
                     UbicacionProducto = o.UbicacionProducto,
                     CantidadBulto = o.CantidadBulto.HasValue ? o.CantidadBulto.GetValueOrDefault() : 0m,
-                    LineaHijo = this._NombreLinea != "" ? o.NombreLinea : this._NombreLinea,
+                    LineaHijo = !string.IsNullOrEmpty(this._NombreLinea) ? this._NombreLinea : o.NombreLinea,
                     GlosaVenta = o.glosaVenta,
                     NombreVendedor = o.NombreVendedor,
                     Stock = o.Stock
@@ -463,7 +463,7 @@ namespace OBSANIA.Almacen.BL
                     d_PesoTotal = A.d_PesoTotal,
                     UbicacionProducto = A.UbicacionProducto,
                     CantidadBulto = A.CantidadBulto.HasValue ? A.CantidadBulto.GetValueOrDefault() : 0m,
-                    LineaHijo = this.Linea._NombreLinea != "" ? A.NombreLinea : this.Linea._NombreLinea,
+                    LineaHijo = !string.IsNullOrEmpty(this.Linea._NombreLinea) ? this.Linea._NombreLinea : A.NombreLinea,
                     GlosaVenta = A.glosaVenta,
                     NombreVendedor = A.NombreVendedor,
                     Stock = A.Stock
@@ -476,7 +476,7 @@ namespace OBSANIA.Almacen.BL
                 {
                     if (!(o.v_IdProductoDetalle == pedidoasoc.v_IdProductoDetalle))
                         return false;
-                    return o.v_NroLote == o.v_NroLote;
+                    return (o.v_NroLote ?? "") == (pedidoasoc.NroLote ?? "");
                 }).FirstOrDefault<pedidodetalleDto>();
                 pedidoasoc.Zona = pedidodetalleDto != null ? pedidodetalleDto.v_Observacion : "";
                 pedidoasoc.Glosa = pedidodetalleDto != null ? pedidodetalleDto.v_NroPedido : "";
@@ -505,7 +505,7 @@ namespace OBSANIA.Almacen.BL
                 {
                     if (!(o.v_IdProductoDetalle == pedidoasoc.v_IdProductoDetalle))
                         return false;
-                    return o.v_NroLote == o.v_NroLote;
+                    return (o.v_NroLote ?? "") == (pedidoasoc.NroLote ?? "");
                 }).FirstOrDefault<pedidodetalleDto>();
                 pedidoasoc.Zona = pedidodetalleDto != null ? pedidodetalleDto.v_Observacion : "";
                 pedidoasoc.Glosa = pedidodetalleDto != null ? pedidodetalleDto.v_NroPedido : "";
