@@ -274,7 +274,7 @@ namespace OBSANIA.Almacen.BL
                             tipoMovimiento = o.tipoMovimiento,
                             devolucion = o.devolucion,
                             idAlmacen = o.idAlmacen,
-                            cantidad = TipoUnidades == 0 ? o.cantidad / int.Parse(o.ValorUM) : o.cantidad,
+                            cantidad = TipoUnidades == 0 ? ((o.ValorUM ?? "1") == "0" ? 0 : o.cantidad / int.Parse(o.ValorUM ?? "1")) : o.cantidad,
                             unidad = o.unidad,
                             Color = o.Color,
                             Talla = o.Talla,
@@ -285,7 +285,7 @@ namespace OBSANIA.Almacen.BL
                             Material = o.Material,
                             Op = o.Op,
                             PVenta = o.PVenta,
-                            PCosto = (TipoUnidades == 0 ? EncontrarPrecioProducto(MovDictionaryAlmacen, o.v_IdProductoDetalle + o.idAlmacen.ToString()) / int.Parse(o.ValorUM) : EncontrarPrecioProducto(MovDictionaryAlmacen, o.v_IdProductoDetalle + o.idAlmacen.ToString())),
+                            PCosto = (TipoUnidades == 0 ? ((o.ValorUM ?? "1") == "0" ? 0 : EncontrarPrecioProducto(MovDictionaryAlmacen, o.v_IdProductoDetalle + o.idAlmacen.ToString()) / int.Parse(o.ValorUM ?? "1")) : EncontrarPrecioProducto(MovDictionaryAlmacen, o.v_IdProductoDetalle + o.idAlmacen.ToString())),
                             Anio = o.Anio,
                             PrecioMayorista = o.PrecioMayorista,
                             IdProducto = o.IdProducto
