@@ -8,11 +8,12 @@ namespace OBSANIA.Almacen.BL
         /// <summary>
         /// Builds one stock ledger line from a movement detail and its related records. The records
         /// producto, movimiento, almacen and establecimiento are dereferenced directly, so they
-        /// must not be null. Because movimiento.i_IdMoneda, d_TipoCambio and i_IdAlmacenOrigen, and
-        /// movimientoDetalle.d_CantidadEmpaque, are read through .Value, each must hold a value or
-        /// an InvalidOperationException is thrown. When cliente is null and the origin is not "T",
-        /// tipoMotivo must not be null either. Agrupar chooses the grouping key, IncluirPedido (0
-        /// or 1) adds the order number, and pintIdMoneda is the currency the report shows.
+        /// must not be null. Because movimiento.i_IdMoneda, d_TipoCambio and i_IdAlmacenOrigen are
+        /// read through .Value, each must hold a value or an InvalidOperationException is thrown;
+        /// a line without d_CantidadEmpaque counts as 0 in StockActualUM. When cliente is null and
+        /// the origin is not "T", tipoMotivo must not be null either. Agrupar chooses the grouping
+        /// key, IncluirPedido (0 or 1) adds the order number, and pintIdMoneda is the currency the
+        /// report shows.
         /// </summary>
         private static KardexList ObtenerItemKardexConDetalle(movimientodetalle movimientoDetalle, producto producto, movimiento movimiento, cliente cliente, almacen almacen, documento documento,
             datahierarchy unidadMedida, datahierarchy tipoExistencia, datahierarchy tipoMotivo, marca marca, datahierarchy unidadMedidaToneladas, datahierarchy unidadMedidaDetalle, establecimiento establecimiento,
@@ -62,14 +63,14 @@ namespace OBSANIA.Almacen.BL
                 SoloNumeroDocumentoDetalle = movimientoDetalle.v_NumeroDocumento == null || movimientoDetalle.v_NumeroDocumento.Trim() == "" ? "" : movimientoDetalle.v_NumeroDocumento.Trim(),
                 TipoOperacionInventarioSunat = (tipoMotivo == null ? "" : tipoMotivo.v_Value2),
                 TipoeExistenciaCompleto = tipoExistencia == null ? "TIPO : NO EXISTE TIPO PRODUCTO " : "TIPO : " + tipoExistencia.v_Value2 + " - " + tipoExistencia.v_Value1,
-                UnidadMedidaCompleto = producto.i_SeUsaraProcesoEquivalenciaToneladas == 1 ? unidadMedidaToneladas == null ? (unidadMedida == null ? "UNIDAD MEDIDA : NO ASIGNADA" : "UNIDAD MEDIDA : " + unidadMedida.v_Value4 + " - " + unidadMedida.v_Value1) : unidadMedidaToneladas.v_Value4 == null ? "UNIDAD MEDIDA : 07 - UNIDAD" : "UNIDAD MEDIDA : " + unidadMedidaToneladas.v_Value4 + " - " + unidadMedidaToneladas.v_Value1 : unidadMedidaDetalle != null ? "UNIDAD MEDIDA :" + (unidadMedidaDetalle.v_Value4 ?? "-" + unidadMedidaDetalle.v_Value1 ?? "") : "UNIDAD MEDIDA NO EXISTE",
+                UnidadMedidaCompleto = producto.i_SeUsaraProcesoEquivalenciaToneladas == 1 ? unidadMedidaToneladas == null ? (unidadMedida == null ? "UNIDAD MEDIDA : NO ASIGNADA" : "UNIDAD MEDIDA : " + unidadMedida.v_Value4 + " - " + unidadMedida.v_Value1) : unidadMedidaToneladas.v_Value4 == null ? "UNIDAD MEDIDA : 07 - UNIDAD" : "UNIDAD MEDIDA : " + unidadMedidaToneladas.v_Value4 + " - " + unidadMedidaToneladas.v_Value1 : unidadMedidaDetalle != null ? "UNIDAD MEDIDA :" + ((unidadMedidaDetalle.v_Value4 ?? "") + "-" + (unidadMedidaDetalle.v_Value1 ?? "")) : "UNIDAD MEDIDA NO EXISTE",
                 NroParte = producto == null ? "" : (string.IsNullOrEmpty(producto.v_NroParte) ? "" : producto.v_NroParte),
                 v_NroLote = movimientoDetalle.v_NroLote,
                 v_NroSerie = movimientoDetalle.v_NroSerie,
                 t_FechaCaducidad = movimientoDetalle.t_FechaCaducidad,
                 i_EsCargaInicialAdministrativa = movimiento.i_EsCargaInicialAdministrativa == -1 ? 0 : (movimiento.i_EsCargaInicialAdministrativa == null ? 0 : movimiento.i_EsCargaInicialAdministrativa.Value),
                 v_OrigenTipoTipo = movimiento.v_OrigenTipo,
-                StockActualUM = movimientoDetalle.d_CantidadEmpaque.Value,
+                StockActualUM = movimientoDetalle.d_CantidadEmpaque.GetValueOrDefault(),
                 i_UsaEmpaque = producto.i_UsaEmpaque == null ? 0 : producto.i_UsaEmpaque.Value,
                 i_UsaSubEmpaque = producto.i_UsaSubEmpaque == null ? 0 : producto.i_UsaSubEmpaque.Value,
                 d_Empaque = producto.d_Empaque == null ? 0 : producto.d_Empaque.Value,
@@ -84,7 +85,7 @@ namespace OBSANIA.Almacen.BL
                 CodigoCatalogoSunat = producto.v_CodigoSunat,
                 i_IdTipoProducto = producto.i_IdTipoProducto == null ? -1 : producto.i_IdTipoProducto.Value,
                 OrdenamientoNs = movimientoDetalle.i_IdTipoDocumento == 7 ? 0 : movimiento.i_IdTipoMovimiento == 2 ? 2 : 1,
-                UnidadMedidaProducto = producto.i_SeUsaraProcesoEquivalenciaToneladas == 1 ? unidadMedidaToneladas == null ? unidadMedida.v_Value1 : unidadMedidaToneladas.v_Value1 : unidadMedidaDetalle != null ? unidadMedidaDetalle.v_Value1 : "UNIDAD MEDIDA : NO ASIGNADA",
+                UnidadMedidaProducto = producto.i_SeUsaraProcesoEquivalenciaToneladas == 1 ? unidadMedidaToneladas == null ? (unidadMedida == null ? "UNIDAD MEDIDA : NO ASIGNADA" : unidadMedida.v_Value1) : unidadMedidaToneladas.v_Value1 : unidadMedidaDetalle != null ? unidadMedidaDetalle.v_Value1 : "UNIDAD MEDIDA : NO ASIGNADA",
                 UnidadMedidaCodigoSunat = unidadMedidaDetalle == null ? "" : unidadMedidaDetalle.v_Value4 ?? "",
                 CodigoEstablecimiento = establecimiento.v_SucursalCode,
                 i_UsarAsientoConsumo = movimiento.i_ConsiderarAsientoConsumo == null ? 0 : movimiento.i_ConsiderarAsientoConsumo.Value,
