@@ -78,9 +78,8 @@ namespace OBSANIA.Almacen.BL
             _list.t_FechaCaducidad = detalle.t_FechaCaducidad;
             // A flag of -1 is treated as 0, and null is treated as 0.
             _list.i_EsCargaInicialAdministrativa = movimiento.i_EsCargaInicialAdministrativa != null ? ((int)movimiento.i_EsCargaInicialAdministrativa == (-1) ? 0 : (movimiento.i_EsCargaInicialAdministrativa != null ? (int)movimiento.i_EsCargaInicialAdministrativa : 0)) : 0;
-            // Reads the packaged quantity with .Value, so a line without d_CantidadEmpaque throws
-            // here even though line 23 accepts it.
-            _list.StockActualUM = detalle.d_CantidadEmpaque.Value;
+            // Reads the packaged quantity; a line without d_CantidadEmpaque counts as 0.
+            _list.StockActualUM = detalle.d_CantidadEmpaque.GetValueOrDefault();
             _list.i_UsaEmpaque = producto.i_UsaEmpaque.HasValue ? (int)producto.i_UsaEmpaque : 0;
             _list.i_UsaSubEmpaque = producto.i_UsaSubEmpaque.HasValue ? (int)producto.i_UsaSubEmpaque : 0;
             _list.d_Empaque = producto.d_Empaque.HasValue ? (decimal)producto.d_Empaque : 0;
