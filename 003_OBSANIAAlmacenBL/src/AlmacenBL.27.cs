@@ -23,7 +23,7 @@ namespace OBSANIA.Almacen.BL {
                 try {
                     // The inner joins drop any detail row that has no matching documento, movement
                     // type, motive or product type. The filters here compare the order number,
-                    // brand, line and model by plain equality, with no -1 or "" wildcard.
+                    // brand, line and model by plain equality, unless given as -1 or "".
                     var results = (from a in dbContext.movimientodetalle
                                    join b in dbContext.productodetalle on a.v_IdMovimientoDetalle equals b.v_IdMovimientoDetalle
                                    join c in dbContext.producto on b.v_IdProductoReal equals c.v_IdProducto
@@ -53,13 +53,13 @@ namespace OBSANIA.Almacen.BL {
                                   (d.i_IdEstado == (int)EstadoMovimiento.NO_ACTIVO || d.i_IdEstado == (int)EstadoMovimiento.ACTIVO) &&
                                    c != null &&
                                    d != null &&
-                                   (a.v_NroPedido ?? "").Trim() == pstrNumeroPedido &&
+                                   ((a.v_NroPedido ?? "").Trim() == pstrNumeroPedido || pstrNumeroPedido == "") &&
                                    client.i_EsServicio == EsServicio &&
-                                   c.v_IdMarca == IdMarca &&
+                                   (c.v_IdMarca == IdMarca || IdMarca == "-1") &&
                                    c.i_EsActivoFijo == 0 &&
-                                   c.v_IdLinea == IdLinea &&
+                                   (c.v_IdLinea == IdLinea || IdLinea == "-1") &&
                                    (d.v_OrigenTipo == null || d.v_OrigenTipo == "" || d.v_OrigenTipo == "C" || d.v_OrigenTipo == "I" || d.v_OrigenTipo == "LC" || d.v_OrigenTipo == "T" || d.v_OrigenTipo == "V" || d.v_OrigenTipo == "GI" || d.v_OrigenTipo == "GV" || d.v_OrigenTipo != null && d.v_OrigenTipo != "" && d.v_OrigenTipo != "G") &&
-                                   c.v_Modelo == Modelo &&
+                                   (c.v_Modelo == Modelo || Modelo == "") &&
                                    d.i_IdAlmacen == almac.i_IdAlmacen &&
                                    c.i_EsActivo == 1 
 
@@ -159,9 +159,9 @@ namespace OBSANIA.Almacen.BL {
                       + "\nDESCRIPCIÓN : " + n.DescripcionProducto + "\n" + n.UnidadMedidaCompleto,
                         t_Fecha = n.t_Fecha,
                         i_IdTipoMovimiento = n.i_IdTipoMovimiento,
-                        d_Cantidad = (n.d_Cantidad == 0 || decimal.Parse(n.ValorUM) == 0) ? 0
-                        : (FormatoCant == 2) ? (((n.I_UsadoProcesoConversionToneladsa == 1) ? n.d_Cantidad : (n.d_Cantidad / decimal.Parse(n.ValorUM)))) : n.d_Cantidad,
-                        d_Precio = (n.d_Cantidad == 0 || decimal.Parse(n.ValorUM) == 0 || n.d_Precio == 0) ? 0 : (FormatoCant == 2) ? (((n.I_UsadoProcesoConversionToneladsa == 1) ? (n.d_Precio / n.d_Cantidad) : (n.d_Precio / (n.d_Cantidad / decimal.Parse(n.ValorUM))))) : (n.d_Precio / (n.d_Cantidad)),
+                        d_Cantidad = (n.d_Cantidad == 0 || decimal.Parse(n.ValorUM ?? "1") == 0) ? 0
+                        : (FormatoCant == 2) ? (((n.I_UsadoProcesoConversionToneladsa == 1) ? n.d_Cantidad : (n.d_Cantidad / decimal.Parse(n.ValorUM ?? "1")))) : n.d_Cantidad,
+                        d_Precio = (n.d_Cantidad == 0 || decimal.Parse(n.ValorUM ?? "1") == 0 || n.d_Precio == 0) ? 0 : (FormatoCant == 2) ? (((n.I_UsadoProcesoConversionToneladsa == 1) ? (n.d_Precio / n.d_Cantidad) : (n.d_Precio / (n.d_Cantidad / decimal.Parse(n.ValorUM ?? "1"))))) : (n.d_Precio / (n.d_Cantidad)),
                         i_EsDevolucion = n.i_EsDevolucion,
                         i_IdTipoMotivo = n.i_IdTipoMotivo,
                         NroPedido = n.NroPedido,
@@ -178,7 +178,7 @@ namespace OBSANIA.Almacen.BL {
                         EsDocInverso = n.EsDocInverso,
                         Origen = n.Origen,
                         d_Total = n.d_Total,
-                        Almacen = string.IsNullOrEmpty(pstrFilterExpression) ? "" : n.Almacen.ToUpper(),
+                        Almacen = string.IsNullOrEmpty(pstrFilterExpression) ? "" : (n.Almacen ?? "").ToUpper(),
                         IdAlmacen = string.IsNullOrEmpty(pstrFilterExpression) ? -1 : n.IdAlmacen,
                         IdAlmacenOrigen = string.IsNullOrEmpty(pstrFilterExpression) ? -1 : n.IdAlmacenOrigen,
                         DocumentoInventarioSunat = n.DocumentoInventarioSunat,
@@ -236,9 +236,9 @@ namespace OBSANIA.Almacen.BL {
                           + "\nDESCRIPCIÓN : " + n.DescripcionProducto + "\n" + n.UnidadMedidaCompleto,
                             t_Fecha = n.t_Fecha,
                             i_IdTipoMovimiento = n.i_IdTipoMovimiento,
-                            d_Cantidad = (n.d_Cantidad == 0 || decimal.Parse(n.ValorUM) == 0) ? 0
-                            : (FormatoCant == 2) ? (((n.I_UsadoProcesoConversionToneladsa == 1) ? n.d_Cantidad : (n.d_Cantidad / decimal.Parse(n.ValorUM)))) : n.d_Cantidad,
-                            d_Precio = (n.d_Cantidad == 0 || decimal.Parse(n.ValorUM) == 0 || n.d_Precio == 0) ? 0 : (FormatoCant == 2) ? (((n.I_UsadoProcesoConversionToneladsa == 1) ? (n.d_Precio) : (n.d_Precio / (n.d_Cantidad / decimal.Parse(n.ValorUM))))) : (n.d_Precio / (n.d_Cantidad)),
+                            d_Cantidad = (n.d_Cantidad == 0 || decimal.Parse(n.ValorUM ?? "1") == 0) ? 0
+                            : (FormatoCant == 2) ? (((n.I_UsadoProcesoConversionToneladsa == 1) ? n.d_Cantidad : (n.d_Cantidad / decimal.Parse(n.ValorUM ?? "1")))) : n.d_Cantidad,
+                            d_Precio = (n.d_Cantidad == 0 || decimal.Parse(n.ValorUM ?? "1") == 0 || n.d_Precio == 0) ? 0 : (FormatoCant == 2) ? (((n.I_UsadoProcesoConversionToneladsa == 1) ? (n.d_Precio) : (n.d_Precio / (n.d_Cantidad / decimal.Parse(n.ValorUM ?? "1"))))) : (n.d_Precio / (n.d_Cantidad)),
                             i_EsDevolucion = n.i_EsDevolucion,
                             i_IdTipoMotivo = n.i_IdTipoMotivo,
                             NroPedido = n.NroPedido,
