@@ -197,11 +197,12 @@ namespace OBSANIA.Almacen.BL
                   if (Lista.v_NombreProducto + Modelo != "  ")
                 {
 
-                    // The wide GroupBy collapses rows that are identical in every listed field
-                    // into one, so exact duplicate lines appear once in the sums. The order is by
-                    // date, then exits and entries by movement type descending, then by detail id.
+                    // The wide GroupBy keys on the detail id as well, so only copies of the same
+                    // movement detail collapse into one. The order is by date, then exits and
+                    // entries by movement type descending, then by detail id.
                     var Sumas = li.Where(x => x.v_IdProducto == Lista.v_IdProducto && x.Marca == Lista.Marca).Select(o => new KardexList
                     {
+                        v_IdMovimientoDetalle = o.v_IdMovimientoDetalle,
                         v_IdProducto = Lista.v_IdProducto,
                         v_NombreProducto = Lista.v_NombreProducto,
                         t_Fecha = o.t_Fecha,
@@ -408,11 +409,11 @@ namespace OBSANIA.Almacen.BL
                             dCantidadFinal = iCantidadEntradas - iCantidadSalidas;
                             break;
                         }
-                        // Throws InvalidOperationException when the product has no row with
+                        // Falls back to the product's first row when it has no row with
                         // OrdenamientoNs 0, i.e. no movement whose detail document type is other
                         // than 7; the balance row copies that row's price, unit and warehouse
                         // fields.
-                        var aa = li.First(y => y.v_IdProducto == Lista.v_IdProducto && y.OrdenamientoNs == 0);
+                        var aa = li.FirstOrDefault(y => y.v_IdProducto == Lista.v_IdProducto && y.OrdenamientoNs == 0) ?? wsbaq.First();
                         var Items = new KardexList()
                         {
                             v_IdProducto = Lista.v_IdProducto,
