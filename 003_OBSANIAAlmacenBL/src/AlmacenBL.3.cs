@@ -66,6 +66,7 @@ namespace OBSANIA.Almacen.BL
                                  join m in db.movimiento
                                  on new { id = md.v_IdMovimiento, il = 0 } equals new { id = m.v_IdMovimiento, il = m.i_Eliminado.Value } into m_join
                                  from m in m_join.DefaultIfEmpty()
+                                 where m != null
                                  join mdp in db.productodetalle on new
                                  {
                                      id = md.v_IdProductoDetalle,
@@ -74,13 +75,13 @@ namespace OBSANIA.Almacen.BL
                                  from mdp in mdp_join.DefaultIfEmpty()
                                  join cp in db.producto on new
                                  {
-                                     id = mdp.v_IdProducto,
+                                     id = mdp != null ? mdp.v_IdProducto : null,
                                      il = 0
                                  } equals new { id = cp.v_IdProducto, il = cp.i_Eliminado.Value } into cp_join
                                  from cp in cp_join.DefaultIfEmpty()
                                  join l in db.linea on new
                                  {
-                                     id = cp.v_IdLinea,
+                                     id = cp != null ? cp.v_IdLinea : null,
                                      il = 0
                                  } equals new { id = l.v_IdLinea, il = l.i_Eliminado.Value } into l_join
                                  from l in l_join.DefaultIfEmpty()
@@ -107,12 +108,12 @@ namespace OBSANIA.Almacen.BL
                                      il = 0
                                  } equals new { id = est_alm.i_IdAlmacen.Value, il = est_alm.i_Eliminado.Value } into est_alm_join
                                  from est_alm in est_alm_join.DefaultIfEmpty()
-                                 join alm in db.almacen on new { id = est_alm.i_IdAlmacen.Value, il = 0 }
+                                 join alm in db.almacen on new { id = est_alm != null ? est_alm.i_IdAlmacen.Value : -1, il = 0 }
                                  equals new { id = alm.i_IdAlmacen, il = alm.i_Eliminado.Value } into alm_join
                                  from alm in alm_join.DefaultIfEmpty()
                                  join est in db.establecimiento on new
                                  {
-                                     id = est_alm.i_IdEstablecimiento.Value,
+                                     id = est_alm != null ? est_alm.i_IdEstablecimiento.Value : -1,
                                      il = 0
                                  } equals new { id = est.i_IdEstablecimiento, il = est.i_Eliminado.Value }into est_join
                                  from est in est_join.DefaultIfEmpty()
@@ -120,15 +121,15 @@ namespace OBSANIA.Almacen.BL
                                  && idsMd.Contains(md.v_IdMovimientoDetalle)
                                  && m.t_Fecha >= pstrt_FechaRegistroIni
                                  && m.t_Fecha <= pstrt_FechaRegistroFin
-                                 && ((cp.v_CodInterno.Trim() == pstr_CodInterno.Trim()) || (pstr_CodInterno == ""))
-                                 && ((l.v_IdLinea == pstr_CodLinea) || (pstr_CodLinea == "-1"))
+                                 && (((cp != null ? cp.v_CodInterno.Trim() : null) == pstr_CodInterno.Trim()) || (pstr_CodInterno == ""))
+                                 && (((l != null ? l.v_IdLinea : null) == pstr_CodLinea) || (pstr_CodLinea == "-1"))
                                  && ((m.i_IdTipoMotivo == pintIdTipoMotivo) || (pintIdTipoMotivo == -1))
                                  && ((pr != null ? pr.v_CodCliente : "") == pstrIdCliente || (pstrIdCliente == ""))
                                  && ((md.v_NroPedido == pstrNumPedido) || (pstrNumPedido == ""))
                                  && (m.i_IdTipoMovimiento == pintTipoMovimiento)
                                && ((m.i_IdEstado ?? 1) == 1)
                                 && ((m.i_IdEstadoAceptacion ?? 1) == 1)
-                                && ((cp.i_EsActivoFijo ?? 0) == 0)
+                                && ((cp != null ? (cp.i_EsActivoFijo ?? 0) : 0) == 0)
                                  select new ReporteListadoIngresoAlmacenAnalitico()
                                  {
                                      NombreEmpresaPropietaria = "",
@@ -177,20 +178,20 @@ namespace OBSANIA.Almacen.BL
                                        pr != null ? " PROVEEDOR : " + (pr.v_CodCliente.Trim() + " " + pr.v_PrimerNombre + " " + pr.v_ApePaterno
                                              + " " + pr.v_ApeMaterno + " " + pr.v_RazonSocial).Trim() : "** PROVEEDOR NO EXISTE **" :
                                                (pstr_grupollave ?? "") == "NOMBRELINEA" ? l == null ? "** LINEA NO EXISTE **" : "LINEA : " + l.v_Nombre : (pstr_grupollave ?? "") == "MOVIMIENTO" ?
-                                                  m_mot == null ? "** MOVIMIENTO NO EXISTE **" : " MOVIMIENTO :" + m_mot.v_Value2 : (pstr_grupollave ?? "") == "NUMEROPEDIDO" ? m == null ? "** PEDIDO NO EXISTE **" : " PEDIDO : " + md.v_NroPedido : (pstr_grupollave ?? "") == "MOTIVOINGRESO" ? md == null ? "** MOTIVO INGRESO NO EXISTE **" : " MOTIVO INGRESO : " + m_mot.v_Value1 : (pstr_grupollave ?? "") == "NOMBRELINEA/NOMBREPRODUCTO" ? l == null ? "** LÍNEA NO EXISTE **" : "LINEA : " + l.v_Nombre.Trim() : "",
+                                                  m_mot == null ? "** MOVIMIENTO NO EXISTE **" : " MOVIMIENTO :" + m_mot.v_Value2 : (pstr_grupollave ?? "") == "NUMEROPEDIDO" ? m == null ? "** PEDIDO NO EXISTE **" : " PEDIDO : " + md.v_NroPedido : (pstr_grupollave ?? "") == "MOTIVOINGRESO" ? m_mot == null ? "** MOTIVO INGRESO NO EXISTE **" : " MOTIVO INGRESO : " + m_mot.v_Value1 : (pstr_grupollave ?? "") == "NOMBRELINEA/NOMBREPRODUCTO" ? l == null ? "** LÍNEA NO EXISTE **" : "LINEA : " + l.v_Nombre.Trim() : "",
                                      Grupollave2 = pstr_grupollave2 == "Correlativo" ? "NRO. REGISTRO : N/I : " + m.v_Mes + " " + m.v_Correlativo : (pstr_grupollave2 ?? "") == "NOMBREPRODUCTO"
                                      ? cp == null ? "** PRODUCTO NO EXISTE **" : " PRODUCTO : " + cp.v_Descripcion : (pstr_grupollave2 ?? "") == "NOMBREPROVEEDOR" ?
                                        pr != null ? " PROVEEDOR : " + (pr.v_CodCliente.Trim() + " " + pr.v_PrimerNombre + " " + pr.v_ApePaterno
                                              + " " + pr.v_ApeMaterno + " " + pr.v_RazonSocial).Trim() : "** PROVEEDOR NO EXISTE **" :
                                                (pstr_grupollave2 ?? "") == "NOMBRELINEA" ? l == null ? "** LINEA NO EXISTE **" : " LINEA : " + l.v_Nombre : (pstr_grupollave2 ?? "") == "MOVIMIENTO" ?
-                                                  m_mot == null ? "** MOVIMIENTO NO EXISTE **" : " MOVIMIENTO :" + m_mot.v_Value2 : (pstr_grupollave2 ?? "") == "NUMEROPEDIDO" ? m == null ? "** PEDIDO NO EXISTE **" : " PEDIDO : " + md.v_NroPedido : (pstr_grupollave2 ?? "") == "MOTIVOINGRESO" ? md == null ? "** MOTIVO INGRESO  NO EXISTE **" : " MOTIVO INGRESO : " + m_mot.v_Value1 : (pstr_grupollave2 ?? "") == "NOMBRELINEA/NOMBREPRODUCTO" ? cp == null ? "** DESCRIPCIÓN NO EXISTE **" : "DESCRIPCICIÓN : " + cp.v_Descripcion.Trim() : "",
+                                                  m_mot == null ? "** MOVIMIENTO NO EXISTE **" : " MOVIMIENTO :" + m_mot.v_Value2 : (pstr_grupollave2 ?? "") == "NUMEROPEDIDO" ? m == null ? "** PEDIDO NO EXISTE **" : " PEDIDO : " + md.v_NroPedido : (pstr_grupollave2 ?? "") == "MOTIVOINGRESO" ? m_mot == null ? "** MOTIVO INGRESO  NO EXISTE **" : " MOTIVO INGRESO : " + m_mot.v_Value1 : (pstr_grupollave2 ?? "") == "NOMBRELINEA/NOMBREPRODUCTO" ? cp == null ? "** DESCRIPCIÓN NO EXISTE **" : "DESCRIPCICIÓN : " + cp.v_Descripcion.Trim() : "",
                                      Grupollave3 = pstr_grupollave3 == "Correlativo" ? "NRO. REGISTRO : N/I : " + m.v_Mes + " " + m.v_Correlativo : (pstr_grupollave3 ?? "") == "NOMBREPRODUCTO"
                                      ? cp == null ? "** PRODUCTO NO EXISTE **" : " PRODUCTO : " + cp.v_Descripcion : (pstr_grupollave3 ?? "") == "NOMBREPROVEEDOR" ?
                                        pr != null ? " PROVEEDOR : " + (pr.v_CodCliente.Trim() + " " + pr.v_PrimerNombre + " " + pr.v_ApePaterno
                                              + " " + pr.v_ApeMaterno + " " + pr.v_RazonSocial).Trim() : "** PROVEEDOR NO EXISTE **" :
                                                (pstr_grupollave3 ?? "") == "NOMBRELINEA" ? l == null ? "** LINEA NO EXISTE **" : " LINEA : " + l.v_Nombre : (pstr_grupollave3 ?? "") == "MOVIMIENTO" ?
                                                 m_mot == null ? "** MOVIMIENTO NO EXISTE **" : " MOVIMIENTO :" + m_mot.v_Value2 : (pstr_grupollave3 ?? "") == "FACTURA" ? m == null ? "** FACTURA NO EXISTE **" : " FACTURA : " + md.v_NumeroDocumento : 
-                                               (pstr_grupollave3 ?? "") == "NUMEROPEDIDO" ? m == null ? "** PEDIDO NO EXISTE **" : " PEDIDO : " + md.v_NroPedido : (pstr_grupollave3 ?? "") == "MOTIVOINGRESO" ? md == null ? "** MOTIVO INGRESO  NO EXISTE **" : " MOTIVO INGRESO : " + m_mot.v_Value1 : (pstr_grupollave3 ?? "") == "NOMBRELINEA/NOMBREPRODUCTO" ? cp == null ? "** DESCRIPCIÓN NO EXISTE **" : "DESCRIPCICIÓN : " + cp.v_Descripcion.Trim() : "",
+                                               (pstr_grupollave3 ?? "") == "NUMEROPEDIDO" ? m == null ? "** PEDIDO NO EXISTE **" : " PEDIDO : " + md.v_NroPedido : (pstr_grupollave3 ?? "") == "MOTIVOINGRESO" ? m_mot == null ? "** MOTIVO INGRESO  NO EXISTE **" : " MOTIVO INGRESO : " + m_mot.v_Value1 : (pstr_grupollave3 ?? "") == "NOMBRELINEA/NOMBREPRODUCTO" ? cp == null ? "** DESCRIPCIÓN NO EXISTE **" : "DESCRIPCICIÓN : " + cp.v_Descripcion.Trim() : "",
                                      tGrupollave = (pstr_grupollave == "Correlativo") ? "TOTAL NRO. REGISTRO: " : (pstr_grupollave == "NOMBREPRODUCTO") ? "TOTAL PRODUCTO : " :
                                      (pstr_grupollave == "NOMBREPROVEEDOR") ? "TOTAL PROVEEDOR : " : (pstr_grupollave == "NOMBRELINEA") ? "TOTAL LINEA : " :
                                      (pstr_grupollave == "MOVIMIENTO") ? "TOTAL MOVIMIENTO :" : (pstr_grupollave == "NUMEROPEDIDO") ? "TOTAL PEDIDO : " :
@@ -200,8 +201,8 @@ namespace OBSANIA.Almacen.BL
                                      (pstr_grupollave2 == "NOMBREPROVEEDOR") ? "TOTAL PROVEEDOR : " : (pstr_grupollave2 == "NOMBRELINEA") ? "TOTAL LINEA : " :
                                      (pstr_grupollave2 == "MOVIMIENTO") ? "TOTAL MOVIMIENTO :" : (pstr_grupollave2 == "NUMEROPEDIDO") ? "TOTAL PEDIDO : " :
                                      (pstr_grupollave2 == "MOTIVOINGRESO") ? "TOTAL MOTIVO INGRESO : " : (pstr_grupollave2 == "NOMBRELINEA/NOMBREPRODUCTO") ? "TOTAL LINEA: " : "",
-                                     d_PesoTotal=(cp.d_Peso??0)*(md.d_Cantidad??0),
-                                     d_Peso=(cp.d_Peso??0),
+                                     d_PesoTotal=(cp != null ? (cp.d_Peso??0) : 0)*(md.d_Cantidad??0),
+                                     d_Peso=(cp != null ? (cp.d_Peso??0) : 0),
                                      IdMovimientoDetalle=md.v_IdMovimientoDetalle
                                  }).AsQueryable();
 
@@ -241,6 +242,7 @@ namespace OBSANIA.Almacen.BL
                                      NombreLinea = A.NombreLinea,
                                      MotivoIngreso = A.MotivoIngreso,
                                      NombreProveedor = A.NombreProveedor,
+                                     Factura = A.Factura,
                                      NumeroGuiaRemision = A.NumeroGuiaRemision,
                                      Numeropedido = A.Numeropedido,
                                      Grupollave = A.Grupollave,
