@@ -34,7 +34,7 @@ namespace OBSANIA.Almacen.BL
                 // null.
                 var Lista = (from A in oDbContext.movimientodetalle.ToList()
                              let un = Unificado ? "S" : "N"
-                             join B in oDbContext.movimientodetalle.Select(x => x.productodetalle) on A.v_IdProductoDetalle equals B.v_IdProductoDetalle into J1
+                             join B in oDbContext.movimientodetalle.Select(x => x.productodetalle).Distinct() on A.v_IdProductoDetalle equals B.v_IdProductoDetalle into J1
                              from B in J1.DefaultIfEmpty()
                              join C in oDbContext.producto on (B == null ? null : B.v_IdProducto) equals C.v_IdProducto into J2
                              from C in J2.DefaultIfEmpty()
