@@ -82,7 +82,7 @@ namespace OBSANIA.Almacen.BL
 
                 Lista2.Clear();
 
-                List<KardexList> Lista3 = (from x in Lista1.Where(l => l.t_Fecha > FechaAnt) group x by new { x.v_IdProducto, x.v_NombreProducto, x.UnidadMedida, x.v_IdLinea, x.StockMinimo, x.UnidadMedidaProducto, x.CodProducto, x.i_IdUnidadMedidaProducto, x.i_Activo, x.NombreLinea, x.d_Peso, x.i_PesoBruto, x.v_RucEmpresa } into grupo select new KardexList { v_IdProducto = grupo.Key.v_IdProducto, v_NombreProducto = grupo.Key.v_NombreProducto, Cantidad = grupo.Sum(x => x.Cantidad) }).ToList();
+                List<KardexList> Lista3 = (from x in Lista1 group x by new { x.v_IdProducto, x.v_NombreProducto, x.UnidadMedida, x.v_IdLinea, x.StockMinimo, x.UnidadMedidaProducto, x.CodProducto, x.i_IdUnidadMedidaProducto, x.i_Activo, x.NombreLinea, x.d_Peso, x.i_PesoBruto, x.v_RucEmpresa } into grupo select new KardexList { v_IdProducto = grupo.Key.v_IdProducto, v_NombreProducto = grupo.Key.v_NombreProducto, Cantidad = grupo.Sum(x => x.Cantidad) }).ToList();
                 List<KardexList> Lista4 = (from x in Lista2.Where(l => l.t_Fecha > FechaAnt) group x by new { x.v_IdInternoProducto, x.v_DesInternoProducto, x.UnidadMedida, x.StockMinimo, x.UnidadMedidaProducto, x.CodProducto, x.i_IdUnidadMedidaProducto, x.i_Activo, x.NombreLinea, x.d_Peso, x.i_PesoBruto, x.v_RucEmpresa } into grupo select new KardexList { v_IdProducto = grupo.Key.v_IdInternoProducto, v_NombreProducto = grupo.Key.v_DesInternoProducto, Cantidad = grupo.Sum(x => x.Cantidad) }).ToList();
 
                 if (Lista3.Count > 0)
@@ -183,7 +183,8 @@ namespace OBSANIA.Almacen.BL
                                   x.d_Peso,
                                   x.i_PesoBruto,
                                   x.v_RucEmpresa,
-                                  x.ClienteProveedor
+                                  x.ClienteProveedor,
+                                  x.i_IdTipoMovimiento
                               } into grupo
                               select new KardexList
                               {
@@ -193,7 +194,8 @@ namespace OBSANIA.Almacen.BL
                                   v_IdLinea = grupo.Key.v_IdLinea,
                                   UnidadMedida = grupo.Key.UnidadMedidaProducto,
                                   Cantidad = grupo.Sum(x => x.Cantidad),
-                                  ClienteProveedor = grupo.Key.ClienteProveedor
+                                  ClienteProveedor = grupo.Key.ClienteProveedor,
+                                  i_IdTipoMovimiento = grupo.Key.i_IdTipoMovimiento
 
                               }).ToList();
                 var NotasIngresoSB = Lista1.Where(x => x.i_IdTipoMovimiento == 1).ToList();
@@ -265,6 +267,7 @@ namespace OBSANIA.Almacen.BL
             // added afterwards.
             if (flag == 1)
             {
+                List<KardexList> ListaKardexOriginal = ListaKardexFinal;
                 ListaKardexFinal = (from x in ListaKardexFinal
                                     group x by new { x.Guia, x.CodProducto, x.d_Precio, x.PrecioVenta, x.i_IdTipoMovimiento, x.v_IdLinea, x.UnidadMedidaProducto, x.v_DesInternoProducto, x.v_NombreLinea, x.v_IdInternoProducto, x.v_NombreProducto, x.CodigoMoneda, x.i_IdTipoOperacion, x.PesoTotalMovimiento } into Movimientos
                                     select new KardexList()
@@ -295,6 +298,8 @@ namespace OBSANIA.Almacen.BL
                     item.StockActual = item.StockActual != null ? item.StockActual : 0;
                 }
                 ListaKardexFinal = ListaKardexFinal.OrderBy(x => x.v_NombreLinea).ToList();
+                ListaKardexOriginal.Clear();
+                ListaKardexOriginal.AddRange(ListaKardexFinal);
             }
             else
             {
@@ -404,12 +409,10 @@ namespace OBSANIA.Almacen.BL
             // Entries for the given order number are excluded. Keys here already carry the "NRO.
             // ORDEN DE PRODUCCIÓN : " prefix added above.
             List<ReporteTrazabilidad> NotasIngresoPT = ListarCantidadPTNotaIngreso(FechaInicio, FechaFin, Almacen).Where(p => p.KeyOrdenProduccion != NroOrdenProduccion).ToList();
-            // Only material exits that have an order key present among the finished-product
-            // entries are kept.
-            List<ReporteTrazabilidad> LS = (new AlmacenBD()).ListarCantidadPTNotaIngresoNotaSalidaMateriaPrima(FechaInicio, FechaFin).Where(o => o.KeyOrdenProduccion != null & NotasIngresoPT.Select(p => p.KeyOrdenProduccion).Contains(o.KeyOrdenProduccion)).ToList();
-            // Each order key must appear only once among the entries, because ToDictionary raises
-            // ArgumentException on a duplicate.
-            Dictionary<string, ReporteTrazabilidad> NIDictionary = NotasIngresoPT.ToDictionary(p => p.KeyOrdenProduccion, p => p);
+            // Only material exits that have an order key are kept.
+            List<ReporteTrazabilidad> LS = (new AlmacenBD()).ListarCantidadPTNotaIngresoNotaSalidaMateriaPrima(FechaInicio, FechaFin).Where(o => o.KeyOrdenProduccion != null).ToList();
+            // The first entry of each order key is used for the lookup.
+            Dictionary<string, ReporteTrazabilidad> NIDictionary = NotasIngresoPT.GroupBy(p => p.KeyOrdenProduccion).ToDictionary(g => g.Key, g => g.First());
             LS.ForEach(ns =>
             {
                 ReporteTrazabilidad NI;
@@ -420,8 +423,7 @@ namespace OBSANIA.Almacen.BL
                 ns.Key = KeyOrdenProduccion;
             });
             var q = LS.Where(o => NotasIngresoPT.Select(p => p.KeyOrdenProduccion).Contains(o.KeyOrdenProduccion));
-            // Lines are grouped by order plus material key. The result is keyed by order alone, so
-            // each order may hold only one material group, or ToDictionary raises.
+            // Lines are grouped by order plus material key, and the result is keyed the same way.
             Dictionary<string, ReporteTrazabilidad> NIDictionary2 = q.
                             GroupBy(p => p.KeyOrdenProduccion + p.KeyProducto).
                             Select(p => new ReporteTrazabilidad
@@ -443,7 +445,7 @@ namespace OBSANIA.Almacen.BL
                                 Almacen = Almacen == 25 ? "PRO9" : "APT10",
                                 NombreMateriaPrima = p.FirstOrDefault().NombreMateriaPrima,
                                 Lote = Almacen == 25 ? "01" : "02",
-                            }).ToDictionary(w => w.KeyOrdenProduccion, w => w);
+                            }).ToDictionary(w => w.KeyOrdenProduccion + w.KeyProducto, w => w);
 
             // Exits whose order has no finished-product entry are reported as work in progress.
             var q2 = LS.Where(o =>
