@@ -211,10 +211,10 @@ namespace OBSANIA.Almacen.BL
                         item.Ingreso_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Ingreso_Total ?? 0M), 2);
                         if (i == 0)
                         {
-                            // Unlike the other branches, a return here is multiplied by 1 rather
-                            // than -1, so the opening quantity stays positive. Saldo_Total,
-                            // however, takes the negated Ingreso_Total.
-                            item.Saldo_Cantidad = (i_EsDevolucion == 1 ? (d_Cantidad * 1) : d_Cantidad);
+                            // As in the other branches, a return here is multiplied by -1, so the
+                            // opening quantity is negated. Saldo_Total likewise takes the negated
+                            // Ingreso_Total.
+                            item.Saldo_Cantidad = (i_EsDevolucion == 1 ? (d_Cantidad * -1) : d_Cantidad);
                             item.Saldo_Cantidad = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Cantidad, 6);
                             item.Saldo_Total = item.Ingreso_Total;
                             item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);//Redondeo
