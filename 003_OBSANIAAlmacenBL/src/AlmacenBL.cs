@@ -23,10 +23,10 @@ namespace OBSANIA.Almacen.BL
                 {
 
                     // Only live rows whose DTO reports EsAlmacen count, and that filter runs in
-                    // memory after ToList, so every live row is loaded. Codes sort as strings, so
-                    // "09" ranks above "10" only while all codes share one width; a code of "100"
-                    // sorts below "99".
-                    string proximocodigo = context.almacen.Where(p => p.i_Eliminado == 0).ToList().ToDTOs().Where(l => l.EsAlmacen).OrderByDescending(o => o.v_Codigo).Select(c => c.v_Codigo).FirstOrDefault();
+                    // memory after ToList, so every live row is loaded. Codes sort by length and
+                    // then as strings, so "10" ranks above "09" and a code of "100" sorts above
+                    // "99".
+                    string proximocodigo = context.almacen.Where(p => p.i_Eliminado == 0).ToList().ToDTOs().Where(l => l.EsAlmacen).OrderByDescending(o => (o.v_Codigo ?? "").Length).ThenByDescending(o => o.v_Codigo).Select(c => c.v_Codigo).FirstOrDefault();
 
 
 
