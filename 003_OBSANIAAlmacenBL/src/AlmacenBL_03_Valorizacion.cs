@@ -120,7 +120,7 @@ namespace OBSANIA.Almacen.BL
                     else
                     {
                         // Exits are valued at the current balance price, not at the row's own
-                        // price.
+                        // price, unless they open a new group.
                         pValorizado.Salida_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
 
                         // On the first row there is no previous balance, so Salida_Precio stays
@@ -129,10 +129,15 @@ namespace OBSANIA.Almacen.BL
                         if (i != 0)
                         {
                             int numElementos = Lista.Count();
-                            // When the previous balance price is 0, for example after stock ran to
-                            // zero, the exit uses the last known non-zero price carried in
-                            // UltimoPrecioSaldo.
-                            if (Lista[numElementos - 1].Saldo_Precio == 0)
+                            // An exit that opens a new group is valued at its own price, like its
+                            // balance below. When the previous balance price is 0, for example
+                            // after stock ran to zero, the exit uses the last known non-zero price
+                            // carried in UltimoPrecioSaldo.
+                            if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                            {
+                                pValorizado.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio;
+                            }
+                            else if (Lista[numElementos - 1].Saldo_Precio == 0)
                             {
                                 pValorizado.Salida_Precio = Convert.ToDecimal(UltimoPrecioSaldo);
                             }
@@ -148,7 +153,7 @@ namespace OBSANIA.Almacen.BL
                         {
                             // An exit lowers the balance, so the quantity is negated. A returned
                             // exit adds back instead.
-                            pValorizado.Saldo_Cantidad = i_EsDevolucion != 1 ? (decimal?)pValorizado.Salida_Cantidad * -1 : pValorizado.Salida_Cantidad;
+                            pValorizado.Saldo_Cantidad = i_EsDevolucion != 1 ? (decimal?)d_Cantidad * -1 : d_Cantidad;
                             pValorizado.Saldo_Total = pValorizado.Salida_Total != null ? i_EsDevolucion != 1 ? (decimal?)pValorizado.Salida_Total * -1 : pValorizado.Salida_Total : (decimal?)0;
                             pValorizado.Saldo_Precio = pValorizado.Salida_Precio == null ? (decimal?)0 : pValorizado.Salida_Precio;
 
@@ -268,7 +273,11 @@ namespace OBSANIA.Almacen.BL
                         if (i != 0)
                         {
                             int numElementos = Lista.Count();
-                            if (Lista[numElementos - 1].Saldo_Precio == 0)
+                            if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                            {
+                                pValorizado.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio / TipoCambio;
+                            }
+                            else if (Lista[numElementos - 1].Saldo_Precio == 0)
                             {
                                 pValorizado.Salida_Precio = Convert.ToDecimal(UltimoPrecioSaldo);
                             }
@@ -408,7 +417,11 @@ namespace OBSANIA.Almacen.BL
                             {
                                 int numElementos = Lista.Count();
 
-                                if (Lista[numElementos - 1].Saldo_Precio == 0)
+                                if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                                {
+                                    pValorizado.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio;
+                                }
+                                else if (Lista[numElementos - 1].Saldo_Precio == 0)
                                 {
                                     pValorizado.Salida_Precio = Convert.ToDecimal(UltimoPrecioSaldo);
                                 }
@@ -422,7 +435,7 @@ namespace OBSANIA.Almacen.BL
 
                             if (i == 0)
                             {
-                                pValorizado.Saldo_Cantidad = i_EsDevolucion != 1 ? (decimal?)pValorizado.Salida_Cantidad * -1 : pValorizado.Salida_Cantidad;
+                                pValorizado.Saldo_Cantidad = i_EsDevolucion != 1 ? (decimal?)d_Cantidad * -1 : d_Cantidad;
                                 // For a first row the sign rule matches the local-only mode, with
                                 // the operands swapped.
                                 pValorizado.Saldo_Total = pValorizado.Salida_Total != null ? i_EsDevolucion == 1 ? pValorizado.Salida_Total : (decimal?)pValorizado.Salida_Total * -1 : (decimal?)0;
@@ -509,10 +522,9 @@ namespace OBSANIA.Almacen.BL
                                 if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
                                 {
                                     pValorizado.Saldo_CantidadDolares = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
-                                    // On a group change the dollar price is taken from
-                                    // d_PrecioDolares, not from d_Precio as in the entry price
-                                    // above.
-                                    pValorizado.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : Origen == "I" ? d_PrecioDolares : d_PrecioDolares / TipoCambio;
+                                    // On a group change the dollar price follows the same rule
+                                    // as the entry price above.
+                                    pValorizado.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : Origen == "I" ? d_Precio : d_Precio / TipoCambio;
                                     pValorizado.Saldo_TotalDolares = pValorizado.Saldo_CantidadDolares != null && pValorizado.Saldo_PrecioDolares != null ? (decimal?)pValorizado.Saldo_CantidadDolares * pValorizado.Saldo_PrecioDolares : null;
 
                                     UltimoPrecioSaldoDolares = pValorizado.Saldo_CantidadDolares != 0 && pValorizado.Saldo_PrecioDolares != 0 ? (decimal)(pValorizado.Saldo_PrecioDolares != null ? pValorizado.Saldo_PrecioDolares : 0) : 0;
@@ -554,9 +566,14 @@ namespace OBSANIA.Almacen.BL
                                 int numElementos = Lista.Count();
 
 
-                                // When the previous dollar balance price is zero, the exit uses
-                                // the last non-zero dollar price, as in the local pass.
-                                if (Lista[numElementos - 1].Saldo_PrecioDolares == 0)
+                                // An exit that opens a new group is valued at its own price. When
+                                // the previous dollar balance price is zero, the exit uses the last
+                                // non-zero dollar price, as in the local pass.
+                                if (IdProductoOld != v_NombreProducto + " " + IdAlmacen)
+                                {
+                                    pValorizado.Salida_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : d_Precio / TipoCambio;
+                                }
+                                else if (Lista[numElementos - 1].Saldo_PrecioDolares == 0)
                                 {
                                     pValorizado.Salida_PrecioDolares = Convert.ToDecimal(UltimoPrecioSaldoDolares);
                                 }
@@ -601,9 +618,9 @@ namespace OBSANIA.Almacen.BL
                                     {
                                         pValorizado.Saldo_CantidadDolares = d_Cantidad * -1;
                                     }
-                                    // A new group opening with an exit divides d_PrecioDolares by
-                                    // TipoCambio when the currencies differ.
-                                    pValorizado.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : d_PrecioDolares / TipoCambio;
+                                    // A new group opening with an exit takes d_PrecioDolares, or
+                                    // d_Precio divided by TipoCambio when the currencies differ.
+                                    pValorizado.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : d_Precio / TipoCambio;
                                     pValorizado.Saldo_TotalDolares = pValorizado.Saldo_CantidadDolares != null && pValorizado.Saldo_PrecioDolares != null ? (decimal?)pValorizado.Saldo_CantidadDolares * pValorizado.Saldo_PrecioDolares : null;
 
                                     UltimoPrecioSaldoDolares = pValorizado.Saldo_CantidadDolares != 0 && pValorizado.Saldo_PrecioDolares != 0 ? (decimal)(pValorizado.Saldo_PrecioDolares != null ? pValorizado.Saldo_PrecioDolares : 0) : 0;
