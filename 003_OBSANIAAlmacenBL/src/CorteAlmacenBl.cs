@@ -160,10 +160,11 @@ namespace OBSANIA.Almacen.BL
                                 throw new Exception();
                             }
 
-                            // With procesos at 1, the finished notice is sent here, yet the exits
-                            // load below is still started.
+                            // With procesos at 1, the finished notice is sent here and the exits
+                            // load below is not started.
                             if (counter == procesos && TerminadoEvent != null)
                                 TerminadoEvent(objOp);
+                            if (counter == procesos) return;
 
                             var movimientoBulkS = new MovimientoBulkBL();
                             movimientoBulkS.TerminadoEvent += objOpp =>
@@ -171,7 +172,7 @@ namespace OBSANIA.Almacen.BL
                                 if (objOpp.Success == 1)
                                     counter++;
 
-                                if (counter == procesos && TerminadoEvent != null)
+                                if ((counter == procesos || objOpp.Success != 1) && TerminadoEvent != null)
                                     TerminadoEvent(objOpp);
                             };
                             // The exits load uses 10 and 2 where the entries load uses 12 and 1,
@@ -187,6 +188,8 @@ namespace OBSANIA.Almacen.BL
 
                     movimientoBulk.Comenzar(movimientosToInsert, _glosa, _tc, 12, _idProveedor, 1, 1, false, null, -1, 1, null, false, 1, -1);
                 }
+                else
+                    throw new Exception("No se encontraron movimientos que regularizar");
             }
             catch (Exception ex)
             {
