@@ -211,6 +211,8 @@ namespace OBSANIA.Almacen.BL
                     var queryTransferenciasResult = dbConec.Query<CosteoInfo>(
                         queryTransferencias).ToList();
 
+                    listaIngresos.AddRange(queryTransferenciasResult.Select(r => r.PK));
+
                     return listaIngresos; 
                 }
             }

@@ -43,7 +43,7 @@ namespace OBSANIA.Almacen.BL.Tests
 
             Assert.Empty(r.errores);
             Assert.True(r.terminado);
-            Assert.Equal(new[] { "Regenerando Transferencias", "Aplicando cambios.", "0 registros modificados..." }, r.estados);
+            Assert.Equal(new[] { "Regenerando Transferencias", "Aplicando cambios.", "1 registros modificados..." }, r.estados);
         }
 
         [Fact]
