@@ -89,9 +89,8 @@ namespace OBSANIA.Almacen.BL
                         foreach (clienteDto itemC in lClientes)
                         {
                             // A customer matches only on an exact, case-sensitive tax number; a
-                            // customer with no document number makes this throw and fails the
-                            // whole import.
-                            if (itemC.v_NroDocIdentificacion.Equals(excelSku.Ruc))
+                            // customer with no document number never matches.
+                            if (itemC.v_NroDocIdentificacion != null && itemC.v_NroDocIdentificacion.Equals(excelSku.Ruc))
                             {
                                 itemProductoClienteSku.v_IdCliente = itemC.v_IdCliente;
                                 existecliente=true;
