@@ -135,11 +135,10 @@ namespace OBSANIA.Almacen.BL
                         // query.
                         if (dbConnection.State == System.Data.ConnectionState.Closed)
                             dbConnection.Open();
-                        // Operator precedence: AND binds tighter than OR, so c."i_Eliminado" = 0
-                        // applies only to the name match; a code or document match returns rows
-                        // even for a deleted customer. A null filter becomes empty, and '%' || ''
-                        // || '%' matches every row of the product.
-                        string query = "SELECT pcs.\"v_IdProductoClienteSku\", pcs.\"v_CodigoSku\",p.\"v_IdProducto\", p.\"v_CodInterno\",c.\"v_NroDocIdentificacion\", c.\"v_RazonSocial\" FROM productoclientesku pcs INNER JOIN productodetalle pd on pd.\"v_IdProductoDetalle\" = pcs.\"v_IdProductoDetalle\" INNER JOIN producto p on p.\"v_IdProducto\" = pd.\"v_IdProducto\" INNER JOIN cliente c on c.\"v_IdCliente\" = pcs.\"v_IdCliente\" WHERE (p.\"v_IdProducto\" = @idProducto AND p.\"i_Eliminado\" = 0 AND pcs.\"i_Eliminado\" = 0) AND (pcs.\"v_CodigoSku\" LIKE '%' || @filtro || '%' OR ((c.\"v_NroDocIdentificacion\" LIKE '%' || @filtro || '%') OR (c.\"v_RazonSocial\" LIKE '%' || @filtro || '%') AND c.\"i_Eliminado\" = 0 ) ) ORDER BY pcs.\"v_CodigoSku\" ASC;";
+                        // c."i_Eliminado" = 0 applies to every match (code, document or name), so
+                        // rows of a deleted customer are not returned. A null filter becomes empty,
+                        // and '%' || '' || '%' matches every row of the product.
+                        string query = "SELECT pcs.\"v_IdProductoClienteSku\", pcs.\"v_CodigoSku\",p.\"v_IdProducto\", p.\"v_CodInterno\",c.\"v_NroDocIdentificacion\", c.\"v_RazonSocial\" FROM productoclientesku pcs INNER JOIN productodetalle pd on pd.\"v_IdProductoDetalle\" = pcs.\"v_IdProductoDetalle\" INNER JOIN producto p on p.\"v_IdProducto\" = pd.\"v_IdProducto\" INNER JOIN cliente c on c.\"v_IdCliente\" = pcs.\"v_IdCliente\" WHERE (p.\"v_IdProducto\" = @idProducto AND p.\"i_Eliminado\" = 0 AND pcs.\"i_Eliminado\" = 0) AND (pcs.\"v_CodigoSku\" LIKE '%' || @filtro || '%' OR ((c.\"v_NroDocIdentificacion\" LIKE '%' || @filtro || '%') OR (c.\"v_RazonSocial\" LIKE '%' || @filtro || '%') ) ) AND c.\"i_Eliminado\" = 0 ORDER BY pcs.\"v_CodigoSku\" ASC;";
                         listaDatos = dbConnection.Query<productoclienteskuDto>(query, new { idProducto = idProducto ?? string.Empty, filtro = filtro ?? string.Empty }).ToList();
                         dbConnection.Close();
                     }
