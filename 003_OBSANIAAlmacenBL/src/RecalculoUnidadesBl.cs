@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Data.Common;
+using System.Globalization;
 using Dapper;
 
 namespace OBSANIA.Almacen.BL
@@ -163,7 +164,7 @@ namespace OBSANIA.Almacen.BL
                         {
                             // Each change becomes a standalone SQL statement. The new value and
                             // the key are embedded as text, and the key is quoted.
-                            actualizaciones.Add(string.Format("update ventadetalle set \"d_CantidadEmpaque\" = {0} " +
+                            actualizaciones.Add(string.Format(CultureInfo.InvariantCulture, "update ventadetalle set \"d_CantidadEmpaque\" = {0} " +
                                                     "where \"v_IdVentaDetalle\" = '{1}' ;", 
                                                     resumen.CantidadEmpaqueNuevo, resumen.PK));
                         }
@@ -213,7 +214,7 @@ namespace OBSANIA.Almacen.BL
                         if ((resumen.CantidadEmpaqueNuevo != resumen.CantidadEmpaque) ||
                             (resumen.CantidadEmpaqueNuevo != null && resumen.CantidadEmpaque == null))
                         {
-                            actualizaciones.Add(string.Format("update compradetalle set \"d_CantidadEmpaque\" = {0} " +
+                            actualizaciones.Add(string.Format(CultureInfo.InvariantCulture, "update compradetalle set \"d_CantidadEmpaque\" = {0} " +
                                                     "where \"v_IdCompraDetalle\" = '{1}' ;",
                                                     resumen.CantidadEmpaqueNuevo, resumen.PK));
                         }
@@ -261,7 +262,7 @@ namespace OBSANIA.Almacen.BL
                         if ((resumen.CantidadEmpaqueNuevo != resumen.CantidadEmpaque) ||
                             (resumen.CantidadEmpaqueNuevo != null && resumen.CantidadEmpaque == null))
                         {
-                            actualizaciones.Add(string.Format("update movimientodetalle set \"d_CantidadEmpaque\" = {0} " +
+                            actualizaciones.Add(string.Format(CultureInfo.InvariantCulture, "update movimientodetalle set \"d_CantidadEmpaque\" = {0} " +
                                                     "where \"v_IdMovimientoDetalle\" = '{1}' ;",
                                                     resumen.CantidadEmpaqueNuevo, resumen.PK));
                         }
@@ -311,7 +312,7 @@ namespace OBSANIA.Almacen.BL
                         // as the other tables, because != is true when one side is null.
                         if (resumen.CantidadEmpaqueNuevo != resumen.CantidadEmpaque)
                         {
-                            actualizaciones.Add(string.Format("update pedidodetalle set \"d_CantidadEmpaque\" = {0} " +
+                            actualizaciones.Add(string.Format(CultureInfo.InvariantCulture, "update pedidodetalle set \"d_CantidadEmpaque\" = {0} " +
                                                     "where \"v_IdPedidoDetalle\" = '{1}' ;",
                                                     resumen.CantidadEmpaqueNuevo, resumen.PK));
                         }
@@ -358,7 +359,7 @@ namespace OBSANIA.Almacen.BL
                             // always overwrites it.
                             if (resumen.IdUM == idu)
                             {
-                                cant = Utils.Windows.DevuelveValorRedondeado((resumen.Cantidad ?? 0) * (resumen.CantidadEmpaque ?? 0) / (resumen.CantidadEmpaque ?? 0), 2);
+                                cant = (resumen.CantidadEmpaque ?? 0) == 0 ? 0 : Utils.Windows.DevuelveValorRedondeado((resumen.Cantidad ?? 0) * (resumen.CantidadEmpaque ?? 0) / (resumen.CantidadEmpaque ?? 0), 2);
                             }
 
                             if (resumen.IdUM == 15)
@@ -375,7 +376,7 @@ namespace OBSANIA.Almacen.BL
 
                             if (resumen.CantidadBulto != cant)
                             {
-                                actualizaciones.Add(string.Format("update pedidodetalle set \"d_CantidadBulto\" = {0} " +
+                                actualizaciones.Add(string.Format(CultureInfo.InvariantCulture, "update pedidodetalle set \"d_CantidadBulto\" = {0} " +
                                                     "where \"v_IdPedidoDetalle\" = '{1}' ;",
                                                     cant, resumen.PK));
                             }
@@ -425,7 +426,7 @@ namespace OBSANIA.Almacen.BL
                         if ((resumen.CantidadEmpaqueNuevo != resumen.CantidadEmpaque) ||
                             (resumen.CantidadEmpaqueNuevo != null && resumen.CantidadEmpaque == null))
                         {
-                            actualizaciones.Add(string.Format("update guiaremisiondetalle set \"d_CantidadEmpaque\" = {0} " +
+                            actualizaciones.Add(string.Format(CultureInfo.InvariantCulture, "update guiaremisiondetalle set \"d_CantidadEmpaque\" = {0} " +
                                                     "where \"v_IdGuiaRemisionDetalle\" = '{1}' ;",
                                                     resumen.CantidadEmpaqueNuevo, resumen.PK));
                         }
