@@ -76,13 +76,16 @@ namespace OBSANIA.Pgsql.DataBase_Actions
                 // could block the tool.
                 process.BeginErrorReadLine();
                 process.WaitForExit();
+                var exitCode = process.ExitCode;
                 process.Close();
 
-                // Fewer than 10 stderr lines with a non-blank last line is taken as a failed run
-                // and shown as an error. A verbose run that prints 10 or more lines shows no
-                // dialog, and true is returned either way.
-                if (iterations < 10 && !string.IsNullOrWhiteSpace(lastDataRecived))
+                // A non-zero exit code is taken as a failed run; the last stderr line is shown
+                // as an error and false is returned.
+                if (exitCode != 0)
+                {
                     MessageBox.Show(lastDataRecived, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return false;
+                }
 
                 return true;
             }
