@@ -219,8 +219,8 @@ namespace OBSANIA.Common.BE
         i_Eliminado = dto.i_Eliminado,
         i_InsertaIdUsuario = dto.i_InsertaIdUsuario,
         t_InsertaFecha = dto.t_InsertaFecha,
-        i_ActualizaIdUsuario = dto.i_InsertaIdUsuario,
-        t_ActualizaFecha = dto.t_InsertaFecha,
+        i_ActualizaIdUsuario = dto.i_ActualizaIdUsuario,
+        t_ActualizaFecha = dto.t_ActualizaFecha,
         i_IdConceptosCajaChica = dto.i_IdConceptosCajaChica,
             };
         }
@@ -241,8 +241,8 @@ namespace OBSANIA.Common.BE
         i_Eliminado = entity.i_Eliminado,
         i_InsertaIdUsuario = entity.i_InsertaIdUsuario,
         t_InsertaFecha = entity.t_InsertaFecha,
-        i_ActualizaIdUsuario = entity.i_InsertaIdUsuario,
-        t_ActualizaFecha = entity.t_InsertaFecha,
+        i_ActualizaIdUsuario = entity.i_ActualizaIdUsuario,
+        t_ActualizaFecha = entity.t_ActualizaFecha,
         i_IdConceptosCajaChica = entity.i_IdConceptosCajaChica,
             };
         }
@@ -301,8 +301,8 @@ namespace OBSANIA.Common.BE
         i_Eliminado = dto.i_Eliminado,
         i_InsertaIdUsuario = dto.i_InsertaIdUsuario,
         t_InsertaFecha = dto.t_InsertaFecha,
-        i_ActualizaIdUsuario = dto.i_InsertaIdUsuario,
-        t_ActualizaFecha = dto.t_InsertaFecha,
+        i_ActualizaIdUsuario = dto.i_ActualizaIdUsuario,
+        t_ActualizaFecha = dto.t_ActualizaFecha,
         v_MotivoRechazoEstadoAceptacion = dto.v_MotivoRechazoEstadoAceptacion,
         d_TipoCambio = dto.d_TipoCambio,
             };
@@ -338,8 +338,8 @@ namespace OBSANIA.Common.BE
         i_Eliminado = entity.i_Eliminado,
         i_InsertaIdUsuario = entity.i_InsertaIdUsuario,
         t_InsertaFecha = entity.t_InsertaFecha,
-        i_ActualizaIdUsuario = entity.i_InsertaIdUsuario,
-        t_ActualizaFecha = entity.t_InsertaFecha,
+        i_ActualizaIdUsuario = entity.i_ActualizaIdUsuario,
+        t_ActualizaFecha = entity.t_ActualizaFecha,
         v_MotivoRechazoEstadoAceptacion = entity.v_MotivoRechazoEstadoAceptacion,
         d_TipoCambio = entity.d_TipoCambio,
             };
