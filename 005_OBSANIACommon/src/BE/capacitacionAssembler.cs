@@ -18,7 +18,7 @@ public static class capacitacionAssembler
 {
 
     /// <summary>
-    /// This direction does copy d_Costo and d_Nota, so the two mappers are not symmetric.
+    /// This direction copies d_Costo and d_Nota, as ToDTOMapper does.
     /// </summary>
     private static Func<capacitacionDto, capacitacion> ToEntityMapper = capacitacionDto =>
                                                        new capacitacion
@@ -61,9 +61,8 @@ public static class capacitacionAssembler
     }
 
     /// <summary>
-    /// d_Costo and d_Nota are not copied to the DTO, so they keep their default on a DTO built
-    /// here; a DTO mapped back through ToEntity then carries that default, not the stored cost and
-    /// grade.
+    /// d_Costo and d_Nota are copied to the DTO, so a DTO mapped back through ToEntity carries
+    /// the stored cost and grade.
     /// </summary>
     private static Func<capacitacion, capacitacionDto> ToDTOMapper = capacitacion =>
                                                                new capacitacionDto
@@ -77,8 +76,10 @@ public static class capacitacionAssembler
 												                    t_FechaFinal = capacitacion.t_FechaFinal,
 												                    v_Duracion = capacitacion.v_Duracion,
 												                    i_IdMoneda = capacitacion.i_IdMoneda,
+												                    d_Costo = capacitacion.d_Costo,
 												                    v_IdCliente = capacitacion.v_IdCliente,
 												                    v_Instructor = capacitacion.v_Instructor,
+												                    d_Nota = capacitacion.d_Nota,
 												                    i_MesesEvaluar = capacitacion.i_MesesEvaluar,
 												                    i_Evaluado = capacitacion.i_Evaluado,
 												                    t_FechaEvaluacion = capacitacion.t_FechaEvaluacion,
