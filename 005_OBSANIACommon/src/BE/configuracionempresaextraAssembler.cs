@@ -164,6 +164,8 @@ namespace OBSANIA.Common.BE
 				b_SmtpSslTrans = entity.b_SmtpSslTrans,
 				v_SmtpCcTrans = entity.v_SmtpCcTrans,
 				i_UsaEtiquetaImpresionGr = entity.i_UsaEtiquetaImpresionGr,
+				i_MostrarVentaPorUsuarioCreacion = entity.i_MostrarVentaPorUsuarioCreacion,
+				i_MostrarPedidoPorUsuarioCreacion = entity.i_MostrarPedidoPorUsuarioCreacion,
 				i_AplicarFechaRegistroIgvImportacionesPleCompras = entity.i_AplicarFechaRegistroIgvImportacionesPleCompras,
 				i_IdMonedaProducto = entity.i_IdMonedaProducto,
 				i_IdEntidadAutorizaTraslado = entity.i_IdEntidadAutorizaTraslado,
