@@ -89,6 +89,8 @@ namespace OBSANIA.Common.BE
 					i_NumeroEmbarque = entity.i_NumeroEmbarque,
 					t_FechaRegistro = entity.t_FechaRegistro,
 					v_Vapor = entity.v_Vapor,
+					v_IdPlaca = entity.v_IdPlaca,
+					v_IdTransportista = entity.v_IdTransportista,
 					i_IdPuertoDestino = entity.i_IdPuertoDestino,
 					i_TotalContenedores = entity.i_TotalContenedores,
 					v_IdProveedor = entity.v_IdProveedor
