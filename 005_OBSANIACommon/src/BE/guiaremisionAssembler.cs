@@ -181,6 +181,7 @@ namespace OBSANIA.Common.BE
                 d_ValorVenta = entity.d_ValorVenta,
                 d_Descuento = entity.d_Descuento,
                 d_Igv = entity.d_Igv,
+                v_DireccionCliente = entity.v_DireccionCliente,
                 v_IdServicio = entity.v_IdServicio,
                 i_EsLiquidacionVale = entity.i_EsLiquidacionVale,
                 i_IdEntidadAutorizaTraslado = entity.i_IdEntidadAutorizaTraslado,
@@ -194,6 +195,7 @@ namespace OBSANIA.Common.BE
                 i_IdTipoVia = entity.i_IdTipoVia,
                 v_NroDam = entity.v_NroDam,
                 v_NroSerieDam = entity.v_NroSerieDam,
+                d_PesoBrutoItemsSeleccionados = entity.d_PesoBrutoItemsSeleccionados,
             };
         }
 
