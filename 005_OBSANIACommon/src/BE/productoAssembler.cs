@@ -286,6 +286,8 @@ namespace OBSANIA.Common.BE
             dto.d_CantidadMinima = entity.d_CantidadMinima;
             dto.i_ProcedenciaProducto = entity.i_ProcedenciaProducto;
             dto.i_IndiceRotacion = entity.i_IndiceRotacion;
+            dto.i_CantMax = entity.i_CantMax;
+            dto.i_CantMin = entity.i_CantMin;
             // The supplier string id is copied alongside the numeric i_IdProveedor. The two are
             // independent fields, and neither is derived from the other.
             dto.v_IdProveedor = entity.v_IdProveedor;
