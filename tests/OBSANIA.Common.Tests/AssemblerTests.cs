@@ -51,12 +51,11 @@ namespace OBSANIA.Common.Tests
         }
 
         [Fact]
-        public void Venta_FechaDeDetraccionNulaPasaAAhoraYBanderasNulasACero()
+        public void Venta_FechaDeDetraccionNulaQuedaNulaYBanderasNulasACero()
         {
-            DateTime antes = DateTime.Now;
             ventaDto dto = new venta { v_IdVenta = "V1" }.ToDTO();
 
-            Assert.InRange(dto.t_FechaDepostivoMasivoDetracciones.Value, antes, DateTime.Now);
+            Assert.Null(dto.t_FechaDepostivoMasivoDetracciones);
             Assert.Equal(0, dto.i_IdProcesoPlanMensual);
             Assert.Equal(0, dto.i_EsDocumentoContingencia);
         }

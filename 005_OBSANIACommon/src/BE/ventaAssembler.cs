@@ -362,6 +362,7 @@ namespace OBSANIA.Common.BE
  i_EsDocumentoContingencia = entity.i_EsDocumentoContingencia ?? 0,
  v_IdTransportista = entity.v_IdTransportista,
  i_TipoServicio = entity.i_TipoServicio,
+ d_ImporteBolsaPlastica = entity.d_ImporteBolsaPlastica,
  v_IdUnidadTransporte = entity.v_IdUnidadTransporte,
  v_IdChofer = entity.v_IdChofer,
  i_IgnoraAplicacionNcr = entity.i_IgnoraAplicacionNcr,
@@ -369,7 +370,7 @@ namespace OBSANIA.Common.BE
  i_EnvioIdUsuario = entity.i_EnvioIdUsuario,
  i_Enviado = entity.i_Enviado,
  v_Mensaje = entity.v_Mensaje,
- t_FechaDepostivoMasivoDetracciones = entity.t_FechaDepostivoMasivoDetracciones ?? DateTime.Now,
+ t_FechaDepostivoMasivoDetracciones = entity.t_FechaDepostivoMasivoDetracciones,
  v_TipoVentaSUNAT = entity.v_TipoVentaSUNAT,
  i_AplicaRecargoConsumoAdicional = entity.i_AplicaRecargoConsumoAdicional,
  d_PorcRecargoConsumoAdicional = entity.d_PorcRecargoConsumoAdicional,
@@ -397,7 +398,7 @@ namespace OBSANIA.Common.BE
  i_EsExtraido = entity.i_EsExtraido
               };
 
-              // Apart from the zero and current-time defaults above, the values are copied
+              // Apart from the zero defaults above, the values are copied
               // unchanged. Converting a record to a transfer object and back gives the same
               // fields, except where one of those defaults replaced a null.
               return dto;
