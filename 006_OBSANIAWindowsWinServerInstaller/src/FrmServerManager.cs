@@ -193,7 +193,12 @@ namespace OBSANIA.Windows.WinServer.Installer
         {
             try
             {
-                btnCrearEmpresaNueva.Enabled = false;
+                Invoke((MethodInvoker)(() =>
+                {
+                    btnCrearEmpresaNueva.Enabled = false;
+                    statusBar.Panels[0].Text = "Se esta realizando la instalación del motor de base de datos, por favor espere...";
+                    statusBar.Refresh();
+                }));
                 _installManager = new Install();
                 _installManager.EstadoEvent += s =>
                 {
@@ -205,8 +210,6 @@ namespace OBSANIA.Windows.WinServer.Installer
 
                 _installManager.Terminado += (o, args) => Invoke((MethodInvoker)Verificar);
 
-                statusBar.Panels[0].Text = "Se esta realizando la instalación del motor de base de datos, por favor espere...";
-                statusBar.Refresh();
                 _installManager.Instalar();
             }
             catch (Exception ex)

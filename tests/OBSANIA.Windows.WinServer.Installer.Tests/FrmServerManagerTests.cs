@@ -67,8 +67,7 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
             {
                 var data = Environment.CurrentDirectory + "/ProgramFilesX86\\PostgreSQL\\8.4\\data\\postgresql.conf";
                 File.Delete(data);
-                // The install step sets the status bar from a worker thread: as above, the window
-                // is hidden so Mono does not repaint it from two threads.
+                // As above, the window is hidden while the install works on it from other threads.
                 form.Hide();
 
                 Click(form, "btnCrearEmpresaNueva_Click");
