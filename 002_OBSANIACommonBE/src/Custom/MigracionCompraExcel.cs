@@ -81,9 +81,8 @@ namespace OBSANIA.Common.BE.Custom
 
                     int v_itipodoc = this.i_IdTipoDocumento;
                     string v_serie = int.TryParse(v_SerieDocumento.Trim(), out result) ? result.ToString("0000") : v_SerieDocumento;
-                    // A non-numeric correlative becomes "??", so every header with such a
-                    // correlative and the same type and series produces the same key.
-                    string v_correlativo = int.TryParse(v_CorrelativoDocumento.Trim(), out result) ? result.ToString("00000000") : "??";
+                    // A non-numeric correlative is kept as written, like a non-numeric series.
+                    string v_correlativo = int.TryParse(v_CorrelativoDocumento.Trim(), out result) ? result.ToString("00000000") : v_CorrelativoDocumento;
                                         
                     // The int is concatenated without separator or padding, so type 1 with series
                     // "1000" and type 11 with series "000" can form the same prefix.
