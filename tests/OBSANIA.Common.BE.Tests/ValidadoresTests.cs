@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using OBSANIA.Common.BE.Custom;
 using Xunit;
 using CompraAdm = OBSANIA.Common.BE.Custom.MigracionCompraExcel;
@@ -74,6 +75,22 @@ namespace OBSANIA.Common.BE.Tests
 
             var linea = new CompraCont.DetalleCompraDto { i_IdTipoDocumento = 1, v_SerieDocumento = "F001", v_CorrelativoDocumento = "1", v_NroCuenta = "601", ExisteNroCuenta = "NO", d_PrecioUnitario = 1, IdAlmacen = "1" };
             Assert.Contains("El Nro de Cuenta no existe!", linea.ErroresDetalleCont);
+        }
+
+        [Fact]
+        public void KeyCompra_CorrelativosNoNumericosDistintosDanClavesDistintas()
+        {
+            var adm = new[] { "A-1", "A-2" }.Select(c => new CompraAdm.CabeceraCompraDto { i_IdTipoDocumento = 1, v_SerieDocumento = "F001", v_CorrelativoDocumento = c }.KeyCompra);
+            var cont = new[] { "A-1", "A-2" }.Select(c => new CompraCont.CabeceraCompraDto { i_IdTipoDocumento = 1, v_SerieDocumento = "F001", v_CorrelativoDocumento = c }.KeyCompra);
+            Assert.Equal(new[] { "1F001A-1", "1F001A-2" }, adm);
+            Assert.Equal(new[] { "1F001A-1", "1F001A-2" }, cont);
+        }
+
+        [Fact]
+        public void ClientePlanes_ProductoVacioEsUnErrorDeLaFila()
+        {
+            var plan = new ImportacionClientePlanes { v_IdProductoDetalle = "PD", NroDocIdentidadCliente = "12345678" };
+            Assert.False(plan.Valido);
         }
 
         [Fact]

@@ -79,6 +79,21 @@ namespace OBSANIA.Common.BE.Tests
             Assert.Equal(1234.56m, venta.TotalFinalUsoCuota);
         }
 
+        [Fact]
+        public void RedondearValor_ConComaDecimalNoCambiaLaEscala()
+        {
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(2.35m, ventaDto.RedondearValor(2.345m, 2));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
         private static ventaDto Credito(decimal total = 100m)
         {
             var venta = new ventaDto { NroCuotasCp = 3, NroDiasCp = 30, FechaInicioCp = new DateTime(2024, 1, 1), TotalTempUsoCuota = total, d_Total = total, t_FechaRegistro = new DateTime(2024, 1, 1) };
