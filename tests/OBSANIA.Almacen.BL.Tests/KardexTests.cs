@@ -148,5 +148,18 @@ namespace OBSANIA.Almacen.BL.Tests
             Assert.Equal("TORNILLO", r[0].v_NombreProducto);
             Assert.Equal(3, AlmacenBL.QuitarServicios(detalles, productos, productoDetalles, movimientos, "SERV", false).Count());
         }
+
+        [Fact]
+        public void QuitarServiciosDejaSinCodigoUnaLineaSinDetalleDeProducto()
+        {
+            var detalles = new[] { new movimientodetalle { v_IdMovimiento = "M1", v_IdProductoDetalle = "BORRADO", d_Cantidad = 2 } };
+            var productos = new[] { new producto { v_IdProducto = "P1", v_CodInterno = "C1", i_Eliminado = 0 } };
+            var productoDetalles = new[] { new productodetalle { v_IdProductoDetalle = "D1", v_IdProducto = "P1", i_Eliminado = 0 } };
+
+            var r = Assert.Single(AlmacenBL.QuitarServicios(detalles, productos, productoDetalles, new movimiento[0], "SERV").ToList());
+
+            Assert.Equal("", r.CodProducto);
+            Assert.Equal(2m, r.d_Cantidad);
+        }
     }
 }

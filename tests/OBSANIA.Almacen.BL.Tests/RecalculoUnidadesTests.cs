@@ -96,6 +96,29 @@ namespace OBSANIA.Almacen.BL.Tests
         }
 
         [Fact]
+        public void ConComaDecimalLaActualizacionDeUnidadesEscribeLasFracciones()
+        {
+            var cultura = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("es-ES");
+            try
+            {
+                Lineas("2033");
+                Globals.ClientSession.i_Periodo = 2033;
+                var bl = new ActulizarUnidadesMedidaBl();
+
+                var r = Esperar((e, x, t) => { bl.EstadoEvent += m => e(m); bl.ErrorEvent += ex => x(ex); bl.TerminadoEvent += (s, a) => t(); }, () => bl.Comenzar(2033));
+
+                Assert.Empty(r.errores);
+                Assert.Equal(1.5m, Empaque("venta", "venta2033-3"));
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = cultura;
+                Globals.ClientSession.i_Periodo = null;
+            }
+        }
+
+        [Fact]
         public void UnFalloDeConexionSeAvisaYNoTermina()
         {
             var cadena = Globals.CadenaConexion;

@@ -188,5 +188,31 @@ namespace OBSANIA.Almacen.BL.Tests
             Assert.Equal(new decimal?[] { 2.5m, 2.5m, 2m, 5m }, new[] { salida.Salida_PrecioDolares, salida.Salida_TotalDolares, salida.Saldo_CantidadDolares, salida.Saldo_TotalDolares });
             Assert.Equal(2.5m, ultimoDolares);
         }
+
+        [Fact]
+        public void UnaSalidaQueAbreOtroProductoSeValorizaASuPropioPrecio()
+        {
+            var bl = new AlmacenBL();
+            var op = new OperationResult();
+            decimal ultimo = 10m, ultimoDolares = 0;
+            var lista = new List<ReporteListadoSalidaAlmacenAnalitico> { new ReporteListadoSalidaAlmacenAnalitico { Saldo_Cantidad = 3, Saldo_Precio = 10, Saldo_Total = 30 } };
+            var r = bl.ProcesoValorizacionProductoAlmacenPedidoNotasSalida2017Redondeado(ref op, 2, "P1 1", "P2", "1", 1, "", 0, 2m, 1, 4m, 1, 4m,
+                ref ultimo, 0, lista, 0m, 0m, 0m, ref ultimoDolares);
+
+            Assert.Equal(new decimal?[] { 4m, 8m, -2m, -8m }, new[] { r.Salida_Precio, r.Salida_Total, r.Saldo_Cantidad, r.Saldo_Total });
+        }
+
+        [Fact]
+        public void UnaDevolucionDeSalidaEnLaPrimeraLineaAbreConSaldoPositivo()
+        {
+            var bl = new AlmacenBL();
+            var op = new OperationResult();
+            decimal ultimo = 0, ultimoDolares = 0;
+            var r = bl.ProcesoValorizacionProductoAlmacenPedidoNotasSalida2017Redondeado(ref op, 2, "", "P1", "1", 1, "", 1, 2m, 1, 5m, 0, 4m,
+                ref ultimo, 0, new List<ReporteListadoSalidaAlmacenAnalitico>(), 0m, 0m, 0m, ref ultimoDolares);
+
+            Assert.Equal(-2m, r.Salida_Cantidad);
+            Assert.Equal(2m, r.Saldo_Cantidad);
+        }
     }
 }
