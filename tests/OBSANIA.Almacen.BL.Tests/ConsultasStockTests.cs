@@ -80,5 +80,19 @@ namespace OBSANIA.Almacen.BL.Tests
             Assert.Empty(Lineas(bl.ObtenerMovimientosConsolidadosAlmacen(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), null, "L'X", -1, "-1"), "v_IdMovimiento"));
             Assert.Empty(Lineas(bl.ObtenerMovimientosConsolidadosAlmacen(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), null, "-1", 2, "-1"), "v_IdMovimiento"));
         }
+
+        [Fact]
+        public void LasCantidadesALaFechaSumanEntradasYSalidasHastaEseDia()
+        {
+            var r = new AlmacenBL().ListaAgrupadaCantidadesPorFecha("O'P1", new DateTime(2024, 3, 31), null, -1, -1, -1, "-1", "", -1, -1, "");
+            Assert.Equal(5m, r.Single().Cantidad);
+        }
+
+        [Fact]
+        public void LasUnidadesComunesDanUnaFilaDeEntradasYOtraDeSalidas()
+        {
+            var r = new AlmacenBL().ListaAgrupadaUmunidadComunMixta("O'P1", new DateTime(2024, 3, 31), null, -1, -1, -1, "-1", "", -1, -1, "", "", "").Result;
+            Assert.Equal(new[] { 10m, -5m }, r.Select(x => x.Cantidad));
+        }
     }
 }

@@ -62,6 +62,19 @@ namespace OBSANIA.Almacen.BL.Tests
         }
 
         [Fact]
+        public void EnDolaresUnaDevolucionDeIngresoComoPrimeraLineaAbreConSaldoNegativo()
+        {
+            var r = Valorizar(2,
+                new object[] { 1, 10m, 5m, 50m, 1, 2 },
+                new object[] { 1, 5m, 8m, 40m, 0, 2 });
+
+            Assert.Equal(-10m, r[0].Saldo_Cantidad);
+            Assert.Equal(-50m, r[0].Saldo_Total);
+            Assert.Equal(-5m, r[1].Saldo_Cantidad);
+            Assert.Equal(2m, r[1].Saldo_Precio);
+        }
+
+        [Fact]
         public void SinSaldoLaSalidaTomaElUltimoCostoConocido()
         {
             var r = Valorizar(1,
