@@ -53,6 +53,29 @@ namespace OBSANIA.Almacen.BL.Tests
         }
 
         [Fact]
+        public void UnCorteDeAlmacenSinStockAvisaQueNoHayNadaQueRegularizar()
+        {
+            Globals.ClientSession.i_Periodo = 2033;
+            try
+            {
+                var corte = new CorteAlmacenBl();
+                OperationResult resultado = null;
+                var fin = new ManualResetEventSlim();
+                corte.TerminadoEvent += op => { resultado = op; fin.Set(); };
+
+                corte.Comenzar(new[] { 79 }, "CORTE", new DateTime(2033, 1, 1), new DateTime(2033, 12, 31), true, true, null, 1m);
+
+                Assert.True(fin.Wait(30000));
+                Assert.Equal(0, resultado.Success);
+                Assert.Equal("No se encontraron movimientos que regularizar", resultado.ErrorMessage);
+            }
+            finally
+            {
+                Globals.ClientSession.i_Periodo = null;
+            }
+        }
+
+        [Fact]
         public void UnCorteCargaUnIngresoYUnaSalidaConLosSaldos()
         {
             Globals.ClientSession.i_Periodo = 2033;

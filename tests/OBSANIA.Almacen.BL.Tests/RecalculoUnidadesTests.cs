@@ -80,6 +80,50 @@ namespace OBSANIA.Almacen.BL.Tests
         }
 
         [Fact]
+        public void ConComaDecimalElRecalculoGuardaLasCantidadesConDecimales()
+        {
+            Globals.ClientSession.i_CalcularBultosBaseEmpaqueProducto = 0;
+            Lineas("2034");
+            var cultura = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("es-ES");
+            try
+            {
+                var bl = new RecalculoUnidadesBl();
+                var r = Esperar((e, x, t) => { bl.EstadoEvent += m => e(m); bl.ErrorEvent += ex => x(ex); bl.TerminadoEvent += (s, a) => t(); }, () => bl.Comenzar(2034));
+
+                Assert.Empty(r.errores);
+                foreach (var t in new[] { "venta", "compra", "pedido", "guiaremision" })
+                    Assert.Equal(1.5m, Empaque(t, t + "2034-3"));
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = cultura;
+            }
+        }
+
+        [Fact]
+        public void LosBultosDeUnPedidoEnLaUnidadDeEmpaqueSinCantidadEmpaqueSeCalculan()
+        {
+            _db.Ejecutar("insert into producto (\"v_IdProducto\", \"i_IdUnidadEmpaque\", \"d_Empaque\") values ('RU-P1', 20, 1)");
+            _db.Ejecutar("insert into productodetalle (\"v_IdProductoDetalle\", \"v_IdProducto\") values ('RU-D1', 'RU-P1')");
+            _db.Ejecutar("insert into pedido (\"v_IdPedido\", \"v_Periodo\") values ('RU-PE1', '2035')");
+            _db.Ejecutar("insert into pedidodetalle (\"v_IdPedidoDetalle\", \"v_IdPedido\", \"v_IdProductoDetalle\", \"d_Cantidad\", \"i_IdUnidadMedida\") values ('RU-PE1-1', 'RU-PE1', 'RU-D1', 24, 20)");
+            Globals.ClientSession.i_CalcularBultosBaseEmpaqueProducto = 1;
+            try
+            {
+                var bl = new RecalculoUnidadesBl();
+                var r = Esperar((e, x, t) => { bl.EstadoEvent += m => e(m); bl.ErrorEvent += ex => x(ex); bl.TerminadoEvent += (s, a) => t(); }, () => bl.Comenzar(2035));
+
+                Assert.Empty(r.errores);
+                Assert.Equal(2m, _db.Valor<decimal?>("select \"d_CantidadBulto\" from pedidodetalle where \"v_IdPedidoDetalle\" = 'RU-PE1-1'"));
+            }
+            finally
+            {
+                Globals.ClientSession.i_CalcularBultosBaseEmpaqueProducto = 0;
+            }
+        }
+
+        [Fact]
         public void LaActualizacionDeUnidadesTomaElPeriodoDeLaSesion()
         {
             Lineas("2032");
