@@ -61,6 +61,14 @@ namespace OBSANIA.Common.Tests
         }
 
         [Fact]
+        public void Producto_CantidadesMaximaYMinimaSeConservanIdaYVuelta()
+        {
+            producto entity = new producto { v_IdProducto = "P1", i_CantMax = 50, i_CantMin = 5 }.ToDTO().ToEntity();
+
+            Assert.Equal(new int?[] { 50, 5 }, new[] { entity.i_CantMax, entity.i_CantMin });
+        }
+
+        [Fact]
         public void ConfiguracionFacturacion_ValoresPorDefectoAlLeer()
         {
             configuracionfacturacionDto dto = new configuracionfacturacion().ToDTO();
