@@ -198,6 +198,24 @@ namespace OBSANIA.Pgsql.DataBase_Actions.Tests
         }
 
         [Fact]
+        public void RestoringADatabaseOfOneTableShowsNoError()
+        {
+            const string uno = "obsania_dbactions_uno";
+            LocalServerFixture.Sql("postgres", "DROP DATABASE IF EXISTS " + uno, "CREATE DATABASE " + uno,
+                "DROP DATABASE IF EXISTS " + LocalServerFixture.Target, "CREATE DATABASE " + LocalServerFixture.Target);
+            LocalServerFixture.Sql(uno, "CREATE TABLE almacen (\"v_Nombre\" varchar)", "INSERT INTO almacen VALUES ('Principal')");
+            var path = BackupPath("uno");
+            Assert.True(Start(AccionType.Backup, uno, path).Ended);
+            LocalServerFixture.Sql("postgres", "DROP DATABASE " + uno);
+
+            var run = Start(AccionType.Restore, LocalServerFixture.Target, path);
+
+            Assert.True(run.Ended);
+            Assert.Empty(run.Boxes);
+            Assert.Equal(1, LocalServerFixture.Count(LocalServerFixture.Target, "SELECT count(*) FROM almacen"));
+        }
+
+        [Fact]
         public void AMissingToolShowsTheErrorAndStillEnds()
         {
             Environment.CurrentDirectory = _server.EmptyDir;
