@@ -78,6 +78,32 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
         }
 
         [Fact]
+        public void EjecutarWithoutAnEngineChangesTheWindowOnlyFromItsOwnThread()
+        {
+            using (var form = OpenChecked())
+            {
+                var data = Environment.CurrentDirectory + "/ProgramFilesX86\\PostgreSQL\\8.4\\data\\postgresql.conf";
+                File.Delete(data);
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    var boxes = HostFixture.ClosingMessageBoxes(() =>
+                    {
+                        Click(form, "btnCrearEmpresaNueva_Click");
+                        HostFixture.WaitFor(() => File.Exists(data) && Status(form) == "Listo!" && Field<UltraButton>(form, "btnCrearEmpresaNueva").Enabled, 20);
+                    });
+
+                    Assert.Empty(boxes);
+                    Assert.True(File.Exists(data));
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
+            }
+        }
+
+        [Fact]
         public void EjecutarWithTheEngineInstalledRestoresTheSystemDatabaseAndChecksAgain()
         {
             HostFixture.DropDatabase(Constants.TisIntegradoBdName);
