@@ -15,7 +15,7 @@ public static cuentasinventarios ToEntity(this cuentasinventariosDto dto)
 {
 // A null input yields null rather than an exception, so callers can pass an optional record
 // straight through.
-if((dto as cuentasinventariosDto) == null)
+if(dto == null)
 {
 return null;
 }
@@ -39,7 +39,7 @@ return cuentasinventarios;
 
 public static cuentasinventariosDto ToDTO(this cuentasinventarios entity)
 {
-if((entity as cuentasinventarios) == null)
+if(entity == null)
 {
 return null;
 }
@@ -67,7 +67,7 @@ return cuentasinventariosDto;
 /// </summary>
 public static List<cuentasinventarios> ToEntities(this IEnumerable<cuentasinventariosDto> dtos)
 {
-if((dtos as IEnumerable<cuentasinventariosDto>) == null)
+if(dtos == null)
 {
 return null;
 }
@@ -76,7 +76,7 @@ return dtos.Select(e => e.ToEntity()).ToList();
 
 public static List<cuentasinventariosDto> ToDTOs(this IEnumerable<cuentasinventarios> entities)
 {
-if((entities as IEnumerable<cuentasinventarios>) == null)
+if(entities == null)
 {
 return null;
 }

@@ -16,7 +16,7 @@ public static class datahierarchyAssembler
 /// </summary>
 public static datahierarchy ToEntity(this datahierarchyDto dto)
 {
-if((dto as datahierarchyDto) == null)
+if(dto == null)
 {
 return null;
 }
@@ -45,7 +45,7 @@ return datahierarchy;
 
 public static datahierarchyDto ToDTO(this datahierarchy entity)
 {
-if((entity as datahierarchy) == null)
+if(entity == null)
 {
 return null;
 }
@@ -78,7 +78,7 @@ return datahierarchyDto;
 /// </summary>
 public static List<datahierarchy> ToEntities(this IEnumerable<datahierarchyDto> dtos)
 {
-if((dtos as IEnumerable<datahierarchyDto>) == null)
+if(dtos == null)
 {
 return null;
 }
@@ -87,7 +87,7 @@ return dtos.Select(e => e.ToEntity()).ToList();
 
 public static List<datahierarchyDto> ToDTOs(this IEnumerable<datahierarchy> entities)
 {
-if((entities as IEnumerable<datahierarchy>) == null)
+if(entities == null)
 {
 return null;
 }

@@ -13,7 +13,7 @@ public static class destinoAssembler
 {
 public static destino ToEntity(this destinoDto dto)
 {
-if((dto as destinoDto) == null)
+if(dto == null)
 {
 return null;
 }
@@ -37,7 +37,7 @@ return destino;
 
 public static destinoDto ToDTO(this destino entity)
 {
-if((entity as destino) == null)
+if(entity == null)
 {
 return null;
 }
@@ -65,7 +65,7 @@ return destinoDto;
 /// </summary>
 public static List<destino> ToEntities(this IEnumerable<destinoDto> dtos)
 {
-if((dtos as IEnumerable<destinoDto>) == null)
+if(dtos == null)
 {
 return null;
 }
@@ -74,7 +74,7 @@ return dtos.Select(e => e.ToEntity()).ToList();
 
 public static List<destinoDto> ToDTOs(this IEnumerable<destino> entities)
 {
-if((entities as IEnumerable<destino>) == null)
+if(entities == null)
 {
 return null;
 }

@@ -17,7 +17,7 @@ public static class destinoimportacionesAssembler
 /// </summary>
 public static destinoimportaciones ToEntity(this destinoimportacionesDto dto)
 {
-if((dto as destinoimportacionesDto) == null)
+if(dto == null)
 {
 return null;
 }
@@ -41,7 +41,7 @@ return destinoimportaciones;
 
 public static destinoimportacionesDto ToDTO(this destinoimportaciones entity)
 {
-if((entity as destinoimportaciones) == null)
+if(entity == null)
 {
 return null;
 }
@@ -65,7 +65,7 @@ return destinoimportacionesDto;
 
 public static List<destinoimportaciones> ToEntities(this IEnumerable<destinoimportacionesDto> dtos)
 {
-if((dtos as IEnumerable<destinoimportacionesDto>) == null)
+if(dtos == null)
 {
 return null;
 }
@@ -78,7 +78,7 @@ return dtos.Select(e => e.ToEntity()).ToList();
 /// </summary>
 public static List<destinoimportacionesDto> ToDTOs(this IEnumerable<destinoimportaciones> entities)
 {
-if((entities as IEnumerable<destinoimportaciones>) == null)
+if(entities == null)
 {
 return null;
 }

@@ -17,7 +17,7 @@ public static class diarioAssembler
 /// </summary>
 public static diario ToEntity(this diarioDto dto)
 {
-if((dto as diarioDto) == null)
+if(dto == null)
 {
 return null;
 }
@@ -71,7 +71,7 @@ return diario;
 /// </summary>
 public static diarioDto ToDTO(this diario entity)
 {
-if((entity as diario) == null)
+if(entity == null)
 {
 return null;
 }
@@ -121,7 +121,7 @@ return diarioDto;
 
 public static List<diario> ToEntities(this IEnumerable<diarioDto> dtos)
 {
-if((dtos as IEnumerable<diarioDto>) == null)
+if(dtos == null)
 {
 return null;
 }
@@ -134,7 +134,7 @@ return dtos.Select(e => e.ToEntity()).ToList();
 /// </summary>
 public static List<diarioDto> ToDTOs(this IEnumerable<diario> entities)
 {
-if((entities as IEnumerable<diario>) == null)
+if(entities == null)
 {
 return null;
 }

@@ -17,7 +17,7 @@ public static class diariodetalleAssembler
 /// </summary>
 public static diariodetalle ToEntity(this diariodetalleDto dto)
 {
-if((dto as diariodetalleDto) == null)
+if(dto == null)
 {
 return null;
 }
@@ -55,7 +55,7 @@ return diariodetalle;
 
 public static diariodetalleDto ToDTO(this diariodetalle entity)
 {
-if((entity as diariodetalle) == null)
+if(entity == null)
 {
 return null;
 }
@@ -97,7 +97,7 @@ return diariodetalleDto;
 /// </summary>
 public static List<diariodetalle> ToEntities(this IEnumerable<diariodetalleDto> dtos)
 {
-if((dtos as IEnumerable<diariodetalleDto>) == null)
+if(dtos == null)
 {
 return null;
 }
@@ -106,7 +106,7 @@ return dtos.Select(e => e.ToEntity()).ToList();
 
 public static List<diariodetalleDto> ToDTOs(this IEnumerable<diariodetalle> entities)
 {
-if((entities as IEnumerable<diariodetalle>) == null)
+if(entities == null)
 {
 return null;
 }

@@ -1184,7 +1184,7 @@ namespace OBSANIA.Common.DataModel
                 }
                 else
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<importacion>("OBSANIA.Common.DataModel.FK_importacionDetalleProducto_importacion_v_IdImportacion", "importacion").Value = ((importacion)(null));
+                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<importacion>("OBSANIA.Common.DataModel.FK_importacionDetalleProducto_importacion_v_IdImportacion", "importacion").Value = null;
                 }
             }
         }
@@ -1233,7 +1233,7 @@ namespace OBSANIA.Common.DataModel
                 }
                 else
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_importacionDetalleProducto_productodetalle_v_IdProductoDetal", "productodetalle").Value = ((productodetalle)(null));
+                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_importacionDetalleProducto_productodetalle_v_IdProductoDetal", "productodetalle").Value = null;
                 }
             }
         }
