@@ -53,7 +53,7 @@ namespace OBSANIA.Almacen.BL
                 // Almacen -1 means all warehouses of the store plus the associated ones; any other
                 // value gives that warehouse followed by its associated ones. Example: warehouse 5
                 // with associations 7 and 9 gives {5, 7, 9}.
-                ___splitAlmacenes = Almacen.ToString() == "-1" ? pListEstablecimientoLogueo.Distinct().Select(p => int.Parse(p.Id)).ToArray().Concat(splitalmacenesConfigurados).ToArray() : (new int[] { (int)Almacen }).Concat(logueoEstablecimiento).ToArray();
+                ___splitAlmacenes = Almacen.ToString() == "-1" ? pListEstablecimientoLogueo.Distinct().Select(p => int.Parse(p.Id)).ToArray().Concat(splitalmacenesConfigurados).ToArray() : (new int[] { Almacen }).Concat(logueoEstablecimiento).ToArray();
 
             }
 
