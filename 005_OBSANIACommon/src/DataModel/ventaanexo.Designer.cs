@@ -32,8 +32,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                int value = _i_IdVentaAnexo;
-                return value;
+                return _i_IdVentaAnexo;
             }
             set
             {
@@ -60,8 +59,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                string value = _v_IdVenta;
-                return value;
+                return _v_IdVenta;
             }
             set
             {
@@ -88,8 +86,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                global::System.Nullable<int> value = _i_IdTipoDocumento;
-                return value;
+                return _i_IdTipoDocumento;
             }
             set
             {
@@ -116,8 +113,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                string value = _v_NroDocumento;
-                return value;
+                return _v_NroDocumento;
             }
             set
             {
@@ -144,8 +140,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                global::System.Nullable<global::System.DateTime> value = _t_FechaEmision;
-                return value;
+                return _t_FechaEmision;
             }
             set
             {
@@ -172,8 +167,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                byte[] value = _b_Pdf;
-                return value;
+                return _b_Pdf;
             }
             set
             {
@@ -200,8 +194,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                string value = _v_Observaciones;
-                return value;
+                return _v_Observaciones;
             }
             set
             {
@@ -228,8 +221,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                string value = _v_UbicacionPdf;
-                return value;
+                return _v_UbicacionPdf;
             }
             set
             {
@@ -256,8 +248,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                global::System.Nullable<int> value = _i_Eliminado;
-                return value;
+                return _i_Eliminado;
             }
             set
             {
@@ -284,8 +275,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                global::System.Nullable<int> value = _i_InsertaIdUsuario;
-                return value;
+                return _i_InsertaIdUsuario;
             }
             set
             {
@@ -312,8 +302,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                global::System.Nullable<global::System.DateTime> value = _t_InsertaFecha;
-                return value;
+                return _t_InsertaFecha;
             }
             set
             {
@@ -340,8 +329,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                global::System.Nullable<int> value = _i_ActualizaIdUsuario;
-                return value;
+                return _i_ActualizaIdUsuario;
             }
             set
             {
@@ -368,8 +356,7 @@ namespace OBSANIA.Common.DataModel
         {
             get
             {
-                global::System.Nullable<global::System.DateTime> value = _t_ActualizaFecha;
-                return value;
+                return _t_ActualizaFecha;
             }
             set
             {
