@@ -41,25 +41,25 @@ namespace OBSANIA.Almacen.BL
                 // without a null check, so it fails when almacenesconfigurados is null.
                 logueoEstablecimiento = almacenesconfigurados.Where(o => o.i_IdAlmacenPrincipal ==Almacen ).Select(o => o.i_IdAlmacenAsociado.Value).ToArray();
             }
-            int[] ___splitAlmacenes = new int[] { 1000 };
+            int[] splitAlmacenes = new int[] { 1000 };
             // For these two tax ids the full list of store warehouses plus associated warehouses
             // is always used, whatever warehouse was picked.
             if (Globals.ClientSession.v_RucEmpresa == "20000000001" || Globals.ClientSession.v_RucEmpresa == "10000000002")
             {
-                ___splitAlmacenes = pListEstablecimientoLogueo.Distinct().Select(p => int.Parse(p.Id)).ToArray().Concat(splitalmacenesConfigurados).ToArray();
+                splitAlmacenes = pListEstablecimientoLogueo.Distinct().Select(p => int.Parse(p.Id)).ToArray().Concat(splitalmacenesConfigurados).ToArray();
             }
             else
             {
                 // Almacen -1 means all warehouses of the store plus the associated ones; any other
                 // value gives that warehouse followed by its associated ones. Example: warehouse 5
                 // with associations 7 and 9 gives {5, 7, 9}.
-                ___splitAlmacenes = Almacen.ToString() == "-1" ? pListEstablecimientoLogueo.Distinct().Select(p => int.Parse(p.Id)).ToArray().Concat(splitalmacenesConfigurados).ToArray() : (new int[] { Almacen }).Concat(logueoEstablecimiento).ToArray();
+                splitAlmacenes = Almacen.ToString() == "-1" ? pListEstablecimientoLogueo.Distinct().Select(p => int.Parse(p.Id)).ToArray().Concat(splitalmacenesConfigurados).ToArray() : (new int[] { Almacen }).Concat(logueoEstablecimiento).ToArray();
 
             }
 
 
             // Duplicates may remain, because Distinct runs before the two lists are joined.
-            return ___splitAlmacenes;
+            return splitAlmacenes;
         }
 
 
