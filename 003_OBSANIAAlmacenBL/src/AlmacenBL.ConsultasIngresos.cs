@@ -18,7 +18,7 @@ namespace OBSANIA.Almacen.BL
     public partial class AlmacenBL
     {
 
-        #region MyRegion
+        #region Consultas de ingresos
       
         /// <summary>
         /// Builds and returns SQL text for the caller to run. Nothing is executed here, and the

@@ -14,7 +14,7 @@ namespace OBSANIA.Windows.WinServer.Installer
     {
         #region Methods
 
-        #region uno
+        #region PostgreSQL
 
         /// <summary>
         /// From a 32-bit process on 64-bit Windows, PROCESSOR_ARCHITEW6432 is set, so both checks
