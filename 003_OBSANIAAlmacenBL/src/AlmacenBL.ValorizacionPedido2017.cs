@@ -63,7 +63,7 @@ namespace OBSANIA.Almacen.BL
                         // price. Returns negate it before conversion. For example, Total 100 on a
                         // return at TipoCambio 3.5 gives -350.
                         item.Ingreso_Total = (pintIdMoneda != IdMoneda ? (Origen != "I" ? (i_EsDevolucion == 1 ? (Total * -1) * TipoCambio : Total * TipoCambio) : (i_EsDevolucion == 1 ? (Total * -1) : Total)) : (i_EsDevolucion == 1 ? (Total * -1) : Total));
-                        item.Ingreso_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Ingreso_Total ?? 0M), 2);
+                        item.Ingreso_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Ingreso_Total ?? 0M), 2);
                         if (i == 0)
                         {
                             item.Saldo_Cantidad = (i_EsDevolucion == 1 ? (d_Cantidad * -1) : d_Cantidad);
@@ -84,7 +84,7 @@ namespace OBSANIA.Almacen.BL
                                 item.Saldo_Cantidad = (i_EsDevolucion == 1 ? (d_Cantidad * -1) : d_Cantidad);
                                 item.Saldo_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Origen == "I" ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado(d_Precio * TipoCambio, 6)));
                                 item.Saldo_Total = (item.Saldo_Cantidad * item.Saldo_Precio);
-                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);
+                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2);
                                 // When a block starts afresh, the last known cost resets to 0 if
                                 // the quantity or the price is zero. This differs from the
                                 // carry-on branches, which keep the previous value in that case.
@@ -101,7 +101,7 @@ namespace OBSANIA.Almacen.BL
                                 item.Saldo_Cantidad = ((Decimal)Lista[countNueva - 1].Saldo_Cantidad + item.Ingreso_Cantidad);
                                 item.Saldo_Cantidad = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Cantidad, 6);
                                 item.Saldo_Total = ((Decimal)Lista[countNueva - 1].Saldo_Total + item.Ingreso_Total);
-                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);
+                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2);
                                 // The average cost is the rounded total divided by the rounded
                                 // quantity. A zero quantity gives price 0 and avoids dividing by
                                 // zero. For example, a balance of 10 units at 50.00 plus 5 units
@@ -141,7 +141,7 @@ namespace OBSANIA.Almacen.BL
 
  
                         }
-                        item.Salida_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)((item.Salida_Cantidad * item.Salida_Precio) ?? 0M), 2);
+                        item.Salida_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado(((item.Salida_Cantidad * item.Salida_Precio) ?? 0M), 2);
                         if (i == 0)
                         {
 
@@ -164,8 +164,8 @@ namespace OBSANIA.Almacen.BL
                                 // multiplies by TipoCambio whenever the currencies differ.
                                 item.Saldo_Cantidad = (i_EsDevolucion != 1 ? d_Cantidad * -1 : d_Cantidad);
                                 item.Saldo_Cantidad = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Cantidad, 6);
-                                item.Saldo_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(d_Precio * TipoCambio), 6));
-                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)((item.Saldo_Cantidad * item.Saldo_Precio) ?? 0M), 2);
+                                item.Saldo_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado((d_Precio * TipoCambio), 6));
+                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado(((item.Saldo_Cantidad * item.Saldo_Precio) ?? 0M), 2);
                                 UltimoPrecioSaldo = (item.Saldo_Cantidad != 0 && item.Saldo_Precio != 0) ? (Decimal)(item.Saldo_Precio == null ? 0 : item.Saldo_Precio) : 0;
                             }
                             else
@@ -187,7 +187,7 @@ namespace OBSANIA.Almacen.BL
                                 // Salida_Total is already negative for returns, so subtracting it
                                 // adds the value back.
                                 item.Saldo_Total = (((Decimal)Lista[c - 1].Saldo_Total) - item.Salida_Total);
-                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);
+                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2);
                                 item.Saldo_Precio = (item.Saldo_Cantidad == 0 ? 0 : (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Total / (Decimal)item.Saldo_Cantidad, 6));
 
 
@@ -206,9 +206,9 @@ namespace OBSANIA.Almacen.BL
                         item.Ingreso_Cantidad = (i_EsDevolucion == 1 ? (d_Cantidad * -1) : d_Cantidad);
                         // In a foreign-currency report, amounts are divided by TipoCambio. For
                         // example, a price of 35 at rate 3.5 becomes 10.000000.
-                        item.Ingreso_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Origen == "I" ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(d_Precio / TipoCambio), 6)));
+                        item.Ingreso_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Origen == "I" ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado((d_Precio / TipoCambio), 6)));
                         item.Ingreso_Total = (pintIdMoneda != IdMoneda ? (Origen != "I" ? (i_EsDevolucion == 1 ? ((Total * -1) / TipoCambio) : Total / TipoCambio) : (i_EsDevolucion == 1 ? (Total * -1) : Total)) : (i_EsDevolucion == 1 ? (Total * -1) : Total));
-                        item.Ingreso_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Ingreso_Total ?? 0M), 2);
+                        item.Ingreso_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Ingreso_Total ?? 0M), 2);
                         if (i == 0)
                         {
                             // As in the other branches, a return here is multiplied by -1, so the
@@ -217,7 +217,7 @@ namespace OBSANIA.Almacen.BL
                             item.Saldo_Cantidad = (i_EsDevolucion == 1 ? (d_Cantidad * -1) : d_Cantidad);
                             item.Saldo_Cantidad = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Cantidad, 6);
                             item.Saldo_Total = item.Ingreso_Total;
-                            item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);//Redondeo
+                            item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2);//Redondeo
                             item.Saldo_Precio = item.Ingreso_Precio;
                             if (item.Saldo_Cantidad != 0 && item.Saldo_Precio != 0)
                                 UltimoPrecioSaldo = (Decimal)(item.Saldo_Precio == null ? 0 : item.Saldo_Precio);
@@ -230,9 +230,9 @@ namespace OBSANIA.Almacen.BL
                             {
                                 item.Saldo_Cantidad = (i_EsDevolucion == 1 ? (d_Cantidad * -1) : d_Cantidad);
                                 item.Saldo_Cantidad = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Cantidad, 6);
-                                item.Saldo_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Origen == "I" ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(d_Precio / TipoCambio), 6)));
-                                item.Saldo_Total = (Decimal?)(item.Saldo_Cantidad * item.Saldo_Precio);
-                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);
+                                item.Saldo_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Origen == "I" ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado((d_Precio / TipoCambio), 6)));
+                                item.Saldo_Total = (item.Saldo_Cantidad * item.Saldo_Precio);
+                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2);
                                 UltimoPrecioSaldo = (item.Saldo_Cantidad != 0 && item.Saldo_Precio != 0) ? (Decimal)(item.Saldo_Precio == null ? 0 : item.Saldo_Precio) : 0;
 
                                 NumeroElmento = 0;
@@ -244,7 +244,7 @@ namespace OBSANIA.Almacen.BL
                                 item.Saldo_Cantidad = ((Decimal)Lista[countNueva - 1].Saldo_Cantidad + (Decimal)item.Ingreso_Cantidad);
                                 item.Saldo_Cantidad = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Cantidad, 6);
                                 item.Saldo_Total = ((Decimal)Lista[countNueva - 1].Saldo_Total + (Decimal)item.Ingreso_Total);
-                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);//redondeo
+                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2);//redondeo
                                 item.Saldo_Precio = (item.Saldo_Cantidad == 0 ? 0 : (Decimal?)Utils.Windows.DevuelveValorRedondeado(((Decimal)item.Saldo_Total / (Decimal)item.Saldo_Cantidad), 6));
                                 if (item.Saldo_Cantidad != 0 && item.Saldo_Precio != 0)
                                     UltimoPrecioSaldo = (Decimal)(item.Saldo_Precio == null ? 0 : item.Saldo_Precio);
@@ -270,7 +270,7 @@ namespace OBSANIA.Almacen.BL
                             Int32 count = Lista.Count();
                             if (Lista[(count) - 1].Saldo_Precio == 0 && Lista[(count) - 1].Saldo_Precio == 0)
                             {
-                                item.Salida_Precio = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(UltimoPrecioSaldo), 6);
+                                item.Salida_Precio = (Decimal?)Utils.Windows.DevuelveValorRedondeado((UltimoPrecioSaldo), 6);
                             }
                             else
                             {
@@ -280,7 +280,7 @@ namespace OBSANIA.Almacen.BL
                             
                                 
                         }
-                        item.Salida_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)((item.Salida_Precio * item.Salida_Cantidad) ?? 0M), 2);
+                        item.Salida_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado(((item.Salida_Precio * item.Salida_Cantidad) ?? 0M), 2);
                         if (i == 0)
                         {
                             if (i_EsDevolucion == 1)
@@ -295,8 +295,8 @@ namespace OBSANIA.Almacen.BL
                                 item.Saldo_Cantidad = (item.Salida_Cantidad * -1);
                             }
                             item.Saldo_Cantidad = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Cantidad, 6);
-                            item.Saldo_Total = (Decimal?)(item.Salida_Total == null ? 0 : item.Salida_Total);
-                            item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2); //redondeo
+                            item.Saldo_Total = (item.Salida_Total == null ? 0 : item.Salida_Total);
+                            item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2); //redondeo
                             item.Saldo_Precio = (item.Salida_Precio == null ? 0 : (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Salida_Precio, 6));
                             if (item.Saldo_Cantidad != 0 && item.Saldo_Precio != 0)
                                 UltimoPrecioSaldo = (Decimal)(item.Saldo_Precio == null ? 0 : item.Saldo_Precio);
@@ -316,9 +316,9 @@ namespace OBSANIA.Almacen.BL
                                 // A new block that starts with an exit divides the movement price
                                 // by TipoCambio whenever the currencies differ, whatever Origen
                                 // is.
-                                item.Saldo_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(d_Precio / TipoCambio), 6));
-                                item.Saldo_Total = (Decimal?)(item.Saldo_Cantidad * item.Saldo_Precio);
-                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);//redondeo
+                                item.Saldo_Precio = (pintIdMoneda == IdMoneda ? d_Precio : (Decimal?)Utils.Windows.DevuelveValorRedondeado((d_Precio / TipoCambio), 6));
+                                item.Saldo_Total = (item.Saldo_Cantidad * item.Saldo_Precio);
+                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2);//redondeo
                                 UltimoPrecioSaldo = (item.Saldo_Cantidad != 0 && item.Saldo_Precio != 0) ? (Decimal)(item.Saldo_Precio == null ? 0 : item.Saldo_Precio) : 0;
                             }
                             else
@@ -335,7 +335,7 @@ namespace OBSANIA.Almacen.BL
                                 }
                                 item.Saldo_Cantidad = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)item.Saldo_Cantidad, 6);
                                 item.Saldo_Total = (((Decimal)Lista[c - 1].Saldo_Total) - (Decimal)item.Salida_Total);
-                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total ?? 0M), 2);//redondeo
+                                item.Saldo_Total = (Decimal?)Utils.Windows.DevuelveValorRedondeado((item.Saldo_Total ?? 0M), 2);//redondeo
                                 item.Saldo_Precio = (item.Saldo_Cantidad == 0 ? 0 : (Decimal?)Utils.Windows.DevuelveValorRedondeado((Decimal)(item.Saldo_Total / item.Saldo_Cantidad), 6));
                                 if (item.Saldo_Cantidad != 0 && item.Saldo_Precio != 0)
                                     UltimoPrecioSaldo = (Decimal)(item.Saldo_Precio == null ? 0 : item.Saldo_Precio);
