@@ -86,7 +86,7 @@ namespace OBSANIA.Almacen.BL
                                 // On a new group the total is recomputed as quantity × price
                                 // rather than taken from Total. For example, 5 units at 35 give
                                 // 175.
-                                pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? (decimal?)pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
+                                pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
 
                                 // Unlike the continuing case, here the last price is reset to 0
                                 // when quantity or price is zero, so a price never carries over
@@ -106,7 +106,7 @@ namespace OBSANIA.Almacen.BL
                                 // 5 units worth 75, gives 15 units worth 175, so the price is
                                 // 11.666…. A zero quantity yields price 0 instead of dividing by
                                 // zero.
-                                pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? (decimal?)pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
+                                pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
                                 if ((pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0))
                                 {
                                     UltimoPrecioSaldo = (decimal)(pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Precio : 0);
@@ -147,14 +147,14 @@ namespace OBSANIA.Almacen.BL
                             }
                         }
 
-                        pValorizado.Salida_Total = pValorizado.Salida_Cantidad != null && pValorizado.Salida_Precio != null ? (decimal?)pValorizado.Salida_Cantidad * pValorizado.Salida_Precio : null;
+                        pValorizado.Salida_Total = pValorizado.Salida_Cantidad != null && pValorizado.Salida_Precio != null ? pValorizado.Salida_Cantidad * pValorizado.Salida_Precio : null;
 
                         if (i == 0)
                         {
                             // An exit lowers the balance, so the quantity is negated. A returned
                             // exit adds back instead.
                             pValorizado.Saldo_Cantidad = i_EsDevolucion != 1 ? (decimal?)d_Cantidad * -1 : d_Cantidad;
-                            pValorizado.Saldo_Total = pValorizado.Salida_Total != null ? i_EsDevolucion != 1 ? (decimal?)pValorizado.Salida_Total * -1 : pValorizado.Salida_Total : (decimal?)0;
+                            pValorizado.Saldo_Total = pValorizado.Salida_Total != null ? i_EsDevolucion != 1 ? pValorizado.Salida_Total * -1 : pValorizado.Salida_Total : (decimal?)0;
                             pValorizado.Saldo_Precio = pValorizado.Salida_Precio == null ? (decimal?)0 : pValorizado.Salida_Precio;
 
                             if ((pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0))
@@ -171,7 +171,7 @@ namespace OBSANIA.Almacen.BL
                                 // checked here.
                                 pValorizado.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad : d_Cantidad * -1;
                                 pValorizado.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio;
-                                pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? (decimal?)pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
+                                pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
 
                                 UltimoPrecioSaldo = pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0 ? (decimal)(pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Precio : 0) : 0;
                             }
@@ -193,8 +193,8 @@ namespace OBSANIA.Almacen.BL
                                 // Salida_Total is already negative for returns, so subtracting it
                                 // raises the total. If it is null the result is null, and the
                                 // price below becomes null as well.
-                                pValorizado.Saldo_Total = (decimal)Lista[numElementos - 1].Saldo_Total - (decimal?)pValorizado.Salida_Total;
-                                pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? (decimal?)pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
+                                pValorizado.Saldo_Total = (decimal)Lista[numElementos - 1].Saldo_Total - pValorizado.Salida_Total;
+                                pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
 
                                 if ((pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0))
                                 {
@@ -233,7 +233,7 @@ namespace OBSANIA.Almacen.BL
                             {
                                 pValorizado.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
                                 pValorizado.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : Origen == "I" ? d_Precio : d_Precio / TipoCambio;
-                                pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? (decimal?)pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
+                                pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
 
                                 UltimoPrecioSaldo = pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0 ? (decimal)(pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Precio : 0) : 0;
                                 NumeroElmento = 0;
@@ -244,7 +244,7 @@ namespace OBSANIA.Almacen.BL
                                 int numElementos = Lista.Count();
                                 pValorizado.Saldo_Cantidad = (decimal)(Lista[numElementos - 1].Saldo_Cantidad + pValorizado.Ingreso_Cantidad);
                                 pValorizado.Saldo_Total = (decimal)(Lista[numElementos - 1].Saldo_Total + pValorizado.Ingreso_Total);
-                                pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? (decimal?)pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
+                                pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
 
                                 if ((pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0))
                                 {
@@ -287,7 +287,7 @@ namespace OBSANIA.Almacen.BL
                             }
                         }
 
-                        pValorizado.Salida_Total = pValorizado.Salida_Cantidad != null && pValorizado.Salida_Precio != null ? (decimal?)pValorizado.Salida_Cantidad * pValorizado.Salida_Precio : null;
+                        pValorizado.Salida_Total = pValorizado.Salida_Cantidad != null && pValorizado.Salida_Precio != null ? pValorizado.Salida_Cantidad * pValorizado.Salida_Precio : null;
 
                         if (i == 0)
                         {
@@ -325,7 +325,7 @@ namespace OBSANIA.Almacen.BL
                                 // A new group opening with an exit is converted by division.
                                 // Origen is not checked.
                                 pValorizado.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio / TipoCambio;
-                                pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? (decimal?)pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
+                                pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
 
                                 UltimoPrecioSaldo = pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0 ? (decimal)(pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Precio : 0) : 0;
 
@@ -342,8 +342,8 @@ namespace OBSANIA.Almacen.BL
                                 {
                                     pValorizado.Saldo_Cantidad = (decimal)Lista[numElementos - 1].Saldo_Cantidad - d_Cantidad;
                                 }
-                                pValorizado.Saldo_Total = (decimal)Lista[numElementos - 1].Saldo_Total - (decimal?)pValorizado.Salida_Total;
-                                pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? (decimal?)pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
+                                pValorizado.Saldo_Total = (decimal)Lista[numElementos - 1].Saldo_Total - pValorizado.Salida_Total;
+                                pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
 
                                 if ((pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0))
                                 {
@@ -387,7 +387,7 @@ namespace OBSANIA.Almacen.BL
                                 {
                                     pValorizado.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
                                     pValorizado.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : Origen == "I" ? d_Precio : d_Precio * TipoCambio;
-                                    pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? (decimal?)pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
+                                    pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
 
                                     UltimoPrecioSaldo = pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0 ? (decimal)(pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Precio : 0) : 0;
                                     NumeroElmento = 0;
@@ -398,7 +398,7 @@ namespace OBSANIA.Almacen.BL
                                     int numElementos = Lista.Count();
                                     pValorizado.Saldo_Cantidad = (decimal)(Lista[numElementos - 1].Saldo_Cantidad + pValorizado.Ingreso_Cantidad);
                                     pValorizado.Saldo_Total = (decimal)(Lista[numElementos - 1].Saldo_Total + pValorizado.Ingreso_Total);
-                                    pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? (decimal?)pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
+                                    pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
 
                                     if ((pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0))
                                     {
@@ -431,14 +431,14 @@ namespace OBSANIA.Almacen.BL
                                 }
                             }
 
-                            pValorizado.Salida_Total = pValorizado.Salida_Cantidad != null && pValorizado.Salida_Precio != null ? (decimal?)pValorizado.Salida_Cantidad * pValorizado.Salida_Precio : null;
+                            pValorizado.Salida_Total = pValorizado.Salida_Cantidad != null && pValorizado.Salida_Precio != null ? pValorizado.Salida_Cantidad * pValorizado.Salida_Precio : null;
 
                             if (i == 0)
                             {
                                 pValorizado.Saldo_Cantidad = i_EsDevolucion != 1 ? (decimal?)d_Cantidad * -1 : d_Cantidad;
                                 // For a first row the sign rule matches the local-only mode, with
                                 // the operands swapped.
-                                pValorizado.Saldo_Total = pValorizado.Salida_Total != null ? i_EsDevolucion == 1 ? pValorizado.Salida_Total : (decimal?)pValorizado.Salida_Total * -1 : (decimal?)0;
+                                pValorizado.Saldo_Total = pValorizado.Salida_Total != null ? i_EsDevolucion == 1 ? pValorizado.Salida_Total : pValorizado.Salida_Total * -1 : (decimal?)0;
                                 pValorizado.Saldo_Precio = pValorizado.Salida_Precio == null ? (decimal?)0 : pValorizado.Salida_Precio;
 
                                 if ((pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0))
@@ -454,7 +454,7 @@ namespace OBSANIA.Almacen.BL
                                 {
                                     pValorizado.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad : (decimal?)d_Cantidad * -1;
                                     pValorizado.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio;
-                                    pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? (decimal?)pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
+                                    pValorizado.Saldo_Total = pValorizado.Saldo_Cantidad != null && pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Cantidad * pValorizado.Saldo_Precio : null;
 
                                     UltimoPrecioSaldo = pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0 ? (decimal)(pValorizado.Saldo_Precio != null ? pValorizado.Saldo_Precio : 0) : 0;
                                 }
@@ -470,8 +470,8 @@ namespace OBSANIA.Almacen.BL
                                     {
                                         pValorizado.Saldo_Cantidad = (decimal)Lista[numElementos - 1].Saldo_Cantidad - d_Cantidad;
                                     }
-                                    pValorizado.Saldo_Total = (decimal)Lista[numElementos - 1].Saldo_Total - (decimal?)pValorizado.Salida_Total;
-                                    pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? (decimal?)pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
+                                    pValorizado.Saldo_Total = (decimal)Lista[numElementos - 1].Saldo_Total - pValorizado.Salida_Total;
+                                    pValorizado.Saldo_Precio = pValorizado.Saldo_Cantidad != 0 ? pValorizado.Saldo_Total / pValorizado.Saldo_Cantidad : (decimal?)0;
 
                                     if ((pValorizado.Saldo_Cantidad != 0 && pValorizado.Saldo_Precio != 0))
                                     {
@@ -525,7 +525,7 @@ namespace OBSANIA.Almacen.BL
                                     // On a group change the dollar price follows the same rule
                                     // as the entry price above.
                                     pValorizado.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : Origen == "I" ? d_Precio : d_Precio / TipoCambio;
-                                    pValorizado.Saldo_TotalDolares = pValorizado.Saldo_CantidadDolares != null && pValorizado.Saldo_PrecioDolares != null ? (decimal?)pValorizado.Saldo_CantidadDolares * pValorizado.Saldo_PrecioDolares : null;
+                                    pValorizado.Saldo_TotalDolares = pValorizado.Saldo_CantidadDolares != null && pValorizado.Saldo_PrecioDolares != null ? pValorizado.Saldo_CantidadDolares * pValorizado.Saldo_PrecioDolares : null;
 
                                     UltimoPrecioSaldoDolares = pValorizado.Saldo_CantidadDolares != 0 && pValorizado.Saldo_PrecioDolares != 0 ? (decimal)(pValorizado.Saldo_PrecioDolares != null ? pValorizado.Saldo_PrecioDolares : 0) : 0;
                                     NumeroElmento = 0;
@@ -536,7 +536,7 @@ namespace OBSANIA.Almacen.BL
                                     int numElementos = Lista.Count();
                                     pValorizado.Saldo_CantidadDolares = (decimal)(Lista[numElementos - 1].Saldo_CantidadDolares + pValorizado.Ingreso_CantidadDolares);
                                     pValorizado.Saldo_TotalDolares = (decimal)(Lista[numElementos - 1].Saldo_TotalDolares + pValorizado.Ingreso_TotalDolares);
-                                    pValorizado.Saldo_PrecioDolares = pValorizado.Saldo_CantidadDolares != 0 ? (decimal?)pValorizado.Saldo_TotalDolares / pValorizado.Saldo_CantidadDolares : (decimal?)0;
+                                    pValorizado.Saldo_PrecioDolares = pValorizado.Saldo_CantidadDolares != 0 ? pValorizado.Saldo_TotalDolares / pValorizado.Saldo_CantidadDolares : (decimal?)0;
 
                                     if ((pValorizado.Saldo_CantidadDolares != 0 && pValorizado.Saldo_PrecioDolares != 0))
                                     {
@@ -621,7 +621,7 @@ namespace OBSANIA.Almacen.BL
                                     // A new group opening with an exit takes d_PrecioDolares, or
                                     // d_Precio divided by TipoCambio when the currencies differ.
                                     pValorizado.Saldo_PrecioDolares = pintIdMoneda == IdMoneda ? d_PrecioDolares : d_Precio / TipoCambio;
-                                    pValorizado.Saldo_TotalDolares = pValorizado.Saldo_CantidadDolares != null && pValorizado.Saldo_PrecioDolares != null ? (decimal?)pValorizado.Saldo_CantidadDolares * pValorizado.Saldo_PrecioDolares : null;
+                                    pValorizado.Saldo_TotalDolares = pValorizado.Saldo_CantidadDolares != null && pValorizado.Saldo_PrecioDolares != null ? pValorizado.Saldo_CantidadDolares * pValorizado.Saldo_PrecioDolares : null;
 
                                     UltimoPrecioSaldoDolares = pValorizado.Saldo_CantidadDolares != 0 && pValorizado.Saldo_PrecioDolares != 0 ? (decimal)(pValorizado.Saldo_PrecioDolares != null ? pValorizado.Saldo_PrecioDolares : 0) : 0;
 
@@ -641,8 +641,8 @@ namespace OBSANIA.Almacen.BL
                                     // Subtracting the exit total keeps the weighted average price
                                     // unchanged. For example, a balance of 15 units worth 175
                                     // minus 5 units at 11.666… leaves 10 units worth 116.67.
-                                    pValorizado.Saldo_TotalDolares = (decimal)Lista[numElementos - 1].Saldo_TotalDolares - (decimal?)pValorizado.Salida_TotalDolares;
-                                    pValorizado.Saldo_PrecioDolares = pValorizado.Saldo_CantidadDolares != 0 ? (decimal?)pValorizado.Saldo_TotalDolares / pValorizado.Saldo_CantidadDolares : (decimal?)0;
+                                    pValorizado.Saldo_TotalDolares = (decimal)Lista[numElementos - 1].Saldo_TotalDolares - pValorizado.Salida_TotalDolares;
+                                    pValorizado.Saldo_PrecioDolares = pValorizado.Saldo_CantidadDolares != 0 ? pValorizado.Saldo_TotalDolares / pValorizado.Saldo_CantidadDolares : (decimal?)0;
 
                                     if ((pValorizado.Saldo_CantidadDolares != 0 && pValorizado.Saldo_PrecioDolares != 0))
                                     {
