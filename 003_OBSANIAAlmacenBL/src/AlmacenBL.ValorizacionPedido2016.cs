@@ -155,7 +155,7 @@ namespace OBSANIA.Almacen.BL
                             {
                                 objCantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio * TipoCambio;
                             }
-                            else if ((decimal?)Lista[RegKardexCount - 1].Saldo_Precio == 0)
+                            else if (Lista[RegKardexCount - 1].Saldo_Precio == 0)
                             {
                                 objCantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                             }
@@ -171,18 +171,18 @@ namespace OBSANIA.Almacen.BL
 
                         }
 
-                        objCantidadValorizadas.Salida_Total = (decimal?)objCantidadValorizadas.Salida_Precio * (decimal?)objCantidadValorizadas.Salida_Cantidad;
+                        objCantidadValorizadas.Salida_Total = objCantidadValorizadas.Salida_Precio * objCantidadValorizadas.Salida_Cantidad;
 
                         if (i == 0)
                         {
                             // Outgoing stock on the first line opens a negative balance, or a
                             // positive one for a return.
-                            objCantidadValorizadas.Saldo_Cantidad = (i_EsDevolucion != 1) ? ((decimal?)objCantidadValorizadas.Salida_Cantidad * -1)
+                            objCantidadValorizadas.Saldo_Cantidad = (i_EsDevolucion != 1) ? (objCantidadValorizadas.Salida_Cantidad * -1)
                                                                                           : d_Cantidad;
                             // The null Salida_Total from the first line becomes a balance total of
                             // 0.
                             objCantidadValorizadas.Saldo_Total = (objCantidadValorizadas.Salida_Total != null)
-                                                                  ? ((i_EsDevolucion != 1) ? ((decimal?)objCantidadValorizadas.Salida_Total * -1)
+                                                                  ? ((i_EsDevolucion != 1) ? (objCantidadValorizadas.Salida_Total * -1)
                                                                   : objCantidadValorizadas.Salida_Total) : 0;
                             objCantidadValorizadas.Saldo_Precio = objCantidadValorizadas.Salida_Precio == null ? 0 : objCantidadValorizadas.Salida_Precio;
 
@@ -214,19 +214,19 @@ namespace OBSANIA.Almacen.BL
                                 // back to the balance.
                                 if (i_EsDevolucion == 1)
                                     objCantidadValorizadas.Saldo_Cantidad = (decimal)Lista[RegKardexCount - 1].Saldo_Cantidad -
-                                                                            ((decimal)d_Cantidad * -1);
+                                                                            (d_Cantidad * -1);
                                 else
                                     objCantidadValorizadas.Saldo_Cantidad = (decimal)Lista[RegKardexCount - 1].Saldo_Cantidad -
-                                                                       ((decimal)d_Cantidad);
+                                                                       (d_Cantidad);
 
                                 // Salida_Total already carries the sign of a return, so
                                 // subtracting it raises the total for returns.
                                 objCantidadValorizadas.Saldo_Total = ((decimal)Lista[RegKardexCount - 1].Saldo_Total) -
-                                                                       ((decimal?)objCantidadValorizadas.Salida_Total);
+                                                                       (objCantidadValorizadas.Salida_Total);
 
                                 // A zero balance quantity gives a price of 0, which avoids
                                 // dividing by zero.
-                                objCantidadValorizadas.Saldo_Precio = (decimal?)objCantidadValorizadas.Saldo_Cantidad != 0 || objCantidadValorizadas.Saldo_Cantidad == null
+                                objCantidadValorizadas.Saldo_Precio = objCantidadValorizadas.Saldo_Cantidad != 0 || objCantidadValorizadas.Saldo_Cantidad == null
                                                               ? objCantidadValorizadas.Saldo_Total /
                                                                 objCantidadValorizadas.Saldo_Cantidad
                                                               : decimal.Zero;
@@ -340,7 +340,7 @@ namespace OBSANIA.Almacen.BL
                             {
                                 objCantidadValorizadas.Salida_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio / TipoCambio;
                             }
-                            else if ((decimal?)Lista[RegKardexCount - 1].Saldo_Precio == 0)
+                            else if (Lista[RegKardexCount - 1].Saldo_Precio == 0)
                             {
                                 objCantidadValorizadas.Salida_Precio = UltimoPrecioSaldo;
                             }
@@ -350,7 +350,7 @@ namespace OBSANIA.Almacen.BL
                             }
                         }
 
-                        objCantidadValorizadas.Salida_Total = (decimal?)objCantidadValorizadas.Salida_Precio * (decimal?)objCantidadValorizadas.Salida_Cantidad;
+                        objCantidadValorizadas.Salida_Total = objCantidadValorizadas.Salida_Precio * objCantidadValorizadas.Salida_Cantidad;
 
                         // On the first line, Salida_Precio is never set, so the balance total and
                         // price come out as 0.
@@ -393,13 +393,13 @@ namespace OBSANIA.Almacen.BL
                                 // TipoCambio, so a TipoCambio of 0 throws here.
                                 objCantidadValorizadas.Saldo_Precio = pintIdMoneda == IdMoneda
                                                                        ? d_Precio
-                                                                       : (decimal)(d_Precio / TipoCambio);
+                                                                       : (d_Precio / TipoCambio);
                                 objCantidadValorizadas.Saldo_Total = objCantidadValorizadas.Saldo_Cantidad * objCantidadValorizadas.Saldo_Precio;
 
                                 // In a new group, UltimoPrecioSaldo is set to 0 when the opening
                                 // quantity or price is 0.
                                 if (objCantidadValorizadas.Saldo_Cantidad != 0 && objCantidadValorizadas.Saldo_Precio != 0)
-                                    UltimoPrecioSaldo = !objCantidadValorizadas.Saldo_Precio.HasValue ? 0 : (decimal)(objCantidadValorizadas.Saldo_Precio.Value);
+                                    UltimoPrecioSaldo = !objCantidadValorizadas.Saldo_Precio.HasValue ? 0 : (objCantidadValorizadas.Saldo_Precio.Value);
                                 else
                                     UltimoPrecioSaldo = 0;
                             }
@@ -413,20 +413,20 @@ namespace OBSANIA.Almacen.BL
                                 if (i_EsDevolucion == 1)
                                 {
                                     objCantidadValorizadas.Saldo_Cantidad = (decimal)Lista[RegKardexCount - 1].Saldo_Cantidad -
-                                                                            ((decimal)d_Cantidad * -1);
+                                                                            (d_Cantidad * -1);
                                 }
                                 else
                                 {
                                     objCantidadValorizadas.Saldo_Cantidad = (decimal)Lista[RegKardexCount - 1].Saldo_Cantidad -
-                                                                        ((decimal)d_Cantidad);
+                                                                        (d_Cantidad);
                                 }
 
                                 objCantidadValorizadas.Saldo_Total = (decimal)Lista[RegKardexCount - 1].Saldo_Total -
-                                                                       ((decimal?)objCantidadValorizadas.Salida_Total);
+                                                                       (objCantidadValorizadas.Salida_Total);
 
                                 // A zero balance quantity gives a price of 0, which avoids
                                 // dividing by zero.
-                                objCantidadValorizadas.Saldo_Precio = (decimal?)objCantidadValorizadas.Saldo_Cantidad != 0 || objCantidadValorizadas.Saldo_Cantidad == null
+                                objCantidadValorizadas.Saldo_Precio = objCantidadValorizadas.Saldo_Cantidad != 0 || objCantidadValorizadas.Saldo_Cantidad == null
                                                               ? objCantidadValorizadas.Saldo_Total /
                                                                 objCantidadValorizadas.Saldo_Cantidad
                                                               : decimal.Zero;
