@@ -64,7 +64,7 @@ namespace OBSANIA.Almacen.BL
                         oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
                         // Quantities are rounded to 6 decimals and money totals to 2, both away
                         // from zero. The average price is left unrounded.
-                        oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                        oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                         if (IncluirCostos == 1)
                         {
                             oCantidadValorizadas.Saldo_Total = oCantidadValorizadas.Ingreso_Total;
@@ -87,7 +87,7 @@ namespace OBSANIA.Almacen.BL
                         if (IdProductoOld != v_NombreProducto)
                         {
                             oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
-                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
                                 oCantidadValorizadas.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : Origen == "I" ? d_Precio : d_Precio * TipoCambio;
@@ -108,7 +108,7 @@ namespace OBSANIA.Almacen.BL
                             // units at 100.00, plus 5 units at 80.00, gives 15 units at 180.00,
                             // which is 12.00 each.
                             oCantidadValorizadas.Saldo_Cantidad = Lista[n_Count - 1].Saldo_Cantidad.Value + oCantidadValorizadas.Ingreso_Cantidad;
-                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
                                 oCantidadValorizadas.Saldo_Total = Lista[n_Count - 1].Saldo_Total.Value + oCantidadValorizadas.Ingreso_Total;
@@ -172,7 +172,7 @@ namespace OBSANIA.Almacen.BL
                         // The sign is inverted here: a normal exit gives a negative balance, and a
                         // returned exit, already negative in Salida_Cantidad, becomes positive.
                         oCantidadValorizadas.Saldo_Cantidad = oCantidadValorizadas.Salida_Cantidad * -1;
-                        oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                        oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                         if (IncluirCostos == 1)
                         {
                             oCantidadValorizadas.Saldo_Total = oCantidadValorizadas.Salida_Total == null ? 0 : i_EsDevolucion != 1 ? oCantidadValorizadas.Salida_Total * -1 : oCantidadValorizadas.Salida_Total;
@@ -192,7 +192,7 @@ namespace OBSANIA.Almacen.BL
                         if (IdProductoOld != v_NombreProducto)
                         {
                             oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion != 1 ? d_Cantidad * -1 : d_Cantidad;
-                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
                                 // On a product change, an exit price is always converted, even
@@ -216,7 +216,7 @@ namespace OBSANIA.Almacen.BL
                                 num_resta = d_Cantidad;
 
                             oCantidadValorizadas.Saldo_Cantidad = Lista[n_Count_P - 1].Saldo_Cantidad.Value - num_resta;
-                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
                                 // The exit is valued at the running average, so subtracting it
@@ -260,7 +260,7 @@ namespace OBSANIA.Almacen.BL
                     if (0 == i)
                     {
                         oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
-                        oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                        oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                         if (IncluirCostos == 1)
                         {
                             // Unlike line 56, this first-row total is not rounded again, though
@@ -281,7 +281,7 @@ namespace OBSANIA.Almacen.BL
                         if (IdProductoOld != v_NombreProducto)
                         {
                             oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
-                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
                                 oCantidadValorizadas.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : Origen == "I" ? d_Precio : d_Precio / TipoCambio;
@@ -295,7 +295,7 @@ namespace OBSANIA.Almacen.BL
                         {
                             n_Count_S = Lista.Count();
                             oCantidadValorizadas.Saldo_Cantidad = Lista[n_Count_S - 1].Saldo_Cantidad.Value + oCantidadValorizadas.Ingreso_Cantidad;
-                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
                                 oCantidadValorizadas.Saldo_Total = Lista[n_Count_S - 1].Saldo_Total.Value + oCantidadValorizadas.Ingreso_Total;
@@ -358,7 +358,7 @@ namespace OBSANIA.Almacen.BL
                         {
                             oCantidadValorizadas.Saldo_Cantidad = d_Cantidad * -1;
                         }
-                        oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                        oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                         if (IncluirCostos == 1)
                         {
                             // Unlike line 134, the exit total is not negated here, so the
@@ -388,7 +388,7 @@ namespace OBSANIA.Almacen.BL
                             {
                                 oCantidadValorizadas.Saldo_Cantidad = d_Cantidad * -1;
                             }
-                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
                                 oCantidadValorizadas.Saldo_Precio = pintIdMoneda == IdMoneda ? d_Precio : d_Precio / TipoCambio;
@@ -409,7 +409,7 @@ namespace OBSANIA.Almacen.BL
                             {
                                 oCantidadValorizadas.Saldo_Cantidad = Lista[n_Count_S - 1].Saldo_Cantidad.Value - d_Cantidad;
                             }
-                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? (decimal)0, 6, MidpointRounding.AwayFromZero);
+                            oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
                                 // Operator precedence makes this (previous total - Salida_Total)
