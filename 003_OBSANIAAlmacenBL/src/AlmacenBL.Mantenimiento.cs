@@ -197,7 +197,7 @@ namespace OBSANIA.Almacen.BL
             decimal total = 0;
             int id = objKardex.i_IdUnidadMedidaProducto;
             // With no packaging quantity there is nothing to convert, so the result is 0.
-            if (((EmpaqueDetalles)objKardex).d_Empaque == null)
+            if (objKardex.d_Empaque == null)
             {
                 return 0;
             }
@@ -205,7 +205,7 @@ namespace OBSANIA.Almacen.BL
             if (objKardex.v_IdProducto != null & objKardex.i_IdUnidad != -1)
             {
                 // d_Empaque has a value here; the null case returned above.
-                decimal valor = (decimal)((EmpaqueDetalles)objKardex).d_Empaque;
+                decimal valor = (decimal)objKardex.d_Empaque;
                 // Saldo_Cantidad must have a value here; .Value below throws otherwise.
                 decimal? StockActual = objKardex.Saldo_Cantidad;
                 string unidad = id.ToString();
