@@ -98,7 +98,7 @@ namespace OBSANIA.Almacen.BL
                                       (x.i_IdTipoMovimiento == 4 || x.i_IdTipoMovimiento == 5) &&
                                       (x.i_IdAlmacenOrigen == codigoAlmacen || x.i_IdAlmacenDestino == codigoAlmacen) && x.v_Tipo.Substring(0, 8) == "ALMACEN-")
                                     .ToList()
-                                    .ConvertAll(x => ((KardexList)x.ToKardexList()).ChangeEmptyForNullCosto()).ToList().Select(item => (KardexList)item.Clone()).ToList();
+                                    .ConvertAll(x => x.ToKardexList().ChangeEmptyForNullCosto()).ToList().Select(item => (KardexList)item.Clone()).ToList();
                 // Live movements and archived rows are merged into one list and then ordered
                 // together; ties on OrdenamientoNs fall back to detail id and then order number.
                 productos.AddRange(productosHistorico);
@@ -119,7 +119,7 @@ namespace OBSANIA.Almacen.BL
                                         Where(x => codigosProducto.Contains(x.v_IdProducto) && x.t_Fecha < fechaDesde.Date &&
                                       (x.i_IdTipoMovimiento == 4 || x.i_IdTipoMovimiento == 5))
                                     .ToList()
-                                    .ConvertAll(x => ((KardexList)x.ToKardexList()).ChangeEmptyForNullCosto()).ToList().Select(item => (KardexList)item.Clone()).ToList();
+                                    .ConvertAll(x => x.ToKardexList().ChangeEmptyForNullCosto()).ToList().Select(item => (KardexList)item.Clone()).ToList();
             }
             // A null v_NombreProducto throws here, because ToString is called on it before
             // trimming.
