@@ -42,7 +42,7 @@ namespace OBSANIA.Almacen.BL
 
                     // A returned incoming movement is recorded as a negative income, so the
                     // balance goes down.
-                    oCantidadValorizadas.Ingreso_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
+                    oCantidadValorizadas.Ingreso_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                     // When IncluirCostos is not 1, only quantities are filled, and all price and
                     // total fields stay null.
                     if (IncluirCostos == 1)
@@ -54,14 +54,14 @@ namespace OBSANIA.Almacen.BL
                         // The total is the caller's Total rather than quantity times price, so it
                         // carries the document's own rounding. A return (i_EsDevolucion == 1)
                         // flips its sign, so the return reduces stock value.
-                        oCantidadValorizadas.Ingreso_Total = pintIdMoneda == IdMoneda ? i_EsDevolucion == 1 ? Total * -1 : Total : Origen == "I" ? i_EsDevolucion == 1 ? Total * -1 : Total : i_EsDevolucion == 1 ? Total * -1 * TipoCambio : Total * TipoCambio;
+                        oCantidadValorizadas.Ingreso_Total = pintIdMoneda == IdMoneda ? i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? Total * -1 : Total : Origen == "I" ? i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? Total * -1 : Total : i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? Total * -1 * TipoCambio : Total * TipoCambio;
                         oCantidadValorizadas.Ingreso_Total = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Ingreso_Total ?? 0, 2, MidpointRounding.AwayFromZero);
                     }
                     // i == 0 marks the first row of the whole ledger. Its balance is just this
                     // movement, with nothing carried over.
                     if (0 == i)
                     {
-                        oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
+                        oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                         // Quantities are rounded to 6 decimals and money totals to 2, both away
                         // from zero. The average price is left unrounded.
                         oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
@@ -86,7 +86,7 @@ namespace OBSANIA.Almacen.BL
                         // row.
                         if (IdProductoOld != v_NombreProducto)
                         {
-                            oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
+                            oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                             oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
@@ -139,7 +139,7 @@ namespace OBSANIA.Almacen.BL
                     #region Movimiento de Salida
                     // A returned outgoing movement is recorded as a negative exit, so the balance
                     // goes up.
-                    oCantidadValorizadas.Salida_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
+                    oCantidadValorizadas.Salida_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
 
 
                     // On the first row no previous balance exists, so Salida_Precio stays null.
@@ -175,7 +175,7 @@ namespace OBSANIA.Almacen.BL
                         oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                         if (IncluirCostos == 1)
                         {
-                            oCantidadValorizadas.Saldo_Total = oCantidadValorizadas.Salida_Total == null ? 0 : i_EsDevolucion != 1 ? oCantidadValorizadas.Salida_Total * -1 : oCantidadValorizadas.Salida_Total;
+                            oCantidadValorizadas.Saldo_Total = oCantidadValorizadas.Salida_Total == null ? 0 : i_EsDevolucion != (int)NotaCreditoEsDevolucion.Esdevolucion ? oCantidadValorizadas.Salida_Total * -1 : oCantidadValorizadas.Salida_Total;
                             oCantidadValorizadas.Saldo_Total = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Total ?? 0, 2, MidpointRounding.AwayFromZero);
                             oCantidadValorizadas.Saldo_Precio = oCantidadValorizadas.Salida_Precio == null ? 0 : oCantidadValorizadas.Salida_Precio;
                             if (oCantidadValorizadas.Saldo_Cantidad != 0 || oCantidadValorizadas.Saldo_Cantidad == null)
@@ -191,7 +191,7 @@ namespace OBSANIA.Almacen.BL
                     {
                         if (IdProductoOld != v_NombreProducto)
                         {
-                            oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion != 1 ? d_Cantidad * -1 : d_Cantidad;
+                            oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion != (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                             oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
@@ -210,7 +210,7 @@ namespace OBSANIA.Almacen.BL
 
                             // A returned exit subtracts a negative quantity, which adds stock
                             // back. Example: a balance of 10 with a return of 3 gives 13.
-                            if (i_EsDevolucion == 1)
+                            if (i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion)
                                 num_resta = d_Cantidad * -1;
                             else
                                 num_resta = d_Cantidad;
@@ -247,19 +247,19 @@ namespace OBSANIA.Almacen.BL
                 if (TipoMovimiento == (int)TipoMovimientoS.Ingresos)
                 {
                     #region Movimiento de Ingreso
-                    oCantidadValorizadas.Ingreso_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
+                    oCantidadValorizadas.Ingreso_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                     if (IncluirCostos == 1)
                     {
                         // When pintIdMoneda is not 1, prices are divided by TipoCambio instead of
                         // multiplied. Example: 35.00 at 3.50 gives 10.00. A TipoCambio of 0 here
                         // throws DivideByZeroException.
                         oCantidadValorizadas.Ingreso_Precio = pintIdMoneda == IdMoneda ? d_Precio : Origen == "I" ? d_Precio : d_Precio / TipoCambio;
-                        oCantidadValorizadas.Ingreso_Total = pintIdMoneda == IdMoneda ? i_EsDevolucion == 1 ? Total * -1 : Total : Origen == "I" ? i_EsDevolucion == 1 ? Total * -1 : Total : i_EsDevolucion == 1 ? Total * -1 / TipoCambio : Total / TipoCambio;
+                        oCantidadValorizadas.Ingreso_Total = pintIdMoneda == IdMoneda ? i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? Total * -1 : Total : Origen == "I" ? i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? Total * -1 : Total : i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? Total * -1 / TipoCambio : Total / TipoCambio;
                         oCantidadValorizadas.Ingreso_Total = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Ingreso_Total ?? 0, 2, MidpointRounding.AwayFromZero);
                     }
                     if (0 == i)
                     {
-                        oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
+                        oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                         oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                         if (IncluirCostos == 1)
                         {
@@ -280,7 +280,7 @@ namespace OBSANIA.Almacen.BL
                     {
                         if (IdProductoOld != v_NombreProducto)
                         {
-                            oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == 1 ? d_Cantidad * -1 : d_Cantidad;
+                            oCantidadValorizadas.Saldo_Cantidad = i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion ? d_Cantidad * -1 : d_Cantidad;
                             oCantidadValorizadas.Saldo_Cantidad = Utils.Windows.DevuelveValorRedondeado(oCantidadValorizadas.Saldo_Cantidad ?? 0M, 6, MidpointRounding.AwayFromZero);
                             if (IncluirCostos == 1)
                             {
@@ -318,7 +318,7 @@ namespace OBSANIA.Almacen.BL
                 else
                 {
                     #region Movimiento de Salida
-                    if (i_EsDevolucion == 1)
+                    if (i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion)
                     {
                         oCantidadValorizadas.Salida_Cantidad = d_Cantidad * -1;
                     }
@@ -350,7 +350,7 @@ namespace OBSANIA.Almacen.BL
                     {
                         // This branch gives a returned exit a positive balance of d_Cantidad,
                         // as line 130 does for the same input.
-                        if (i_EsDevolucion == 1)
+                        if (i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion)
                         {
                             oCantidadValorizadas.Saldo_Cantidad = d_Cantidad;
                         }
@@ -380,7 +380,7 @@ namespace OBSANIA.Almacen.BL
                     {
                         if (IdProductoOld != v_NombreProducto)
                         {
-                            if (i_EsDevolucion == 1)
+                            if (i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion)
                             {
                                 oCantidadValorizadas.Saldo_Cantidad = d_Cantidad;
                             }
@@ -401,7 +401,7 @@ namespace OBSANIA.Almacen.BL
                         {
                             n_Count_S = Lista.Count();
 
-                            if (i_EsDevolucion == 1)
+                            if (i_EsDevolucion == (int)NotaCreditoEsDevolucion.Esdevolucion)
                             {
                                 oCantidadValorizadas.Saldo_Cantidad = Lista[n_Count_S - 1].Saldo_Cantidad.Value - (d_Cantidad * -1);
                             }
