@@ -26,7 +26,7 @@ namespace OBSANIA.Almacen.BL.Tests
             }
             Globals.TipoMotor = TipoMotorBD.PostgreSQL;
             Globals.CadenaConexion = Servidor + "Database=" + Nombre;
-            Ejecutar(File.ReadAllText(Buscar("006_OBSANIAWindowsWinServerInstaller/instalador/empresa.sql")));
+            Ejecutar(File.ReadAllText(Buscar("OBSANIA.Windows.WinServer.Installer/instalador/empresa.sql")));
         }
 
         public void Ejecutar(string sql, object parametros = null)

@@ -22,7 +22,7 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
             var root = Dir;
             while (!File.Exists(Path.Combine(root, "OBSANIA.sln")))
                 root = Path.GetDirectoryName(root);
-            var lay = Process.Start(new ProcessStartInfo("bash", "\"" + root + "/006_OBSANIAWindowsWinServerInstaller/host/lay-host.sh\" \"" + Dir + "\"") { UseShellExecute = false });
+            var lay = Process.Start(new ProcessStartInfo("bash", "\"" + root + "/OBSANIA.Windows.WinServer.Installer/host/lay-host.sh\" \"" + Dir + "\"") { UseShellExecute = false });
             lay.WaitForExit();
             Assert.Equal(0, lay.ExitCode);
             Environment.CurrentDirectory = Dir;

@@ -8,7 +8,7 @@ namespace OBSANIA.Common.DataModel
 {
     #region Entidades
 
-#if false // nodewarehouse is built from 001 nodewarehouse.Designer.cs
+#if false // nodewarehouse is built from nodewarehouse.Designer.cs
     /// <summary>
     /// No Metadoc
     /// </summary>

@@ -706,7 +706,7 @@ namespace OBSANIA.Common.DataModel
     
     }
     
-#if false // dbconfig is built from 005 OBSANIA.Common.DataModel.Classes.cs
+#if false // dbconfig is built from OBSANIA.Common.DataModel.Classes.cs
     /// <summary>
     /// No Metadoc Comments for EntityType dbconfig
     /// </summary>
