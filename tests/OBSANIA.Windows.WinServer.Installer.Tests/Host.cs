@@ -27,6 +27,9 @@ namespace OBSANIA.Windows.WinServer.Installer.Tests
             Assert.Equal(0, lay.ExitCode);
             Environment.CurrentDirectory = Dir;
             Environment.SetEnvironmentVariable("ProgramFiles(x86)", Dir + "/ProgramFilesX86");
+            // Mono's file dialog opens in the folder it last used, kept in this file; the tests
+            // type names relative to the working folder, where it opens without it.
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono/mwf_config"));
         }
 
         public string Dir { get; }
