@@ -42,7 +42,8 @@ namespace OBSANIA.Almacen.BL
                                        producto = n.productodetalle.producto,
                                        movimientodetalle = n,
                                        productodetalle = n.productodetalle,
-                                       movimiento = n.movimiento
+                                       movimiento = n.movimiento,
+                                       documento = n.movimiento.documento
                                    });
 
 
@@ -70,7 +71,7 @@ namespace OBSANIA.Almacen.BL
                     EsDocumentoInterno = o.documento == null ? 0 : (o.documento.i_UsadoDocumentoInterno == null ? 0 : o.documento.i_UsadoDocumentoInterno.Value),
                     ValorUM = o.productodetalle.datahijo.v_Value2,
                     v_IdMarca = o.productodetalle.v_IdMarca,
-                    Almacen = o.Almacen.v_Nombre,
+                    Almacen = o.Almacen == null ? "" : o.Almacen.v_Nombre,
                     TipoMotivo = o.movimiento == null ? -1 : o.movimiento.i_IdTipoMotivo == 5 ? 1 : o.movimiento.v_OrigenTipo == "T" ? 3 : 2,
                     Origen = o.movimiento == null ? null : o.movimiento.v_OrigenTipo,
                     d_Total = o.movimiento == null ? null : o.movimiento.v_OrigenTipo == "I" ? (pintIdMoneda != o.movimiento.i_IdMoneda.Value ? o.movimientodetalle.d_TotalCambio : o.movimientodetalle.d_Total) : o.movimientodetalle.d_Total,
@@ -87,7 +88,7 @@ namespace OBSANIA.Almacen.BL
                     v_NroLote = o.movimientodetalle.v_NroLote,
                     v_NroSerie = o.movimientodetalle.v_NroSerie,
                     t_FechaCaducidad = o.movimientodetalle.t_FechaCaducidad ?? DateTime.MinValue,
-                    CodigoAlmacen = string.IsNullOrEmpty(o.Almacen.v_Siglas) ? o.Almacen.v_Codigo : o.Almacen.v_Siglas,
+                    CodigoAlmacen = o.Almacen == null ? "" : string.IsNullOrEmpty(o.Almacen.v_Siglas) ? o.Almacen.v_Codigo : o.Almacen.v_Siglas,
                     i_EsCargaInicialAdministrativa = o.movimiento.i_EsCargaInicialAdministrativa == -1 || o.movimiento.i_EsCargaInicialAdministrativa == null ? 0 : o.movimiento.i_EsCargaInicialAdministrativa ?? 0,
                     I_UsadoProcesoConversionToneladsa = o.productodetalle.i_SeUsaraProcesoEquivalenciaToneladas ?? 0,
                     OrdenamientoNs = o.movimientodetalle.i_IdTipoDocumento != 7 ? 0 : o.movimiento.i_IdTipoMovimiento == 2 ? 2 : 1
