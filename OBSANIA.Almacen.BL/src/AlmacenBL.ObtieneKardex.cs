@@ -387,11 +387,13 @@ namespace OBSANIA.Almacen.BL
                 }).ToList();
 
 
-                    // OrdenamientoNs 1 is an exit with document type 7; values 0 and 2 both count
-                    // as entries. The value 3 is never produced in this method, so the third sum
-                    // only counts type 7 entries that carry a lot number.
-                    decimal iCantidadSalidas = Sumas.Where(x => x.OrdenamientoNs == 1).Sum(x => x.d_Cantidad ?? 0);
-                    decimal iCantidadEntradas = Sumas.Where(x => x.OrdenamientoNs == 2 || x.OrdenamientoNs == 0).Sum(x => x.d_Cantidad ?? 0);
+                    // Rows with document type 7 count the other way round: OrdenamientoNs 1 (not
+                    // movement type 2) as an exit and 2 (movement type 2) as an entry. Other rows
+                    // (OrdenamientoNs 0) count as exits when their movement type is 2 and as entries
+                    // otherwise. The value 3 is never produced in this method, so the third sum
+                    // only counts type 7 rows of movement type 2 that carry a lot number.
+                    decimal iCantidadSalidas = Sumas.Where(x => x.OrdenamientoNs == 1 || x.OrdenamientoNs == 0 && x.i_IdTipoMovimiento == 2).Sum(x => x.d_Cantidad ?? 0);
+                    decimal iCantidadEntradas = Sumas.Where(x => x.OrdenamientoNs == 2 || x.OrdenamientoNs == 0 && x.i_IdTipoMovimiento != 2).Sum(x => x.d_Cantidad ?? 0);
                 decimal iCantidadEntradasConDetalleComprasTransferencias = Sumas.Where(x => ((x.OrdenamientoNs == 2 || x.OrdenamientoNs == 3) && !string.IsNullOrEmpty(x.v_NroLote))).Sum(x => x.d_Cantidad ?? 0);
 
                 decimal dCantidadFinal;
