@@ -17,10 +17,10 @@ namespace OBSANIA.Almacen.BL
         
         public KardexList ObtenerKardex(DateTime FechaInicio, DateTime FechaFin, int pintIdMoneda, string Modelo, int ConsideraDocInternos, int IncluirNroPedido, string Agrupar, string marca)
         {
-            // Each detail row is flattened into one KardexList per movement line. Several members
-            // (producto, movimiento, almacen, datahierarchy) are dereferenced without a null
-            // check, so a row lacking them throws here even where a neighbouring field guards the
-            // same member.
+            // Each detail row is flattened into one KardexList per movement line. A row without
+            // its product is kept and named "** PRODUCTO NO EXISTE **". Several members
+            // (movimiento, almacen, datahierarchy) are dereferenced without a null check, so a
+            // row lacking them throws here even where a neighbouring field guards the same member.
             var lista = (from A in new AlmacenMSSQLRepository().ObtenerLista(FechaInicio, FechaFin, Modelo, marca)
                          select new KardexList()
                          {
@@ -28,14 +28,14 @@ namespace OBSANIA.Almacen.BL
                              
                              v_IdProducto = IncluirNroPedido == 1 ?
                                                         (A.v_NroPedido == null || A.v_NroPedido.Trim() == string.Empty
-                                                            ?A.productodetalle.producto.v_IdProducto
-                                                            :A.productodetalle.producto.v_IdProducto + " " + A.v_NroPedido.Trim())
-                                                        : A.productodetalle.producto.v_IdProducto,
+                                                            ?A.productodetalle.producto?.v_IdProducto
+                                                            :A.productodetalle.producto?.v_IdProducto + " " + A.v_NroPedido.Trim())
+                                                        : A.productodetalle.producto?.v_IdProducto,
 
                              v_NombreProducto = A.productodetalle.producto == null ? "** PRODUCTO NO EXISTE **" : A.productodetalle.producto.v_Descripcion,
                              t_Fecha = A.movimiento.t_Fecha,
                              i_IdTipoMovimiento = A.movimiento.i_IdTipoMovimiento,
-                             d_Cantidad = (A.productodetalle.producto.i_SeUsaraProcesoEquivalenciaToneladas == 1 ? A.d_Cantidad : (A == null ? 0 : A.d_CantidadEmpaque ?? A.d_Cantidad ?? 0)),
+                             d_Cantidad = (A.productodetalle.producto?.i_SeUsaraProcesoEquivalenciaToneladas == 1 ? A.d_Cantidad : (A == null ? 0 : A.d_CantidadEmpaque ?? A.d_Cantidad ?? 0)),
                              d_Precio = A.movimiento.v_OrigenTipo == "I" ? A.movimiento.i_IdMoneda.Value == pintIdMoneda ? A.d_Total.Value : A.d_TotalCambio.Value : A.d_Total.Value,
                              i_EsDevolucion = A.movimiento.i_EsDevolucion,
                              i_IdTipoMotivo = A.movimiento.i_IdTipoMotivo,
@@ -48,33 +48,33 @@ namespace OBSANIA.Almacen.BL
                              Documento = A.movimiento.documento == null ? A.v_NumeroDocumento : A.movimiento.documento.v_Siglas + " " + A.v_NumeroDocumento,
                              CodProducto = A.productodetalle.producto == null ? "" : A.productodetalle.producto.v_CodInterno,
                              IdAlmacen = (int)A.movimiento.i_IdAlmacenOrigen,
-                             d_Empaque = A.productodetalle.producto.d_Empaque,
+                             d_Empaque = A.productodetalle.producto?.d_Empaque,
                              EsDocumentoInterno = A.movimiento.documento == null ? 0 : A.movimiento.documento.i_UsadoDocumentoInterno ?? 0,
                              ValorUM = A.datahierarchy.v_Value2 ?? "1",
-                             v_IdMarca = A.productodetalle.producto.v_IdMarca,
+                             v_IdMarca = A.productodetalle.producto?.v_IdMarca,
                              Almacen = A.almacen.v_Nombre,
                              TipoMotivo = A.movimiento == null ? -1 : (A.movimiento.i_IdTipoMotivo == 5 ? 1 : A.movimiento.v_OrigenTipo == "T" ? 3 : 2),
                              Origen = A.movimiento == null ? null : A.movimiento.v_OrigenTipo,
                              d_Total = A.movimiento == null ? null : A.movimiento.v_OrigenTipo == "I" ? A.movimiento.i_IdMoneda.Value == pintIdMoneda ? A.d_Total : A.d_TotalCambio  : A.d_Total,
                              StockMinimo = (A.productodetalle.producto == null ? 0 : A.productodetalle.producto.d_StockMinimo ?? 0),
                              UnidadMedidaProducto = A.datahierarchy == null ? "1" : A.datahierarchy.v_Value1,
-                             i_IdUnidadMedidaProducto = A.productodetalle.producto.i_IdUnidadMedida ?? 0,
-                             i_Activo = A.productodetalle.producto.i_EsActivo ?? 0,
+                             i_IdUnidadMedidaProducto = A.productodetalle.producto?.i_IdUnidadMedida ?? 0,
+                             i_Activo = A.productodetalle.producto?.i_EsActivo ?? 0,
                              v_IdProductoDetalle = A.v_IdProductoDetalle,
-                             Modelo = A.productodetalle.producto.v_Modelo,
-                             NroParte = A.productodetalle.producto.v_NroParte,
-                             Ubicacion = A.productodetalle.producto.v_Ubicacion,
-                             Marca = (A.productodetalle.producto.marca == null ? "" : A.productodetalle.producto.marca.v_Nombre),
+                             Modelo = A.productodetalle.producto?.v_Modelo,
+                             NroParte = A.productodetalle.producto?.v_NroParte,
+                             Ubicacion = A.productodetalle.producto?.v_Ubicacion,
+                             Marca = (A.productodetalle.producto?.marca == null ? "" : A.productodetalle.producto.marca.v_Nombre),
                              v_NroLote = A.v_NroLote,
                              v_NroSerie = A.v_NroSerie,
                              t_FechaCaducidad = A.t_FechaCaducidad ?? DateTime.MinValue,
                              CodigoAlmacen = (string.IsNullOrEmpty(A.almacen.v_Siglas) ? A.almacen.v_Codigo : A.almacen.v_Siglas),
                              i_EsCargaInicialAdministrativa = (A.movimiento.i_EsCargaInicialAdministrativa == -1 ? 0 : A.movimiento.i_EsCargaInicialAdministrativa ?? 0),
-                             I_UsadoProcesoConversionToneladsa = A.productodetalle.producto.i_SeUsaraProcesoEquivalenciaToneladas ?? 0,
-                             Peso = A.productodetalle.producto.d_Peso ?? 0,
+                             I_UsadoProcesoConversionToneladsa = A.productodetalle.producto?.i_SeUsaraProcesoEquivalenciaToneladas ?? 0,
+                             Peso = A.productodetalle.producto?.d_Peso ?? 0,
                              TipoExistencia = (A.datahierarchy2 == null ? "" : (A.datahierarchy2.v_Value2)),
                              OrdenamientoNs = (A.i_IdTipoDocumento == 7 ? (A.movimiento.i_IdTipoMovimiento == 2 ? 2 : 1) : 0),
-                             d_PrecioVentaProducto = (pintIdMoneda == 1 ? A.productodetalle.producto.d_PrecioVenta ?? 0 : A.productodetalle.producto.d_PrecioVentaDolares ?? 0),
+                             d_PrecioVentaProducto = (pintIdMoneda == 1 ? A.productodetalle.producto?.d_PrecioVenta ?? 0 : A.productodetalle.producto?.d_PrecioVentaDolares ?? 0),
                              v_OrigenTipoTipo = A.movimiento.v_OrigenTipo,
                              SiglasAlmacenOrigen = A.almacen.v_Codigo
                          }).ToList();
