@@ -18,9 +18,10 @@ namespace OBSANIA.Almacen.BL
         public KardexList ObtenerKardex(DateTime FechaInicio, DateTime FechaFin, int pintIdMoneda, string Modelo, int ConsideraDocInternos, int IncluirNroPedido, string Agrupar, string marca)
         {
             // Each detail row is flattened into one KardexList per movement line. A row without
-            // its product is kept and named "** PRODUCTO NO EXISTE **". Several members
-            // (movimiento, almacen, datahierarchy) are dereferenced without a null check, so a
-            // row lacking them throws here even where a neighbouring field guards the same member.
+            // its product is kept and named "** PRODUCTO NO EXISTE **", one without its unit
+            // takes unit value "1". The members movimiento and almacen are dereferenced without a
+            // null check, so a row lacking them throws here even where a neighbouring field guards
+            // the same member.
             var lista = (from A in new AlmacenMSSQLRepository().ObtenerLista(FechaInicio, FechaFin, Modelo, marca)
                          select new KardexList()
                          {
@@ -50,7 +51,7 @@ namespace OBSANIA.Almacen.BL
                              IdAlmacen = (int)A.movimiento.i_IdAlmacenOrigen,
                              d_Empaque = A.productodetalle.producto?.d_Empaque,
                              EsDocumentoInterno = A.movimiento.documento == null ? 0 : A.movimiento.documento.i_UsadoDocumentoInterno ?? 0,
-                             ValorUM = A.datahierarchy.v_Value2 ?? "1",
+                             ValorUM = A.datahierarchy?.v_Value2 ?? "1",
                              v_IdMarca = A.productodetalle.producto?.v_IdMarca,
                              Almacen = A.almacen.v_Nombre,
                              TipoMotivo = A.movimiento == null ? -1 : (A.movimiento.i_IdTipoMotivo == 5 ? 1 : A.movimiento.v_OrigenTipo == "T" ? 3 : 2),

@@ -69,7 +69,7 @@ namespace OBSANIA.Almacen.BL
                     IdAlmacen = o.movimiento == null ? -1 : (o.movimiento.i_IdAlmacenOrigen ?? -1),
                     d_Empaque = o.productodetalle.d_Empaque,
                     EsDocumentoInterno = o.documento == null ? 0 : (o.documento.i_UsadoDocumentoInterno == null ? 0 : o.documento.i_UsadoDocumentoInterno.Value),
-                    ValorUM = o.productodetalle.datahijo.v_Value2,
+                    ValorUM = o.productodetalle.datahijo.v_Value2 ?? "1",
                     v_IdMarca = o.productodetalle.v_IdMarca,
                     Almacen = o.Almacen == null ? "" : o.Almacen.v_Nombre,
                     TipoMotivo = o.movimiento == null ? -1 : o.movimiento.i_IdTipoMotivo == 5 ? 1 : o.movimiento.v_OrigenTipo == "T" ? 3 : 2,
