@@ -375,7 +375,7 @@ namespace OBSANIA.Almacen.BL {
                                            c != null &&
                                            d != null &&
                                            productodetalled.Any(p => p.v_IdProductoReal == c.v_IdProducto) &&
-                                           d.t_Fecha.Value >= pdtFechaInicio &&
+                                           (pdtFechaInicio == null || d.t_Fecha.Value >= pdtFechaInicio) &&
                                            d.t_Fecha.Value <= pdtFechaFin &&
                                            (d.i_IdEstablecimiento == idEstablecimiento || idEstablecimiento == -1) &&
                                            ((a.v_NroPedido ?? "").Trim() == pstrNumeroPedido || pstrNumeroPedido == "") &&
