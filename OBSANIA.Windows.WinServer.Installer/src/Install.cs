@@ -103,8 +103,9 @@ namespace OBSANIA.Windows.WinServer.Installer
                 if (_estadoEvent != null)
                     _estadoEvent("Reiniciando servicio...");
 
-                // A one second budget covers both stop and start; any failure, including a
-                // timeout, is swallowed inside RestartService.
+                // The stop is waited for to its end and counts against a one second budget whose
+                // rest bounds the wait for the start; any failure, including that timeout, is
+                // swallowed inside RestartService.
                 RestartService("postgresql-8.4", 1000);
 
 
@@ -127,8 +128,9 @@ namespace OBSANIA.Windows.WinServer.Installer
         }
 
         /// <summary>
-        /// Stops then starts the service within one shared timeout; all exceptions are swallowed,
-        /// so callers cannot tell whether it succeeded.
+        /// Stops the service, waits until it has stopped, then starts it and waits for it what is
+        /// left of the timeout; all exceptions are swallowed, so callers cannot tell whether it
+        /// succeeded.
         /// </summary>
         public static void RestartService(string serviceName, int timeoutMilliseconds)
         {
@@ -139,7 +141,7 @@ namespace OBSANIA.Windows.WinServer.Installer
                 TimeSpan timeout = TimeSpan.FromMilliseconds(timeoutMilliseconds);
 
                 service.Stop();
-                service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
+                service.WaitForStatus(ServiceControllerStatus.Stopped);
 
                 // count the rest of the timeout
                 int millisec2 = Environment.TickCount;
