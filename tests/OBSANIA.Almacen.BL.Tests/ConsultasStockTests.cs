@@ -82,6 +82,30 @@ namespace OBSANIA.Almacen.BL.Tests
         }
 
         [Fact]
+        public void ElAnaliticoDaElCorrelativoDelDocumentoYElValor4DelTipoDeExistencia()
+        {
+            // empresa.sql leaves out the document correlative that the entity movimiento holds.
+            _db.Ejecutar("alter table movimiento add column if not exists \"v_CorrelativoDocumento\" varchar");
+            if (_db.Valor<long>("select count(*) from producto where \"v_IdProducto\" = 'CS-P3'") == 0)
+            {
+                _db.Ejecutar("insert into datahierarchy (\"i_GroupId\", \"i_ItemId\", \"v_Value1\", \"v_Value2\", \"v_Value4\") values (6, 93, 'PRODUCTO TERMINADO', '02', 'PT')");
+                _db.Ejecutar("insert into producto (\"v_IdProducto\", \"v_CodInterno\", \"i_IdUnidadMedida\", \"i_IdTipoProducto\") values ('CS-P3', 'CS3', 15, 93)");
+                _db.Ejecutar("insert into productodetalle (\"v_IdProductoDetalle\", \"v_IdProducto\") values ('CS-D3', 'CS-P3')");
+                _db.Ejecutar("insert into movimiento (\"v_IdMovimiento\", \"t_Fecha\", \"i_IdTipoMovimiento\", \"v_SerieDocumento\", \"v_CorrelativoDocumento\") values ('CS-M6', '2023-06-01', 2, 'S001', '00000042')");
+                _db.Ejecutar("insert into movimientodetalle (\"v_IdMovimientoDetalle\", \"v_IdMovimiento\", \"v_IdProductoDetalle\", \"d_Cantidad\") values ('CS-M6-1', 'CS-M6', 'CS-D3', 1)");
+            }
+            var sql = new AlmacenBL().ObtenerConsultaAnaliticoMovimientosII_(new DateTime(2023, 6, 1), new DateTime(2023, 6, 30), "CS3");
+            using (var cnx = new PgSqlConnection(Globals.CadenaConexion))
+            {
+                cnx.Open();
+                cnx.Execute("SET datestyle = ymd;");
+                var fila = (System.Collections.Generic.IDictionary<string, object>)cnx.Query(sql).Single();
+                Assert.Equal("00000042", fila["CorrelativoDocumentoCabecera"]);
+                Assert.Equal("PT", fila["Value4TipoExistencia"]);
+            }
+        }
+
+        [Fact]
         public void LasCantidadesALaFechaSumanEntradasYSalidasHastaEseDia()
         {
             var r = new AlmacenBL().ListaAgrupadaCantidadesPorFecha("O'P1", new DateTime(2024, 3, 31), null, -1, -1, -1, "-1", "", -1, -1, "");
