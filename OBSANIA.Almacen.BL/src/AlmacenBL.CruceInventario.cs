@@ -30,7 +30,10 @@ namespace OBSANIA.Almacen.BL
                 List<productoinventarioDto> inv = new ProductoInventarioBL().GetData(ref pobjOperationResult, pdtFechaInicio, pdtFechaFin, idEstab, idAlmacen, idLinea, CodProducto);
 
                 List<movimientodetalle> lstkardexCrudoConsulta;
-                var query = ObtenerConsultaAnaliticoMovimientosKardex(fechaInit, pdtFechaFin, CodProducto);
+                // Movements are kept to the establishment and warehouse of the opening stock (-1
+                // means any).
+                var query = ObtenerConsultaAnaliticoMovimientosKardex(fechaInit, pdtFechaFin, CodProducto)
+                    + " AND (@idEstab = -1 OR m.\"i_IdEstablecimiento\" = @idEstab) AND (@idAlmacen = -1 OR m.\"i_IdAlmacenOrigen\" = @idAlmacen)";
                 // Sets a year-month-day date style for the session, in the syntax of whichever
                 // engine is configured.
                 string info = Globals.TipoMotor == TipoMotorBD.SqlServer ? "set dateformat 'ymd';" : "SET datestyle = ymd;";
@@ -45,7 +48,7 @@ namespace OBSANIA.Almacen.BL
                                 cnn.Open();
                             
                             cnn.Execute(info);
-                            lstkardexCrudoConsulta = cnn.Query<movimientodetalle>(query).ToList();
+                            lstkardexCrudoConsulta = cnn.Query<movimientodetalle>(query, new { idEstab, idAlmacen }).ToList();
                             
                         };
                         break;
@@ -58,7 +61,7 @@ namespace OBSANIA.Almacen.BL
                             cnn.Execute(info);
                             // On SQL Server the date format command is also prefixed to the query
                             // text itself.
-                            lstkardexCrudoConsulta = cnn.Query<movimientodetalle>(info + query).ToList();
+                            lstkardexCrudoConsulta = cnn.Query<movimientodetalle>(info + query, new { idEstab, idAlmacen }).ToList();
                         };
                         break;
                 }
