@@ -515,11 +515,9 @@ namespace OBSANIA.Almacen.BL
                 // local time is used.
                 pedidoasoc.FechaRecojo = new DateTime?(pedidodetalleDto != null ? pedidodetalleDto.t_InsertaFecha.Value : DateTime.Now);
                 pedidoasoc.Agencia = pedidodetalleDto != null ? pedidodetalleDto.v_Descuento : "";
-                // This reads the first element of the whole pedidos list, not the matched row. An
-                // empty list gives a NullReferenceException here, even though the fields above
-                // fall back to defaults. A null i_Eliminado on that first element throws
-                // InvalidOperationException.
-                pedidoasoc.NroImpresionesVistaPrevia = this.pedidos.FirstOrDefault<pedidodetalleDto>().i_Eliminado.Value;
+                // Read from the matched row, 0 with no match. A null i_Eliminado on the matched
+                // row throws InvalidOperationException.
+                pedidoasoc.NroImpresionesVistaPrevia = pedidodetalleDto != null ? pedidodetalleDto.i_Eliminado.Value : 0;
             }
         }
     }
