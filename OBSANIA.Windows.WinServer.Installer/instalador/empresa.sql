@@ -183,6 +183,7 @@ CREATE TABLE movimiento (
     "i_IdEstablecimiento" integer,
     "i_IdTipoDocumento" integer,
     "v_SerieDocumento" varchar,
+    "v_CorrelativoDocumento" varchar,
     "v_IdCliente" varchar,
     "i_IdMoneda" integer,
     "d_TipoCambio" numeric,

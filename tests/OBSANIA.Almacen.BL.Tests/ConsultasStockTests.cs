@@ -84,8 +84,6 @@ namespace OBSANIA.Almacen.BL.Tests
         [Fact]
         public void ElAnaliticoDaElCorrelativoDelDocumentoYElValor4DelTipoDeExistencia()
         {
-            // empresa.sql leaves out the document correlative that the entity movimiento holds.
-            _db.Ejecutar("alter table movimiento add column if not exists \"v_CorrelativoDocumento\" varchar");
             if (_db.Valor<long>("select count(*) from producto where \"v_IdProducto\" = 'CS-P3'") == 0)
             {
                 _db.Ejecutar("insert into datahierarchy (\"i_GroupId\", \"i_ItemId\", \"v_Value1\", \"v_Value2\", \"v_Value4\") values (6, 93, 'PRODUCTO TERMINADO', '02', 'PT')");
