@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
+using System.Runtime.Serialization;
 using Xunit;
 
 namespace OBSANIA.Common.BE.Tests
@@ -95,5 +97,21 @@ namespace OBSANIA.Common.BE.Tests
             insumo.v_IdProductoDetalle = "PD"; insumo.v_NroFactura = "F1"; insumo.v_NroLote = "L1"; insumo.t_FechaVencimiento = System.DateTime.Today;
             Assert.True(insumo.EsValido);
         }
+
+        [Fact]
+        public void OrdenRecojoDetalle_CamposDeLaEntidadViajanEnElContrato()
+        {
+            var serializador = new DataContractSerializer(typeof(ordenrecojodetalleDto));
+            var flujo = new MemoryStream();
+            serializador.WriteObject(flujo, new ordenrecojodetalleDto { v_IdOrdenRecojoDetalle = "ORD1", d_Cantidad = 5m, NombreAlmacen = "CENTRAL" });
+            flujo.Position = 0;
+
+            var copia = (ordenrecojodetalleDto)serializador.ReadObject(flujo);
+
+            Assert.Equal("ORD1", copia.v_IdOrdenRecojoDetalle);
+            Assert.Equal(5m, copia.d_Cantidad);
+            Assert.Null(copia.NombreAlmacen);
+        }
+
     }
 }
