@@ -49,15 +49,15 @@ namespace OBSANIA.Common.BE
         }
 
         /// <summary>
-        /// The concept parameter is v_IdConceptoPlanillaCts. The two gratification concept ids are
-        /// assigned from the properties themselves, not from any parameter.
+        /// The concept parameter, named v_IdConceptoPlanillaCts, sets the gratification concept. No
+        /// parameter carries the 9 concept, which stays null until its property is set.
         /// </summary>
         public planillaafecgraticonfiguracionesDto(int i_Id, string v_Periodo, string v_Mes, string v_IdConceptoPlanillaCts, int? i_NroMeses, int? i_TotalizarMesesHE, int? i_Eliminado, DateTime? t_InsertaFecha, int? i_InsertaIdUsuario, DateTime? t_ActualizaFecha, int? i_ActualizaIdUsuario)
         {
             this.i_Id = i_Id;
             this.v_Periodo = v_Periodo;
             this.v_Mes = v_Mes;
-            this.v_IdConceptoPlanillaGratificacion = v_IdConceptoPlanillaGratificacion;
+            this.v_IdConceptoPlanillaGratificacion = v_IdConceptoPlanillaCts;
             this.v_IdConceptoPlanillaGratificacion9 = v_IdConceptoPlanillaGratificacion9;
             this.i_NroMeses = i_NroMeses;
             this.i_TotalizarMesesHE = i_TotalizarMesesHE;

@@ -113,5 +113,12 @@ namespace OBSANIA.Common.BE.Tests
             Assert.Null(copia.NombreAlmacen);
         }
 
+        [Fact]
+        public void PlanillaAfecGrati_ConstructorGuardaElConcepto()
+        {
+            var config = new planillaafecgraticonfiguracionesDto(1, "2024", "07", "C01", 6, null, 0, null, 1, null, null);
+
+            Assert.Equal("C01", config.v_IdConceptoPlanillaGratificacion);
+        }
     }
 }
