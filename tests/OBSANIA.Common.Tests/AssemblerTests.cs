@@ -97,5 +97,13 @@ namespace OBSANIA.Common.Tests
             Assert.Equal("E1", dtos.Single().v_IdEmbarqueDetalle);
             Assert.Equal("EMB", dtos.Single().v_IdEmbarque);
         }
+
+        [Fact]
+        public void Diario_FechaDeDepositoMasivoNulaQuedaNula()
+        {
+            diario entity = new diario { v_IdDiario = "D1" }.ToDTO().ToEntity();
+
+            Assert.Null(entity.t_FechaDepostivoMasivoDetracciones);
+        }
     }
 }

@@ -7,8 +7,7 @@ using OBSANIA.Common.BE;
 namespace OBSANIA.Common.BE
 {
 /// <summary>
-/// Maps journal entries between entity and transfer object; every field is copied unchanged except
-/// the bulk deposit date on the way to the transfer object.
+/// Maps journal entries between entity and transfer object; every field is copied unchanged.
 /// </summary>
 public static class diarioAssembler
 {
@@ -66,8 +65,7 @@ return diario;
 }
 
 /// <summary>
-/// Null input yields null; all fields are copied except the bulk deposit date, which is defaulted
-/// below.
+/// Null input yields null; all fields are copied as is, so a missing bulk deposit date stays null.
 /// </summary>
 public static diarioDto ToDTO(this diario entity)
 {
@@ -111,7 +109,7 @@ t_FechaEmision = entity.t_FechaEmision,
 t_FechaRectificacion = entity.t_FechaRectificacion,
 i_EstadoRectificacion = entity.i_EstadoRectificacion,
 i_AplicaRectificacion = entity.i_AplicaRectificacion,
-t_FechaDepostivoMasivoDetracciones = entity.t_FechaDepostivoMasivoDetracciones ?? DateTime.Now,
+t_FechaDepostivoMasivoDetracciones = entity.t_FechaDepostivoMasivoDetracciones,
 i_IdMedioPago = entity.i_IdMedioPago
 
 };
@@ -129,8 +127,7 @@ return dtos.Select(e => e.ToEntity()).ToList();
 }
 
 /// <summary>
-/// Null in gives null out; each entry missing a bulk deposit date gets its own reading of the
-/// clock, so entries in one list can differ by a few ticks.
+/// Null in gives null out.
 /// </summary>
 public static List<diarioDto> ToDTOs(this IEnumerable<diario> entities)
 {
