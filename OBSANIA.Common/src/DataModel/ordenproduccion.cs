@@ -551,15 +551,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
+                // A null assignment is ignored, so the link to the product detail stays as it was.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OBSANIA.Common.DataModel.productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProductoDetalle", "productodetalle", value);
-                    // Initialization is only for a non-null reference. Assigning null to this
-                    // property clears the related productodetalle instead of leaving the link as
-                    // it was.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OBSANIA.Common.DataModel.productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProductoDetalle", "productodetalle").Value = null;
             }
         }
         /// <summary>
