@@ -810,9 +810,6 @@ namespace OBSANIA.Common.DataModel {
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<contratotrabajador>("OBSANIA.Common.DataModel.FK_planillavariablestrabajador_contratotrabajador", "contratotrabajador", value);
                 }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<contratotrabajador>("OBSANIA.Common.DataModel.FK_planillavariablestrabajador_contratotrabajador", "contratotrabajador").Value = null;
-                }
             }
         }
     
@@ -844,9 +841,6 @@ namespace OBSANIA.Common.DataModel {
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillanumeracion>("OBSANIA.Common.DataModel.FK_planillavariablestrabajador_planillanumeracion", "planillanumeracion", value);
                 }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillanumeracion>("OBSANIA.Common.DataModel.FK_planillavariablestrabajador_planillanumeracion", "planillanumeracion").Value = null;
-                }
             }
         }
     
@@ -877,9 +871,6 @@ namespace OBSANIA.Common.DataModel {
             set {
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_planillavariablestrabajador_trabajador", "trabajador", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_planillavariablestrabajador_trabajador", "trabajador").Value = null;
                 }
             }
         }

@@ -839,16 +839,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference replaces the whole EntityReference, as the serializer does
-                // when it rebuilds the graph. A null only clears the related entity and leaves the
-                // reference object in place, so the getter never returns null afterwards.
+                // when it rebuilds the graph. A null is ignored, so the link stays as it was.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cobranza>("OBSANIA.Common.DataModel.FK_cobranzadetalle_cobranza", "cobranza", value);
-                    // This return keeps the null-clearing statement below from wiping the
-                    // reference that was just initialized.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cobranza>("OBSANIA.Common.DataModel.FK_cobranzadetalle_cobranza", "cobranza").Value = null;
             }
         }
         /// <summary>

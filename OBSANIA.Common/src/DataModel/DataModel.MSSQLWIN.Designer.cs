@@ -388,10 +388,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<agenciatransporte>("OBSANIA.Common.DataModel.fk_agenciatransporte_v_IdAgenciaTransporte", "agenciatransporte", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<agenciatransporte>("OBSANIA.Common.DataModel.fk_agenciatransporte_v_IdAgenciaTransporte", "agenciatransporte").Value = null;
-                }
             }
         }
 
@@ -639,10 +635,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProductoDetalle1", "productodetalle", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProductoDetalle1", "productodetalle").Value = null;
                 }
             }
         }

@@ -289,10 +289,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<applicationhierarchy>("OBSANIA.Common.DataModel.Fk_ApplicationHierarchy_ExtendedAction_i_ApplicationHierarchyId", "applicationhierarchy", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<applicationhierarchy>("OBSANIA.Common.DataModel.Fk_ApplicationHierarchy_ExtendedAction_i_ApplicationHierarchyId", "applicationhierarchy").Value = null;
-                }
             }
         }
         /// <summary>
@@ -329,10 +325,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<systemuser>("OBSANIA.Common.DataModel.Fk_SystemUser_ExtendedAction_i_SystemUserId", "systemuser", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<systemuser>("OBSANIA.Common.DataModel.Fk_SystemUser_ExtendedAction_i_SystemUserId", "systemuser").Value = null;
                 }
             }
         }
@@ -619,10 +611,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<node>("OBSANIA.Common.DataModel.Fk_Node_SystemUserNode_i_NodeId", "node", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<node>("OBSANIA.Common.DataModel.Fk_Node_SystemUserNode_i_NodeId", "node").Value = null;
-                }
             }
         }
         /// <summary>
@@ -659,10 +647,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<systemuser>("OBSANIA.Common.DataModel.Fk_SystemUser_SystemUserWarehouse_i_SystemUserId", "systemuser", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<systemuser>("OBSANIA.Common.DataModel.Fk_SystemUser_SystemUserWarehouse_i_SystemUserId", "systemuser").Value = null;
                 }
             }
         }

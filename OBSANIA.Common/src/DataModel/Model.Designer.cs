@@ -334,9 +334,7 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::OBSANIA.Common.DataModel.producto>("OBSANIA.Common.DataModel.Fk_Id_Producto", "producto", value);
-                    return;
                 }
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::OBSANIA.Common.DataModel.producto>("OBSANIA.Common.DataModel.Fk_Id_Producto", "producto").Value = null;
             }
         }
 
@@ -993,9 +991,7 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::OBSANIA.Common.DataModel.marca>("OBSANIA.Common.DataModel.Fk_Marca_Modelo_v_IdMarca", "marca", value);
-                    return;
                 }
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::OBSANIA.Common.DataModel.marca>("OBSANIA.Common.DataModel.Fk_Marca_Modelo_v_IdMarca", "marca").Value = null;
             }
         }
 

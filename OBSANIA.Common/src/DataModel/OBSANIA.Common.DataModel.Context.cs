@@ -275,10 +275,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<OBSANIA.Common.DataModel.embarqueimportacion>("OBSANIA.Common.DataModel.fk_embarqueimportaciondetalle_i_i_IdEmbarqueImport", "embarqueimportacion", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OBSANIA.Common.DataModel.embarqueimportacion>("OBSANIA.Common.DataModel.fk_embarqueimportaciondetalle_i_i_IdEmbarqueImport", "embarqueimportacion").Value = null;
-                }
             }
         }
     }
@@ -671,15 +667,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // InitializeRelatedReference is used for a non-null value and throws when this
-                // entity is already attached to a context. A null value clears the existing
-                // reference instead.
+                // entity is already attached to a context. A null is ignored, so the link stays as
+                // it was.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<OBSANIA.Common.DataModel.venta>("OBSANIA.Common.DataModel.fk_facturaguia_venta", "venta", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<OBSANIA.Common.DataModel.venta>("OBSANIA.Common.DataModel.fk_facturaguia_venta", "venta").Value = null;
                 }
             }
         }

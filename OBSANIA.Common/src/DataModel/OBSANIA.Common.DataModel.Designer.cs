@@ -375,10 +375,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_productodetalle_pedidodetallerecetafinal", "productodetalle_v_IdProdTerminado", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_productodetalle_pedidodetallerecetafinal", "productodetalle_v_IdProdTerminado").Value = null;
-                }
             }
         }
         /// <summary>
@@ -416,10 +412,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_productodetalle_pedidodetallerecetafinalInsumo", "productodetalle_v_IdProdInsumo", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_productodetalle_pedidodetallerecetafinalInsumo", "productodetalle_v_IdProdInsumo").Value = null;
-                }
             }
         }
         /// <summary>
@@ -456,10 +448,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pedido>("OBSANIA.Common.DataModel.FK_pedido_pedidorecetafinal_id", "pedido", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pedido>("OBSANIA.Common.DataModel.FK_pedido_pedidorecetafinal_id", "pedido").Value = null;
                 }
             }
         }

@@ -299,10 +299,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<importacion>("OBSANIA.Common.DataModel.fk_importaciondocumentacion_v_IdImportacion", "importacion", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<importacion>("OBSANIA.Common.DataModel.fk_importaciondocumentacion_v_IdImportacion", "importacion").Value = null;
-                }
             }
         }
 
@@ -518,10 +514,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.fk_lineacreditomovimineto_cliente", "cliente", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.fk_lineacreditomovimineto_cliente", "cliente").Value = null;
                 }
             }
         }

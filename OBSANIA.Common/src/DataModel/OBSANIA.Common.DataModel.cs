@@ -408,15 +408,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // InitializeRelatedReference does not accept null, so null is handled separately
-                // by clearing the current relation instead.
+                // InitializeRelatedReference does not accept null, so a null is ignored and the
+                // relation stays as it was.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<activofijo>("OBSANIA.Common.DataModel.FK_activofijodetalle_activofijo_IdActivoFijo", "activofijo", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<activofijo>("OBSANIA.Common.DataModel.FK_activofijodetalle_activofijo_IdActivoFijo", "activofijo").Value = null;
                 }
             }
         }
@@ -786,15 +782,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A null reference clears the relation instead of being passed on, because the
-                // initializing call does not accept null.
+                // A null reference is ignored rather than passed on, because the initializing call
+                // does not accept null.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_areaslaboratrabajador_trabajador", "trabajador", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_areaslaboratrabajador_trabajador", "trabajador").Value = null;
                 }
             }
         }

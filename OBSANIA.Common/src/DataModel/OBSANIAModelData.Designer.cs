@@ -883,9 +883,7 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cheque>("OBSANIA.Common.DataModel.FK_chequedetalle_cheque_i_IdCheque", "cheque", value);
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cheque>("OBSANIA.Common.DataModel.FK_chequedetalle_cheque_i_IdCheque", "cheque").Value = null;
             }
         }
 

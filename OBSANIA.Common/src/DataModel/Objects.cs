@@ -314,14 +314,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is adopted wholesale, which is how a deserialized reference
-                // is reattached; a null one only clears the related value.
+                // is reattached; a null one is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariablesdiasnolabsubsidiados_planillavariablestraba", "planillavariablestrabajador", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariablesdiasnolabsubsidiados_planillavariablestraba", "planillavariablestrabajador").Value = null;
                 }
             }
         }
@@ -594,15 +590,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A reference passed here is taken as the entity's own reference object, while
-                // null clears only the target and keeps the existing reference.
+                // A reference passed here is taken as the entity's own reference object, while null
+                // is ignored and the existing link stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariableshorasextras_planillavariablestrabajador", "planillavariablestrabajador", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariableshorasextras_planillavariablestrabajador", "planillavariablestrabajador").Value = null;
                 }
             }
         }
@@ -907,15 +899,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Non-null replaces the whole reference object; null empties the current one, so
-                // the two branches are not symmetric.
+                // Non-null replaces the whole reference object; null is ignored and leaves the
+                // current one as it was.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariablesingresos_planillavariablestrabajador", "planillavariablestrabajador", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariablesingresos_planillavariablestrabajador", "planillavariablestrabajador").Value = null;
                 }
             }
         }

@@ -778,17 +778,13 @@ namespace OBSANIA.Common.DataModel
                 return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<presupuesto>("OBSANIA.Common.DataModel.FK_presupuesto_presupuestoprogramado_i_IdPresupuesto", "presupuesto");
             }
             // Deserialization passes in a rebuilt reference. A non-null value is adopted through
-            // InitializeRelatedReference, while null falls through to clearing the related entity.
+            // InitializeRelatedReference; a null is ignored.
             set
             {
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<presupuesto>("OBSANIA.Common.DataModel.FK_presupuesto_presupuestoprogramado_i_IdPresupuesto", "presupuesto", value);
-                    // Without this return, the line below would immediately null out the reference
-                    // that was just initialized.
-                    return;
                 }
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<presupuesto>("OBSANIA.Common.DataModel.FK_presupuesto_presupuestoprogramado_i_IdPresupuesto", "presupuesto").Value = null;
             }
         }
 

@@ -378,16 +378,12 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null reference is attached through InitializeRelatedReference, which is
-                // how a deserialized reference is reconnected. Null instead clears the related
-                // value and keeps the existing reference object.
+                // A non-null reference is attached through InitializeRelatedReference, which is how
+                // a deserialized reference is reconnected. A null is ignored, so the link stays as
+                // it was.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<documentoretencionventa>("OBSANIA.Common.DataModel.fk_documentoretencionventa_documentoretencionventadetalles_i_id", "documentoretencionventa", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documentoretencionventa>("OBSANIA.Common.DataModel.fk_documentoretencionventa_documentoretencionventadetalles_i_id", "documentoretencionventa").Value = null;
                 }
             }
         }

@@ -429,10 +429,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<solicitudgastodetalle>("OBSANIA.Common.DataModel.fk_solicitudgasto_i_IdSolicitudgastos", "solicitudgastodetalle", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<solicitudgastodetalle>("OBSANIA.Common.DataModel.fk_solicitudgasto_i_IdSolicitudgastos", "solicitudgastodetalle").Value = null;
-                }
             }
         }
 
@@ -1011,10 +1007,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<usuariopermiso>("OBSANIA.Common.DataModel.fk_usuarioalmacen_i_IdUsuarioPermiso", "usuariopermiso", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<usuariopermiso>("OBSANIA.Common.DataModel.fk_usuarioalmacen_i_IdUsuarioPermiso", "usuariopermiso").Value = null;
                 }
             }
         }

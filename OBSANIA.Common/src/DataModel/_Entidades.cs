@@ -589,10 +589,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillaafectacionesgenerales_planillaconceptos", "planillaconceptos", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillaafectacionesgenerales_planillaconceptos", "planillaconceptos").Value = null;
-                }
             }
         }
 
@@ -883,15 +879,10 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A null value clears the link through Value rather than replacing the reference
-                // object, which keeps the relationship entry managed by the context.
+                // A null is ignored, so the link stays as it was.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<contratotrabajador>("OBSANIA.Common.DataModel.FK_planillacalculo_contratotrabajador", "contratotrabajador", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<contratotrabajador>("OBSANIA.Common.DataModel.FK_planillacalculo_contratotrabajador", "contratotrabajador").Value = null;
                 }
             }
         }
@@ -935,10 +926,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillacalculo_planillaconceptos", "planillaconceptos", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillacalculo_planillaconceptos", "planillaconceptos").Value = null;
-                }
             }
         }
     
@@ -975,15 +962,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Same null handling as the other references. Null detaches the target and leaves
-                // i_IdPlanillaNumeracion as it was.
+                // Same null handling as the other references. A null is ignored, so the target and
+                // i_IdPlanillaNumeracion stay as they were.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillanumeracion>("OBSANIA.Common.DataModel.FK_planillacalculo_planillanumeracion", "planillanumeracion", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillanumeracion>("OBSANIA.Common.DataModel.FK_planillacalculo_planillanumeracion", "planillanumeracion").Value = null;
                 }
             }
         }
@@ -1027,10 +1010,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_planillacalculo_trabajador", "trabajador", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_planillacalculo_trabajador", "trabajador").Value = null;
                 }
             }
         }

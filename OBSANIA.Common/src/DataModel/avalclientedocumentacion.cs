@@ -358,15 +358,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is adopted through InitializeRelatedReference, which is how
-                // a deserialized reference is reattached; null cannot be passed there, so the null
-                // case instead clears the link by setting Value to null.
+                // a deserialized reference is reattached; null cannot be passed there, so a null is
+                // ignored and the link stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<avalcliente>("OBSANIA.Common.DataModel.fk_avaldocumentacion_v_IdAvalCliente", "avalcliente", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<avalcliente>("OBSANIA.Common.DataModel.fk_avaldocumentacion_v_IdAvalCliente", "avalcliente").Value = null;
                 }
             }
         }

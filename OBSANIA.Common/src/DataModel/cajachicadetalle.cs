@@ -539,18 +539,13 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null reference is joined to this entity through
-                // InitializeRelatedReference, which is meant for wiring up an entity that no
-                // context is tracking yet, such as one just rebuilt from a serialized graph. Null
-                // is handled differently: it only clears the related value and leaves the existing
-                // reference object in place.
+                // A non-null reference is joined to this entity through InitializeRelatedReference,
+                // which is meant for wiring up an entity that no context is tracking yet, such as
+                // one just rebuilt from a serialized graph. A null is ignored, so the link stays as
+                // it was.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<conceptoscajachica>("OBSANIA.Common.DataModel.i_IdConceptosCajaChica", "conceptoscajachica", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<conceptoscajachica>("OBSANIA.Common.DataModel.i_IdConceptosCajaChica", "conceptoscajachica").Value = null;
                 }
             }
         }
@@ -590,14 +585,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // Same rule as the concept reference: a non-null value initializes the
-                // relationship, and null only empties the current one.
+                // relationship, and null is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cajachica>("OBSANIA.Common.DataModel.v_IdCajaChica", "cajachica", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cajachica>("OBSANIA.Common.DataModel.v_IdCajaChica", "cajachica").Value = null;
                 }
             }
         }

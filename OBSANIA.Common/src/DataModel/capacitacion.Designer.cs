@@ -1482,14 +1482,6 @@ namespace OBSANIA.Common.DataModel
 
 				}
 
-				else
-
-				{
-
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_capacitacion_v_IdCliente", "cliente").Value = null;
-
-				}
-
 			}
 
 		}
@@ -1563,14 +1555,6 @@ namespace OBSANIA.Common.DataModel
 				{
 
 					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_capacitacion_v_IdTrabajador", "trabajador", value);
-
-				}
-
-				else
-
-				{
-
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_capacitacion_v_IdTrabajador", "trabajador").Value = null;
 
 				}
 

@@ -657,10 +657,6 @@ namespace OBSANIA.Common.DataModel {
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.fk_clienteplan_cliente", "cliente", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.fk_clienteplan_cliente", "cliente").Value = null;
-                }
             }
         }
         

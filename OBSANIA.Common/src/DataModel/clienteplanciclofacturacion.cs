@@ -183,15 +183,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Null clears the link through Value because InitializeRelatedReference cannot
-                // take null; a non-null reference is adopted as the live relationship.
+                // A null is ignored because InitializeRelatedReference cannot take null; a non-null
+                // reference is adopted as the live relationship.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<clienteplan>("OBSANIA.Common.DataModel.fk_clienteciclo_clienteplan", "clienteplan", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<clienteplan>("OBSANIA.Common.DataModel.fk_clienteciclo_clienteplan", "clienteplan").Value = null;
                 }
             }
         }

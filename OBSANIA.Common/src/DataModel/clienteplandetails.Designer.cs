@@ -455,10 +455,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<clienteplan>("OBSANIA.Common.DataModel.fk_clienteplandetails_clienteplan", "clienteplan", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<clienteplan>("OBSANIA.Common.DataModel.fk_clienteplandetails_clienteplan", "clienteplan").Value = null;
-                }
             }
         }
         /// <summary>
@@ -495,10 +491,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_clienteplandetails_productodetalle", "productodetalle", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_clienteplandetails_productodetalle", "productodetalle").Value = null;
                 }
             }
         }

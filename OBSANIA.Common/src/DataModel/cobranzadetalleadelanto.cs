@@ -297,16 +297,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached through InitializeRelatedReference, which is
-                // meant for wiring up a deserialized graph; a null value instead clears the
-                // related advance.
+                // meant for wiring up a deserialized graph; a null value is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<adelanto>("OBSANIA.Common.DataModel.v_IdAdelanto", "adelanto", value);
-                    // Returning here keeps the null branch below from clearing the reference that
-                    // was just attached.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<adelanto>("OBSANIA.Common.DataModel.v_IdAdelanto", "adelanto").Value = null;
             }
         }
     
@@ -345,14 +340,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // As with adelantoReference, a non-null value is attached to the relationship and
-                // null clears the related payment line.
+                // null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cobranzadetalle>("OBSANIA.Common.DataModel.v_IdCobranzaDetalle", "cobranzadetalle", value);
-                    // Leaving here stops the following line from undoing the attach.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cobranzadetalle>("OBSANIA.Common.DataModel.v_IdCobranzaDetalle", "cobranzadetalle").Value = null;
             }
         }
 

@@ -318,15 +318,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference initializes the relationship, which is how deserialized
-                // graphs are reconnected. A null value only clears the target, because the
-                // reference object itself cannot be removed.
+                // graphs are reconnected. A null is ignored, so the link stays as it was.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::OBSANIA.Common.DataModel.letraspagardetalle>("OBSANIA.Common.DataModel.FK_cobranzaletraspagarpendiente_letraspagardetalle", "letraspagardetalle", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::OBSANIA.Common.DataModel.letraspagardetalle>("OBSANIA.Common.DataModel.FK_cobranzaletraspagarpendiente_letraspagardetalle", "letraspagardetalle").Value = null;
                 }
             }
         }

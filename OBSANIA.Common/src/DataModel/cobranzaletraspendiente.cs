@@ -303,14 +303,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // Non-null values are adopted through InitializeRelatedReference, which reattaches
-                // a deserialized reference. Null only clears the current target.
+                // a deserialized reference. Null is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::OBSANIA.Common.DataModel.letrasdetalle>("OBSANIA.Common.DataModel.FK_cobranzaletraspendiente_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::OBSANIA.Common.DataModel.letrasdetalle>("OBSANIA.Common.DataModel.FK_cobranzaletraspendiente_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle").Value = null;
                 }
             }
         }

@@ -366,14 +366,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null value initializes the reference, as when reconnecting a deserialized
-                // graph. Null only clears the target.
+                // graph. Null is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::OBSANIA.Common.DataModel.venta>("OBSANIA.Common.DataModel.FK_cobranzapendiente_venta", "venta", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::OBSANIA.Common.DataModel.venta>("OBSANIA.Common.DataModel.FK_cobranzapendiente_venta", "venta").Value = null;
                 }
             }
         }

@@ -427,16 +427,12 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null value initializes the reference object itself, which is how a
-                // deserialized reference is restored. A null does not replace the reference
-                // object; it only clears the linked purchase.
+                // deserialized reference is restored. A null is ignored, so the linked purchase
+                // stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<compra>("OBSANIA.Common.DataModel.fk_compraanexo_v_IdCompra", "compra", value);
-                    // The early return keeps the null branch below from clearing the link that was
-                    // just initialized.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<compra>("OBSANIA.Common.DataModel.fk_compraanexo_v_IdCompra", "compra").Value = null;
             }
         }
 

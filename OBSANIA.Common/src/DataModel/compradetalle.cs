@@ -900,18 +900,15 @@ namespace OBSANIA.Common.DataModel {
             get {
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<compra>("OBSANIA.Common.DataModel.FK_compradetalle_compra_v_IdCompra", "compra");
             }
-            // When null is assigned, the existing reference object is kept and only its Value is
-            // cleared. The link to the parent is removed, but the reference itself stays usable.
+            // When null is assigned, it is ignored: the existing reference object and its Value
+            // stay, so the link to the parent is kept.
             set {
                 // A non-null reference is attached to this entity's relationship manager instead
                 // of being copied value by value. This is the path used when a serialized graph is
                 // rebuilt.
                 if ((value != null)) {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<compra>("OBSANIA.Common.DataModel.FK_compradetalle_compra_v_IdCompra", "compra", value);
-                    // The return stops the null branch below from also running.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<compra>("OBSANIA.Common.DataModel.FK_compradetalle_compra_v_IdCompra", "compra").Value = null;
             }
         }
     }

@@ -989,15 +989,10 @@ namespace OBSANIA.Common.DataModel
             {
                 // InitializeRelatedReference is used for a non-null value, which lets a detached
                 // reference object be attached, for example after deserialization. Null cannot be
-                // passed there, so the null case clears the current value instead of replacing the
-                // reference object.
+                // passed there, so a null is ignored and the current value stays.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<contrato>("OBSANIA.Common.DataModel.v_IdContrato", "contrato", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<contrato>("OBSANIA.Common.DataModel.v_IdContrato", "contrato").Value = null;
                 }
             }
         }
@@ -1035,14 +1030,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // Same split as contratoReference. A non-null reference is initialized into the
-                // manager, and null clears the related value.
+                // manager, and null is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.v_IdProductoDetalle", "productodetalle", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.v_IdProductoDetalle", "productodetalle").Value = null;
                 }
             }
         }

@@ -352,15 +352,10 @@ namespace OBSANIA.Common.DataModel
             {
                 // A non-null reference is attached with InitializeRelatedReference, which fails if
                 // this entity is already attached or the reference already belongs to another
-                // relationship. A null value only clears the target and leaves the reference
-                // object in place.
+                // relationship. A null is ignored, so the link stays as it was.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<contratotrabajador>("OBSANIA.Common.DataModel.FK_contratodetalletrabajador_contratotrabajador", "contratotrabajador", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<contratotrabajador>("OBSANIA.Common.DataModel.FK_contratodetalletrabajador_contratotrabajador", "contratotrabajador").Value = null;
                 }
             }
         }

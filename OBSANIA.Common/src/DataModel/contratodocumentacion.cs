@@ -322,14 +322,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null value reattaches the reference, for example after deserialization.
-                // Null only clears the related contract.
+                // Null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<contrato>("OBSANIA.Common.DataModel.fk_embarqueadocumentacion_v_IdContratacion", "contrato", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<contrato>("OBSANIA.Common.DataModel.fk_embarqueadocumentacion_v_IdContratacion", "contrato").Value = null;
                 }
             }
         }

@@ -476,14 +476,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null reference object replaces the tracked reference. The return stops the
-                // null branch from clearing it right afterwards.
+                // A non-null reference object replaces the tracked reference; a null is ignored.
                 if (value != null)
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_contrato_trabajador", "trabajador", value);
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_contrato_trabajador", "trabajador").Value = null;
             }
         }
 

@@ -821,9 +821,7 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<horaextra>("OBSANIA.Common.DataModel.FK_horaextradetalle_i_IdHoraExtra", "horaextra", value);
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<horaextra>("OBSANIA.Common.DataModel.FK_horaextradetalle_i_IdHoraExtra", "horaextra").Value = null;
             }
         }
 

@@ -1135,10 +1135,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_derechohabientetrabajador_trabajador", "trabajador", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<trabajador>("OBSANIA.Common.DataModel.FK_derechohabientetrabajador_trabajador", "trabajador").Value = null;
-                }
             }
         }
 

@@ -569,10 +569,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<diario>("OBSANIA.Common.DataModel.FK_diariodetalle_diariodetalle", "diario", value);
                 }
-                else
-                {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<diario>("OBSANIA.Common.DataModel.FK_diariodetalle_diariodetalle", "diario").Value = null;
-                }
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -609,10 +605,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_diariodetalle_diariodetalle_v_IdCliente", "cliente", value);
-                }
-                else
-                {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_diariodetalle_diariodetalle_v_IdCliente", "cliente").Value = null;
                 }
             }
         }

@@ -573,15 +573,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached through InitializeRelatedReference, which is
-                // meant for a detached entity taking a deserialized reference. A null value only
-                // clears the related entity and leaves the reference object in place.
+                // meant for a detached entity taking a deserialized reference. A null is ignored,
+                // so the link stays as it was.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<distribucioncontenedoreclientes>("OBSANIA.Common.DataModel.v_IdDistribucioncontenedoreclientes", "distribucioncontenedoreclientes", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<distribucioncontenedoreclientes>("OBSANIA.Common.DataModel.v_IdDistribucioncontenedoreclientes", "distribucioncontenedoreclientes").Value = null;
                 }
             }
         }
@@ -616,15 +612,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Same rule as the parent reference: a non-null value initializes the reference
-                // and null clears the target.
+                // Same rule as the parent reference: a non-null value initializes the reference and
+                // null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.v_IdProductoDetalle2", "productodetalle", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.v_IdProductoDetalle2", "productodetalle").Value = null;
                 }
             }
         }

@@ -452,15 +452,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached with InitializeRelatedReference, used mainly
-                // when rebuilding a deserialized graph; null only clears the target rather than
-                // removing the reference.
+                // when rebuilding a deserialized graph; null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<documentoimportacion>("OBSANIA.Common.DataModel.FK_documentoimportaciondetalle_i_IdDocumentoImportacion", "documentoimportacion", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documentoimportacion>("OBSANIA.Common.DataModel.FK_documentoimportaciondetalle_i_IdDocumentoImportacion", "documentoimportacion").Value = null;
                 }
             }
         }

@@ -446,11 +446,7 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<documentopercepcion>("OBSANIA.Common.DataModel.fk_documentopercepcion_documentopercepciondetalles_i_iddocument" +
                             "", "documentopercepcion", value);
-                    // Return early so the clearing branch below runs only for null.
-                    return;
                 }
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documentopercepcion>("OBSANIA.Common.DataModel.fk_documentopercepcion_documentopercepciondetalles_i_iddocument" +
-                        "", "documentopercepcion").Value = null;
             }
         }
 

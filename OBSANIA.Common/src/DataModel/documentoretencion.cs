@@ -682,8 +682,7 @@ namespace OBSANIA.Common.DataModel
             {
                 return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tesoreria>("OBSANIA.Common.DataModel.FK_documentoretencion_documentoretencion_v_IdTesoreria", "tesoreria");
             }
-            // This is used by serializers to restore the reference object. Null clears the target
-            // instead of replacing the reference.
+            // This is used by serializers to restore the reference object. A null is ignored.
             set
             {
                 // A non-null reference is adopted only through InitializeRelatedReference, which
@@ -691,10 +690,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tesoreria>("OBSANIA.Common.DataModel.FK_documentoretencion_documentoretencion_v_IdTesoreria", "tesoreria", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tesoreria>("OBSANIA.Common.DataModel.FK_documentoretencion_documentoretencion_v_IdTesoreria", "tesoreria").Value = null;
                 }
             }
         }

@@ -504,10 +504,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<documentoretencion>("OBSANIA.Common.DataModel.FK_documentoretenciondetalle_v_IdDocumentoRetencion", "documentoretencion", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documentoretencion>("OBSANIA.Common.DataModel.FK_documentoretenciondetalle_v_IdDocumentoRetencion", "documentoretencion").Value = null;
-                }
             }
         }
         /// <summary>

@@ -240,15 +240,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is adopted through InitializeRelatedReference, which lets a
-                // reference carried over from serialization be attached; null instead detaches the
-                // current certificate by clearing Value.
+                // reference carried over from serialization be attached; null is ignored, so the
+                // current certificate stays.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<documentoretencion>("OBSANIA.Common.DataModel.Fk_retencionhomologacion_documentoretencion", "documentoretencion", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documentoretencion>("OBSANIA.Common.DataModel.Fk_retencionhomologacion_documentoretencion", "documentoretencion").Value = null;
                 }
             }
         }

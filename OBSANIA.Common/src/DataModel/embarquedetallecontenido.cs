@@ -658,10 +658,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::OBSANIA.Common.DataModel.embarquedetalle>("OBSANIA.Common.DataModel.v_IdEmbarqueDetalle", "embarquedetalle", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::OBSANIA.Common.DataModel.embarquedetalle>("OBSANIA.Common.DataModel.v_IdEmbarqueDetalle", "embarquedetalle").Value = null;
-                }
             }
         }
 

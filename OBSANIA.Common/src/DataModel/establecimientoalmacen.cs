@@ -246,15 +246,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A supplied reference replaces the tracked one through
-                // InitializeRelatedReference; null only clears the related warehouse.
+                // A supplied reference replaces the tracked one through InitializeRelatedReference;
+                // null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<almacen>("OBSANIA.Common.DataModel.FK_establecimientoalmacen_establecimiento_IdEstablecimientoAlma", "almacen", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<almacen>("OBSANIA.Common.DataModel.FK_establecimientoalmacen_establecimiento_IdEstablecimientoAlma", "almacen").Value = null;
                 }
             }
         }

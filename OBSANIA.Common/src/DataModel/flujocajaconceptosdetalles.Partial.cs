@@ -215,14 +215,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null value replaces the reference object itself, used when deserializing;
-                // null instead clears the related entity rather than the reference.
+                // null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<flujocajaconceptos>("OBSANIA.Common.DataModel.fk_flujocajaconcepto_flujocajaconceptodetalle", "flujocajaconceptos", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<flujocajaconceptos>("OBSANIA.Common.DataModel.fk_flujocajaconcepto_flujocajaconceptodetalle", "flujocajaconceptos").Value = null;
                 }
             }
         }

@@ -510,8 +510,8 @@ namespace OBSANIA.Common.DataModel {
 		}
 		/// <summary>
 		/// Any non-null reference passed here is handed to InitializeRelatedReference. That is what
-		/// lets a deserialized WCF copy take on the reference it carried. Passing null instead
-		/// clears the related header through Value, leaving the reference object itself in place.
+		/// lets a deserialized WCF copy take on the reference it carried. Passing null is ignored,
+		/// so the related header stays.
 		/// </summary>
 		[BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -524,9 +524,6 @@ namespace OBSANIA.Common.DataModel {
 				// InitializeRelatedReference with null would throw.
 				if ((value != null)) {
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<flujoefectivocabecera>("OBSANIA.Common.DataModel.FK_flujoefectivo_flujoefectivocabecera", "flujoefectivocabecera", value);
-				}
-				else {
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<flujoefectivocabecera>("OBSANIA.Common.DataModel.FK_flujoefectivo_flujoefectivocabecera", "flujoefectivocabecera").Value = null;
 				}
 			}
 		}

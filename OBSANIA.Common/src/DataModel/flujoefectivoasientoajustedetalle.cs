@@ -252,15 +252,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached with InitializeRelatedReference, which is used
-                // when an object is being rebuilt, such as after deserialization. A null reference
-                // never replaces the EntityReference object; it only clears the related value.
+                // when an object is being rebuilt, such as after deserialization. A null is
+                // ignored, so the link stays as it was.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::OBSANIA.Common.DataModel.flujoefectivoasientoajuste>("OBSANIA.Common.DataModel.FK_i_IdAsientoAjuste", "flujoefectivoasientoajuste", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::OBSANIA.Common.DataModel.flujoefectivoasientoajuste>("OBSANIA.Common.DataModel.FK_i_IdAsientoAjuste", "flujoefectivoasientoajuste").Value = null;
                 }
             }
         }

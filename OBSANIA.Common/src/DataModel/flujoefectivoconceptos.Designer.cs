@@ -378,10 +378,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<flujoefectivoconceptos>("OBSANIA.Common.DataModel.fk_flujoconcepto_flujoconceptodetalle", "flujoefectivoconceptos", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<flujoefectivoconceptos>("OBSANIA.Common.DataModel.fk_flujoconcepto_flujoconceptodetalle", "flujoefectivoconceptos").Value = null;
-                }
             }
         }
 
@@ -734,10 +730,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<flujoefectivocabecera>("OBSANIA.Common.DataModel.fk_flujoefectivoasientoajuste_flujoefectivo", "flujoefectivocabecera", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<flujoefectivocabecera>("OBSANIA.Common.DataModel.fk_flujoefectivoasientoajuste_flujoefectivo", "flujoefectivocabecera").Value = null;
                 }
             }
         }

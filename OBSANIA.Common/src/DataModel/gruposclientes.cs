@@ -329,11 +329,7 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_cliente_gruposclientes_v_IdCliente", "cliente", value);
-                    // Return here so the null branch below does not clear the reference that was
-                    // just initialized.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_cliente_gruposclientes_v_IdCliente", "cliente").Value = null;
             }
         }
 

@@ -1783,18 +1783,13 @@ namespace OBSANIA.Common.DataModel
 			{
 				return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<agenciatransporte>("OBSANIA.Common.DataModel.FK_guiaremision_agenciatransporte_v_IdAgenciaTransporte", "agenciatransporte");
 			}
-			// A non-null value is adopted as this note's reference object, which serializers use
-			// to restore it. Null clears the related entity instead of discarding the wrapper, so
-			// the getter still returns a usable reference afterwards.
+			// A non-null value is adopted as this note's reference object, which serializers use to
+			// restore it. A null is ignored, so the link stays as it was.
 			set
 			{
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<agenciatransporte>("OBSANIA.Common.DataModel.FK_guiaremision_agenciatransporte_v_IdAgenciaTransporte", "agenciatransporte", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<agenciatransporte>("OBSANIA.Common.DataModel.FK_guiaremision_agenciatransporte_v_IdAgenciaTransporte", "agenciatransporte").Value = null;
 				}
 			}
 		}
@@ -1832,10 +1827,6 @@ namespace OBSANIA.Common.DataModel
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_guiaremision_cliente_v_IdCliente", "cliente", value);
 				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_guiaremision_cliente_v_IdCliente", "cliente").Value = null;
-				}
 			}
 		}
 
@@ -1871,10 +1862,6 @@ namespace OBSANIA.Common.DataModel
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<transportista>("OBSANIA.Common.DataModel.FK_guiaremision_transportista_v_IdTransportista", "transportista", value);
 				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transportista>("OBSANIA.Common.DataModel.FK_guiaremision_transportista_v_IdTransportista", "transportista").Value = null;
-				}
 			}
 		}
 
@@ -1909,10 +1896,6 @@ namespace OBSANIA.Common.DataModel
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<transportistachofer>("OBSANIA.Common.DataModel.FK_guiaremision_transportistachofer_v_IdChofer", "transportistachofer", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transportistachofer>("OBSANIA.Common.DataModel.FK_guiaremision_transportistachofer_v_IdChofer", "transportistachofer").Value = null;
 				}
 			}
 		}
@@ -1951,10 +1934,6 @@ namespace OBSANIA.Common.DataModel
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<transportistaunidadtransporte>("OBSANIA.Common.DataModel.FK_guiaremision_transportistaunidadtransporte_v_IdUnidadTranspo", "transportistaunidadtransporte", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transportistaunidadtransporte>("OBSANIA.Common.DataModel.FK_guiaremision_transportistaunidadtransporte_v_IdUnidadTranspo", "transportistaunidadtransporte").Value = null;
 				}
 			}
 		}

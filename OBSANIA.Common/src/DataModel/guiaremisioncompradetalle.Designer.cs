@@ -606,10 +606,6 @@ namespace OBSANIA.Common.DataModel
 				{
 					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<guiaremisioncompra>("OBSANIA.Common.DataModel.FK_guiaremisioncompradetalle_guiaremisioncompradetalle", "guiaremisioncompra", value);
 				}
-				else
-				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<guiaremisioncompra>("OBSANIA.Common.DataModel.FK_guiaremisioncompradetalle_guiaremisioncompradetalle", "guiaremisioncompra").Value = null;
-				}
 			}
 		}
 

@@ -191,15 +191,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is adopted through InitializeRelatedReference, which is
-                // meant for entities not yet attached to a context. Null only clears the current
-                // target.
+                // meant for entities not yet attached to a context. Null is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<guiaremision>("OBSANIA.Common.DataModel.Fk_remisionhomologacion_guiaremision", "guiaremision", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<guiaremision>("OBSANIA.Common.DataModel.Fk_remisionhomologacion_guiaremision", "guiaremision").Value = null;
                 }
             }
         }

@@ -1734,15 +1734,10 @@ namespace OBSANIA.Common.DataModel {
             // deserialization.
             set {
                 // A non-null value goes through InitializeRelatedReference, which Entity Framework
-                // allows only while this entity is detached. A null value instead clears the
-                // current related entity.
+                // allows only while this entity is detached. A null value is ignored.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<agenciatransporte>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_agenciatransporte_v_IdAgenciaTrans" +
                             "", "agenciatransporte", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<agenciatransporte>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_agenciatransporte_v_IdAgenciaTrans" +
-                            "", "agenciatransporte").Value = null;
                 }
             }
         }
@@ -1779,12 +1774,9 @@ namespace OBSANIA.Common.DataModel {
             // This is used when deserializing. Non-null values are accepted only while the entity
             // is not attached to a context.
             set {
-                // Null clears the related cliente rather than replacing the reference object.
+                // Null is ignored, so the related cliente stays.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_cliente_v_IdCliente", "cliente", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_cliente_v_IdCliente", "cliente").Value = null;
                 }
             }
         }
@@ -1818,12 +1810,9 @@ namespace OBSANIA.Common.DataModel {
             // This is used by deserialization.
             set {
                 // A non-null value initializes the reference, which Entity Framework permits only
-                // on a detached entity. Null clears the related entity.
+                // on a detached entity. Null is ignored.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<transportista>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_transportista_v_IdTransportista", "transportista", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<transportista>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_transportista_v_IdTransportista", "transportista").Value = null;
                 }
             }
         }
@@ -1856,13 +1845,9 @@ namespace OBSANIA.Common.DataModel {
             }
             // This is used by deserialization.
             set {
-                // A non-null value is accepted only while the entity is detached. Null clears the
-                // related entity.
+                // A non-null value is accepted only while the entity is detached. Null is ignored.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<transportistachofer>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_transportistachofer_v_IdChofer", "transportistachofer", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<transportistachofer>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_transportistachofer_v_IdChofer", "transportistachofer").Value = null;
                 }
             }
         }
@@ -1901,15 +1886,10 @@ namespace OBSANIA.Common.DataModel {
             }
             // This is used by deserialization.
             set {
-                // A non-null value is accepted only while the entity is detached. Null clears the
-                // related entity.
+                // A non-null value is accepted only while the entity is detached. Null is ignored.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<transportistaunidadtransporte>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_transportistaunidadtransporte_v_Id" +
                             "", "transportistaunidadtransporte", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<transportistaunidadtransporte>("OBSANIA.Common.DataModel.FK_guiaremisiontransportista_transportistaunidadtransporte_v_Id" +
-                            "", "transportistaunidadtransporte").Value = null;
                 }
             }
         }

@@ -719,9 +719,6 @@ namespace OBSANIA.Common.DataModel {
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<almacen>("OBSANIA.Common.DataModel.FK_guiaremisiontransportistadetalle_almacen_i_IdAlmacen", "almacen", value);
                 }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<almacen>("OBSANIA.Common.DataModel.FK_guiaremisiontransportistadetalle_almacen_i_IdAlmacen", "almacen").Value = null;
-                }
             }
         }
     
@@ -747,9 +744,6 @@ namespace OBSANIA.Common.DataModel {
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<guiaremisiontransportista>("OBSANIA.Common.DataModel.FK_guiaremisiontransportistadetalle_guiaremisiondetalle_v_IdGui", "guiaremisiontransportista", value);
                 }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<guiaremisiontransportista>("OBSANIA.Common.DataModel.FK_guiaremisiontransportistadetalle_guiaremisiondetalle_v_IdGui", "guiaremisiontransportista").Value = null;
-                }
             }
         }
     
@@ -774,9 +768,6 @@ namespace OBSANIA.Common.DataModel {
             set {
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_guiaremisiontransportistadetalle_productodetalle_v_IdProduct", "productodetalle", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_guiaremisiontransportistadetalle_productodetalle_v_IdProduct", "productodetalle").Value = null;
                 }
             }
         }

@@ -589,16 +589,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached as this end of the association through
-                // InitializeRelatedReference, and the method returns so the clearing step below
-                // does not run.
+                // InitializeRelatedReference; a null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<importacion>("OBSANIA.Common.DataModel.FK_importacionDetalleFob_importacion_v_IdImportacion", "importacion", value);
-                    // Returning here matters: falling through would immediately set the freshly
-                    // attached reference's Value to null.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<importacion>("OBSANIA.Common.DataModel.FK_importacionDetalleFob_importacion_v_IdImportacion", "importacion").Value = null;
             }
         }
         

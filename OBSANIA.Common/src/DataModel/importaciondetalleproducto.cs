@@ -1182,10 +1182,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<importacion>("OBSANIA.Common.DataModel.FK_importacionDetalleProducto_importacion_v_IdImportacion", "importacion", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<importacion>("OBSANIA.Common.DataModel.FK_importacionDetalleProducto_importacion_v_IdImportacion", "importacion").Value = null;
-                }
             }
         }
 
@@ -1225,15 +1221,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Assigning null does not replace the reference object. It clears the related
-                // productodetalle through Value, leaving the same EntityReference in place.
+                // Assigning null is ignored, so the related productodetalle and the EntityReference
+                // stay as they were.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_importacionDetalleProducto_productodetalle_v_IdProductoDetal", "productodetalle", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_importacionDetalleProducto_productodetalle_v_IdProductoDetal", "productodetalle").Value = null;
                 }
             }
         }

@@ -363,12 +363,10 @@ namespace OBSANIA.Common.DataModel {
             }
             set {
                 // A non-null reference is handed to InitializeRelatedReference, which is used when
-                // a deserialized graph is rebuilt. A null value clears the related entity instead
-                // of replacing the reference object.
+                // a deserialized graph is rebuilt. A null value is ignored, so the link stays as it
+                // was.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<adelanto>("OBSANIA.Common.DataModel.FK_letrascanje_adelanto_v_IdAdelanto", "adelanto", value);
-                } else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<adelanto>("OBSANIA.Common.DataModel.FK_letrascanje_adelanto_v_IdAdelanto", "adelanto").Value = null;
                 }
             }
         }
@@ -399,12 +397,10 @@ namespace OBSANIA.Common.DataModel {
                 return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<letras>("OBSANIA.Common.DataModel.FK_letrascanje_letras_v_IdLetras", "letras");
             }
             set {
-                // Follows the same non-null and null branches as adelantoReference, for the letras
-                // association.
+                // Follows the same rule as adelantoReference, for the letras association: non-null
+                // initializes, null is ignored.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<letras>("OBSANIA.Common.DataModel.FK_letrascanje_letras_v_IdLetras", "letras", value);
-                } else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<letras>("OBSANIA.Common.DataModel.FK_letrascanje_letras_v_IdLetras", "letras").Value = null;
                 }
             }
         }
@@ -434,12 +430,10 @@ namespace OBSANIA.Common.DataModel {
                 return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<letrasdetalle>("OBSANIA.Common.DataModel.FK_letrascanje_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle");
             }
             set {
-                // Follows the same non-null and null branches as adelantoReference, for the
-                // letrasdetalle association.
+                // Follows the same rule as adelantoReference, for the letrasdetalle association:
+                // non-null initializes, null is ignored.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<letrasdetalle>("OBSANIA.Common.DataModel.FK_letrascanje_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle", value);
-                } else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<letrasdetalle>("OBSANIA.Common.DataModel.FK_letrascanje_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle").Value = null;
                 }
             }
         }
@@ -469,12 +463,10 @@ namespace OBSANIA.Common.DataModel {
                 return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<venta>("OBSANIA.Common.DataModel.FK_letrascanje_venta_v_IdVenta", "venta");
             }
             set {
-                // Follows the same non-null and null branches as adelantoReference, for the venta
-                // association.
+                // Follows the same rule as adelantoReference, for the venta association: non-null
+                // initializes, null is ignored.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<venta>("OBSANIA.Common.DataModel.FK_letrascanje_venta_v_IdVenta", "venta", value);
-                } else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<venta>("OBSANIA.Common.DataModel.FK_letrascanje_venta_v_IdVenta", "venta").Value = null;
                 }
             }
         }

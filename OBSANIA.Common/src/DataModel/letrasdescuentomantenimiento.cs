@@ -430,16 +430,12 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached through InitializeRelatedReference, which the
-                // Entity Framework only accepts while this entity is detached. It returns at once
-                // so the assignment below never runs for it. A null value instead clears the
-                // related detail line on the existing reference, so the relationship ends but the
-                // reference object stays.
+                // Entity Framework only accepts while this entity is detached. A null value is
+                // ignored, so the related detail line stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<letrasdetalle>("OBSANIA.Common.DataModel.FK_letrasdescuentomantenimiento_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle", value);
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<letrasdetalle>("OBSANIA.Common.DataModel.FK_letrasdescuentomantenimiento_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle").Value = null;
             }
         }
 

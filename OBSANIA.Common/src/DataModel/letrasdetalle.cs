@@ -591,15 +591,11 @@ namespace OBSANIA.Common.DataModel
 			}
 			set
 			{
-				// A non-null value attaches the given reference. A null value clears the related
-				// customer instead of dropping the reference object.
+				// A non-null value attaches the given reference. A null value is ignored, so the
+				// related customer stays.
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_letrasdetalle_cliente_v_IdCliente", "cliente", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_letrasdetalle_cliente_v_IdCliente", "cliente").Value = null;
 				}
 			}
 		}
@@ -630,15 +626,11 @@ namespace OBSANIA.Common.DataModel
 			}
 			set
 			{
-				// The same null handling as clienteReference: null clears the parent bill and
-				// leaves the reference object in place.
+				// The same null handling as clienteReference: null is ignored and the parent bill
+				// stays.
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<letras>("OBSANIA.Common.DataModel.FK_letrasdetalle_letras_v_IdLetras", "letras", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<letras>("OBSANIA.Common.DataModel.FK_letrasdetalle_letras_v_IdLetras", "letras").Value = null;
 				}
 			}
 		}

@@ -437,11 +437,7 @@ namespace OBSANIA.Common.DataModel
 				if ((value != null))
 				{
 					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<letrasdetalle>("OBSANIA.Common.DataModel.FK_letrasmantenimientodetalle_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle", value);
-					// Returns early so the null-clearing step below runs only when the given
-					// reference is null.
-					return;
 				}
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<letrasdetalle>("OBSANIA.Common.DataModel.FK_letrasmantenimientodetalle_letrasdetalle_v_IdLetrasDetalle", "letrasdetalle").Value = null;
 			}
 		}
 
@@ -476,13 +472,11 @@ namespace OBSANIA.Common.DataModel
 			set
 			{
 				// Same rule as letrasdetalleReference: a non-null value initializes the reference,
-				// and null clears the related entity.
+				// and null is ignored.
 				if ((value != null))
 				{
 					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<letrasmantenimiento>("OBSANIA.Common.DataModel.FK_letrasmantenimientodetalle_letrasmantenimiento_v_IdLetrasMan", "letrasmantenimiento", value);
-					return;
 				}
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<letrasmantenimiento>("OBSANIA.Common.DataModel.FK_letrasmantenimientodetalle_letrasmantenimiento_v_IdLetrasMan", "letrasmantenimiento").Value = null;
 			}
 		}
 
@@ -515,13 +509,12 @@ namespace OBSANIA.Common.DataModel
 			}
 			set
 			{
-				// Same initialize-or-clear rule as the other two references.
+				// Same rule as the other two references: a non-null value initializes the
+				// reference, and null is ignored.
 				if ((value != null))
 				{
 					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<letraspagardetalle>("OBSANIA.Common.DataModel.FK_letrasmantenimientodetalle_letraspagardetalle_v_IdLetrasPaga", "letraspagardetalle", value);
-					return;
 				}
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<letraspagardetalle>("OBSANIA.Common.DataModel.FK_letrasmantenimientodetalle_letraspagardetalle_v_IdLetrasPaga", "letraspagardetalle").Value = null;
 			}
 		}
 	}

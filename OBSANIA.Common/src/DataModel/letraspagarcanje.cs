@@ -382,14 +382,10 @@ namespace OBSANIA.Common.DataModel
             {
                 // A non-null reference is taken over through InitializeRelatedReference, which is
                 // meant for restoring a deserialized reference on an entity not yet attached. Null
-                // instead clears the current target.
+                // is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<compra>("OBSANIA.Common.DataModel.FK_letraspagarcanje_compra_v_IdCompra", "compra", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<compra>("OBSANIA.Common.DataModel.FK_letraspagarcanje_compra_v_IdCompra", "compra").Value = null;
                 }
             }
         }
@@ -428,14 +424,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // The same split as the purchase reference applies: a non-null value initializes
-                // the reference and null detaches the related bill.
+                // the reference and null is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<letraspagar>("OBSANIA.Common.DataModel.FK_letraspagarcanje_letraspagar_v_IdLetrasPagar", "letraspagar", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<letraspagar>("OBSANIA.Common.DataModel.FK_letraspagarcanje_letraspagar_v_IdLetrasPagar", "letraspagar").Value = null;
                 }
             }
         }
@@ -479,17 +471,12 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Same rule as the other references. Assigning null clears the bill detail link
-                // rather than replacing the reference object.
+                // Same rule as the other references. Assigning null is ignored, so the bill detail
+                // link stays.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<letraspagardetalle>("OBSANIA.Common.DataModel.FK_letraspagarcanje_letraspagardetalle_v_IdLetrasPagarDete" +
                             "talle", "letraspagardetalle", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<letraspagardetalle>("OBSANIA.Common.DataModel.FK_letraspagarcanje_letraspagardetalle_v_IdLetrasPagarDete" +
-                            "talle", "letraspagardetalle").Value = null;
                 }
             }
         }

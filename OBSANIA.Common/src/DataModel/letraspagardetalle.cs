@@ -554,20 +554,12 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // InitializeRelatedReference attaches a whole EntityReference, which matters when
-                // a graph is rebuilt after serialization. Assigning the Value of the existing
-                // reference, as in the else path, only changes which parent is pointed to.
+                // InitializeRelatedReference attaches a whole EntityReference, which matters when a
+                // graph is rebuilt after serialization. A null is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<letraspagar>("OBSANIA.Common.DataModel.FK_letraspagardetalle_letraspagar_v_IdLetrasPagar", "letraspagar", value);
-                    // Returning here keeps the null-clearing line below from running after a
-                    // non-null reference has been initialised. A null value never reaches
-                    // InitializeRelatedReference. It clears the current parent instead, so
-                    // assigning null to letraspagarReference detaches this line from its
-                    // letraspagar rather than throwing.
-                    return;
                 }
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<letraspagar>("OBSANIA.Common.DataModel.FK_letraspagardetalle_letraspagar_v_IdLetrasPagar", "letraspagar").Value = null;
             }
         }
 

@@ -402,16 +402,12 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null reference is attached through InitializeRelatedReference, which lets
-                // a deserialized or detached reference object be bound to this entity; passing
-                // null instead clears the related cliente by setting Value to null.
+                // A non-null reference is attached through InitializeRelatedReference, which lets a
+                // deserialized or detached reference object be bound to this entity; passing null
+                // is ignored, so the related cliente stays.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OBSANIA.Common.DataModel.cliente>("OBSANIA.Common.DataModel.Fk_Cliente_LineaCredito_Cliente_I_IdCliente", "cliente", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OBSANIA.Common.DataModel.cliente>("OBSANIA.Common.DataModel.Fk_Cliente_LineaCredito_Cliente_I_IdCliente", "cliente").Value = null;
                 }
             }
         }

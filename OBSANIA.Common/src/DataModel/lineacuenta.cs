@@ -354,11 +354,7 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<linea>("OBSANIA.Common.DataModel.lineacuenta_linea_v_IdLinea", "linea", value);
-                    // This return keeps the null-clearing branch below from running after the
-                    // reference has been initialized.
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<linea>("OBSANIA.Common.DataModel.lineacuenta_linea_v_IdLinea", "linea").Value = null;
             }
         }
     

@@ -777,15 +777,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Unlike the collection setters, a null here does clear the relationship. The
-                // supplier is detached from this record instead of the assignment being ignored.
+                // As with the collection setters, a null here is ignored. The supplier stays linked
+                // to this record.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_liquidacioncompra_Cliente", "cliente", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_liquidacioncompra_Cliente", "cliente").Value = null;
                 }
             }
         }

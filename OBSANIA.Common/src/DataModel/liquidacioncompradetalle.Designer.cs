@@ -572,9 +572,7 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<liquidacioncompra>("OBSANIA.Common.DataModel.FK_liquidacioncompradetalle_liquidacioncompra", "liquidacioncompra", value);
-                    return;
                 }
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<liquidacioncompra>("OBSANIA.Common.DataModel.FK_liquidacioncompradetalle_liquidacioncompra", "liquidacioncompra").Value = null;
             }
         }
 

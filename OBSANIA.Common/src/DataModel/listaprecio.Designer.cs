@@ -387,10 +387,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<listaprecio>("OBSANIA.Common.DataModel.FK_listaprecio_listaprecio", "listaprecio_v_IdListaPrecios1", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<listaprecio>("OBSANIA.Common.DataModel.FK_listaprecio_listaprecio", "listaprecio_v_IdListaPrecios1").Value = null;
-                }
             }
         }
 
@@ -423,10 +419,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<listaprecio>("OBSANIA.Common.DataModel.FK_listaprecio_listaprecio", "listaprecio_v_IdListaPrecios", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<listaprecio>("OBSANIA.Common.DataModel.FK_listaprecio_listaprecio", "listaprecio_v_IdListaPrecios").Value = null;
                 }
             }
         }

@@ -1178,10 +1178,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<listaprecio>("OBSANIA.Common.DataModel.FK_listapreciodetalle_listaprecio_v_IdListaPrecios", "listaprecio", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<listaprecio>("OBSANIA.Common.DataModel.FK_listapreciodetalle_listaprecio_v_IdListaPrecios", "listaprecio").Value = null;
-                }
             }
         }
 
@@ -1220,15 +1216,10 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null value is bound to this entity. A null value only clears the related
-                // product.
+                // A non-null value is bound to this entity. A null value is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productoalmacen>("OBSANIA.Common.DataModel.FK_listapreciodetalle_productoalmacen_v_IdProductoAlmacen", "productoalmacen", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productoalmacen>("OBSANIA.Common.DataModel.FK_listapreciodetalle_productoalmacen_v_IdProductoAlmacen", "productoalmacen").Value = null;
                 }
             }
         }
@@ -1268,15 +1259,10 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null value is bound to this entity. A null value only clears the related
-                // detail.
+                // A non-null value is bound to this entity. A null value is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_listapreciodetalle_lista_v_productodetalle", "productodetalle", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_listapreciodetalle_lista_v_productodetalle", "productodetalle").Value = null;
                 }
             }
         }

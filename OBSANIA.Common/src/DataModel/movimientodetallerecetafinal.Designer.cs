@@ -370,10 +370,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_productodetalle_movimientodetallerecetafinal", "productodetalle_v_IdProdTerminado", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_productodetalle_movimientodetallerecetafinal", "productodetalle_v_IdProdTerminado").Value = null;
-                }
             }
         }
 
@@ -411,10 +407,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_productodetalle_movimientodetallerecetafinalInsumo", "productodetalle_v_IdProdInsumo", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_productodetalle_movimientodetallerecetafinalInsumo", "productodetalle_v_IdProdInsumo").Value = null;
                 }
             }
         }
@@ -838,10 +830,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<recibohonorario>("OBSANIA.Common.DataModel.FK_recibohonorariodetalle_recibohonorariodetalle", "recibohonorario", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<recibohonorario>("OBSANIA.Common.DataModel.FK_recibohonorariodetalle_recibohonorariodetalle", "recibohonorario").Value = null;
                 }
             }
         }

@@ -258,10 +258,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<node>("OBSANIA.Common.DataModel.Fk_Node_NodeWarehouse_i_NodeId", "node", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<node>("OBSANIA.Common.DataModel.Fk_Node_NodeWarehouse_i_NodeId", "node").Value = null;
-                }
             }
         }
         
@@ -300,10 +296,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<warehouse>("OBSANIA.Common.DataModel.warehouse_nodewarehouse_v_WarehouseId", "warehouse", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<warehouse>("OBSANIA.Common.DataModel.warehouse_nodewarehouse_v_WarehouseId", "warehouse").Value = null;
                 }
             }
         }

@@ -1286,8 +1286,6 @@ namespace OBSANIA.Common.DataModel {
                 // context, such as after deserialization. On an attached entity it throws.
                 if ((value != null)) {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_ordendecompra_cliente_v_IdCliente", "cliente", value);
-                } else {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_ordendecompra_cliente_v_IdCliente", "cliente").Value = null;
                 }
             }
         }

@@ -698,15 +698,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A null value cannot be passed to InitializeRelatedReference. It only clears the
-                // current related entity, and the EntityReference object itself is kept.
+                // A null value cannot be passed to InitializeRelatedReference, so it is ignored and
+                // the current related entity stays.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ordendecompra>("OBSANIA.Common.DataModel.FK_ordendecompradetalle_v_IdOrdenCompra", "ordendecompra", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ordendecompra>("OBSANIA.Common.DataModel.FK_ordendecompradetalle_v_IdOrdenCompra", "ordendecompra").Value = null;
                 }
             }
         }

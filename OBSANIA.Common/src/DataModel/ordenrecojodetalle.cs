@@ -462,16 +462,11 @@ namespace OBSANIA.Common.DataModel
             // which is why the reference is a DataMember.
             set
             {
-                // InitializeRelatedReference accepts only a non-null reference. A null value
-                // instead clears the related entity through Value, so assigning null detaches the
-                // parent rather than throwing.
+                // InitializeRelatedReference accepts only a non-null reference. A null value is
+                // ignored, so the parent stays linked and nothing throws.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ordenrecojo>("OBSANIA.Common.DataModel.v_IdOrdenRecojo", "ordenrecojo", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ordenrecojo>("OBSANIA.Common.DataModel.v_IdOrdenRecojo", "ordenrecojo").Value = null;
                 }
             }
         }
@@ -511,15 +506,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // The same null rule applies as for ordenrecojoReference: null clears the related
-                // product and a non-null reference initializes it.
+                // The same null rule applies as for ordenrecojoReference: null is ignored and a
+                // non-null reference initializes it.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.v_IdProductoDetalle3", "productodetalle", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.v_IdProductoDetalle3", "productodetalle").Value = null;
                 }
             }
         }

@@ -364,9 +364,7 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ordenservicio>("OBSANIA.Common.DataModel.FK_ordenserviciodetalle_ordenservicio_i_IdOrdenServicio", "ordenservicio", value);
-                    return;
                 }
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ordenservicio>("OBSANIA.Common.DataModel.FK_ordenserviciodetalle_ordenservicio_i_IdOrdenServicio", "ordenservicio").Value = null;
             }
         }
 

@@ -888,16 +888,11 @@ namespace OBSANIA.Common.DataModel
                 // Framework accepts only while this entity is detached and its pago reference is
                 // still uninitialized; on an attached entity it throws. This branch serves
                 // deserialization, where the reference travels as a data member and is rebuilt
-                // before the object joins a context. A null value instead keeps the existing
-                // reference object and only clears its target, so the relationship to the payment
-                // header is removed but pagoReference itself never becomes null.
+                // before the object joins a context. A null value is ignored, so the relationship
+                // to the payment header stays and pagoReference itself never becomes null.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pago>("OBSANIA.Common.DataModel.FK_pagodetalle_pago", "pago", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pago>("OBSANIA.Common.DataModel.FK_pagodetalle_pago", "pago").Value = null;
                 }
             }
         }

@@ -382,15 +382,10 @@ namespace OBSANIA.Common.DataModel
                 set
                 {
                     // A non-null reference is adopted only through InitializeRelatedReference,
-                    // which is what lets deserialized references be attached; null clears the
-                    // related entity instead of replacing the reference object.
+                    // which is what lets deserialized references be attached; null is ignored.
                     if ((value != null))
                     {
                         ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<compra>("OBSANIA.Common.DataModel.FK_pagopendiente_compra", "compra", value);
-                    }
-                    else
-                    {
-                        ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<compra>("OBSANIA.Common.DataModel.FK_pagopendiente_compra", "compra").Value = null;
                     }
                 }
             }
@@ -430,10 +425,6 @@ namespace OBSANIA.Common.DataModel
                     {
                         ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<liquidacioncompra>("OBSANIA.Common.DataModel.FK_pagopendiente_liqcompra", "liquidacioncompra", value);
                     }
-                    else
-                    {
-                        ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<liquidacioncompra>("OBSANIA.Common.DataModel.FK_pagopendiente_liqcompra", "liquidacioncompra").Value = null;
-                    }
                 }
             }
             /// <summary>
@@ -470,10 +461,6 @@ namespace OBSANIA.Common.DataModel
                     {
                         ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<recibohonorario>("OBSANIA.Common.DataModel.fk_pagopendiente_v_IdRecibonorario", "recibohonorario", value);
                     }
-                    else
-                    {
-                        ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<recibohonorario>("OBSANIA.Common.DataModel.fk_pagopendiente_v_IdRecibonorario", "recibohonorario").Value = null;
-                    }
                 }
             }
             /// <summary>
@@ -509,10 +496,6 @@ namespace OBSANIA.Common.DataModel
                     {
                         ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<importacion>("OBSANIA.Common.DataModel.fk_pagopendiente_v_idimportacion", "importacion", value);
                     }
-                    else
-                    {
-                        ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<importacion>("OBSANIA.Common.DataModel.fk_pagopendiente_v_idimportacion", "importacion").Value = null;
-                    }
                 }
             }
             /// <summary>
@@ -544,15 +527,11 @@ namespace OBSANIA.Common.DataModel
                 }
                 set
                 {
-                    // Setting this reference to null only clears the related line for this
-                    // payment; the line itself is not deleted.
+                    // Setting this reference to null is ignored; the related line for this payment
+                    // stays.
                     if ((value != null))
                     {
                         ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<importaciondetallefob>("OBSANIA.Common.DataModel.fk_pagopendiente_v_idimportaciondetallefob", "importaciondetallefob", value);
-                    }
-                    else
-                    {
-                        ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<importaciondetallefob>("OBSANIA.Common.DataModel.fk_pagopendiente_v_idimportaciondetallefob", "importaciondetallefob").Value = null;
                     }
                 }
             }

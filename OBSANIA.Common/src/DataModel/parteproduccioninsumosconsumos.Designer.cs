@@ -436,10 +436,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_parteproduccioninsumosconsumos", "productodetalle", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_parteproduccioninsumosconsumos", "productodetalle").Value = null;
-                }
             }
         }
 
@@ -697,10 +693,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProdInsumo", "productodetalle", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProdInsumo", "productodetalle").Value = null;
                 }
             }
         }

@@ -1019,10 +1019,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pedido>("OBSANIA.Common.DataModel.FK_pedidodetalle_pedido_v_IdPedido", "pedido", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pedido>("OBSANIA.Common.DataModel.FK_pedidodetalle_pedido_v_IdPedido", "pedido").Value = null;
-                }
             }
         }
         /// <summary>

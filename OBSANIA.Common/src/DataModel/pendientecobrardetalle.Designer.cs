@@ -436,10 +436,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<pendientecobrar>("OBSANIA.Common.DataModel.FK_pendientecobrardetalle_PendienteCobrar_v_IdPendienteCobrar", "pendientecobrar", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<pendientecobrar>("OBSANIA.Common.DataModel.FK_pendientecobrardetalle_PendienteCobrar_v_IdPendienteCobrar", "pendientecobrar").Value = null;
-                }
             }
         }
     
@@ -472,10 +468,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_pendientecobrardetalle_cliente_v_IdCliente", "cliente", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_pendientecobrardetalle_cliente_v_IdCliente", "cliente").Value = null;
                 }
             }
         }
@@ -510,10 +502,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<diario>("OBSANIA.Common.DataModel.FK_pendientecobrardetalle_diariov_IdDiario", "diario", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<diario>("OBSANIA.Common.DataModel.FK_pendientecobrardetalle_diariov_IdDiario", "diario").Value = null;
-                }
             }
         }
     
@@ -546,10 +534,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tesoreria>("OBSANIA.Common.DataModel.FK_pendientecobrardetalle_tesoreria_v_IdTesoreria", "tesoreria", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tesoreria>("OBSANIA.Common.DataModel.FK_pendientecobrardetalle_tesoreria_v_IdTesoreria", "tesoreria").Value = null;
                 }
             }
         }

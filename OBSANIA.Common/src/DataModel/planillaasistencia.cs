@@ -509,15 +509,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // When a non-null reference object is passed, it is attached with
-                // InitializeRelatedReference, which is used for deserialization. Passing null
-                // instead clears the related entity rather than replacing the reference object.
+                // InitializeRelatedReference, which is used for deserialization. Passing null is
+                // ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillasemanasperiodo>("OBSANIA.Common.DataModel.FK_planillasemanasperiodo", "planillasemanasperiodo", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillasemanasperiodo>("OBSANIA.Common.DataModel.FK_planillasemanasperiodo", "planillasemanasperiodo").Value = null;
                 }
             }
         }
@@ -559,10 +555,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<trabajador>("OBSANIA.Common.DataModel.Fk_trabajador", "trabajador", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<trabajador>("OBSANIA.Common.DataModel.Fk_trabajador", "trabajador").Value = null;
                 }
             }
         }

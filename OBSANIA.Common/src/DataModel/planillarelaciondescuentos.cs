@@ -260,14 +260,11 @@ namespace OBSANIA.Common.DataModel {
                 return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelaciondescuentos_planillaconceptos", "planillaconceptos");
             }
             set {
-                // A non-null reference is installed with InitializeRelatedReference, which is
-                // meant for detached or freshly deserialized entities. A null value clears the
-                // current relationship instead of replacing the reference object.
+                // A non-null reference is installed with InitializeRelatedReference, which is meant
+                // for detached or freshly deserialized entities. A null value is ignored, so the
+                // current relationship stays.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelaciondescuentos_planillaconceptos", "planillaconceptos", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelaciondescuentos_planillaconceptos", "planillaconceptos").Value = null;
                 }
             }
         }

@@ -298,13 +298,9 @@ namespace OBSANIA.Common.DataModel {
             }
             set {
                 // A non-null EntityReference is adopted through InitializeRelatedReference, which
-                // targets detached or deserialized entities. A null value only clears the related
-                // value.
+                // targets detached or deserialized entities. A null value is ignored.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelacionesaportaciones_planillaconceptos", "planillaconceptos", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelacionesaportaciones_planillaconceptos", "planillaconceptos").Value = null;
                 }
             }
         }

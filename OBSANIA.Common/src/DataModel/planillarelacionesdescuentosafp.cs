@@ -252,12 +252,9 @@ namespace OBSANIA.Common.DataModel {
             }
             set {
                 // A non-null reference goes through InitializeRelatedReference, which is meant for
-                // detached entities. A null value clears the related concept instead.
+                // detached entities. A null value is ignored, so the related concept stays.
                 if ((value != null)) {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelacionesdescuentosafp_planillaconceptos", "planillaconceptos", value);
-                }
-                else {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelacionesdescuentosafp_planillaconceptos", "planillaconceptos").Value = null;
                 }
             }
         }

@@ -374,14 +374,10 @@ namespace OBSANIA.Common.DataModel
 			set
 			{
 				// A non-null reference is attached to the relationship manager through
-				// InitializeRelatedReference, while null only clears the related entity.
+				// InitializeRelatedReference, while null is ignored.
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelacioningresos_planillaconceptos", "planillaconceptos", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillaconceptos>("OBSANIA.Common.DataModel.FK_planillarelacioningresos_planillaconceptos", "planillaconceptos").Value = null;
 				}
 			}
 		}

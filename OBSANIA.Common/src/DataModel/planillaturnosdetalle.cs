@@ -290,15 +290,11 @@ namespace OBSANIA.Common.DataModel
 			}
 			set
 			{
-				// Setting null clears the related shift but keeps the EntityReference object
-				// itself in place.
+				// Setting null is ignored; the related shift and the EntityReference object stay in
+				// place.
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillaturnos>("OBSANIA.Common.DataModel.FK_planillaturnos", "planillaturnos", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillaturnos>("OBSANIA.Common.DataModel.FK_planillaturnos", "planillaturnos").Value = null;
 				}
 			}
 		}

@@ -326,16 +326,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is handed to InitializeRelatedReference, which adopts a
-                // reference built elsewhere, such as one rebuilt during deserialization. A null
-                // only clears the related entity and keeps the existing reference object, because
-                // the property must never return null.
+                // reference built elsewhere, such as one rebuilt during deserialization. A null is
+                // ignored, so the property never returns null.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariablesaportaciones_planillavariablestrabajador", "planillavariablestrabajador", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariablesaportaciones_planillavariablestrabajador", "planillavariablestrabajador").Value = null;
                 }
             }
         }
@@ -641,15 +636,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A null value clears the related entity but keeps the existing reference object;
-                // any other value replaces the reference through InitializeRelatedReference.
+                // A null value is ignored; any other value replaces the reference through
+                // InitializeRelatedReference.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariablesdescuentos_planillavariablestrabajador", "planillavariablestrabajador", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<planillavariablestrabajador>("OBSANIA.Common.DataModel.FK_planillavariablesdescuentos_planillavariablestrabajador", "planillavariablestrabajador").Value = null;
                 }
             }
         }

@@ -563,15 +563,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached through InitializeRelatedReference, which only
-                // works while this entity is not yet tracked by a context; assigning null clears
-                // the current related value instead.
+                // works while this entity is not yet tracked by a context; assigning null is
+                // ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<produccionproductofinal>("OBSANIA.Common.DataModel.fk_insumos_productofinal", "produccionproductofinal", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<produccionproductofinal>("OBSANIA.Common.DataModel.fk_insumos_productofinal", "produccionproductofinal").Value = null;
                 }
             }
         }
@@ -605,14 +601,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // Same rule as the other reference setters: a non-null value initializes the
-                // reference, and null only clears the related object.
+                // reference, and null is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<produccion>("OBSANIA.Common.DataModel.fk_produccion_insumos", "produccion", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<produccion>("OBSANIA.Common.DataModel.fk_produccion_insumos", "produccion").Value = null;
                 }
             }
         }
@@ -647,10 +639,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_produccion_productodetalle", "productodetalle", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_produccion_productodetalle", "productodetalle").Value = null;
                 }
             }
         }

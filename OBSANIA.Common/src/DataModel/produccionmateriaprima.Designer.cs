@@ -463,9 +463,6 @@ namespace OBSANIA.Common.DataModel {
                 if ((value != null)) {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<produccion>("OBSANIA.Common.DataModel.fk_produccion_materiaprima", "produccion", value);
                 }
-                else {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<produccion>("OBSANIA.Common.DataModel.fk_produccion_materiaprima", "produccion").Value = null;
-                }
             }
         }
     
@@ -496,9 +493,6 @@ namespace OBSANIA.Common.DataModel {
             set {
                 if ((value != null)) {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_produccion_productodetalle1", "productodetalle", value);
-                }
-                else {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_produccion_productodetalle1", "productodetalle").Value = null;
                 }
             }
         }

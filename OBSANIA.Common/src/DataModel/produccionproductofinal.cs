@@ -494,15 +494,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null reference is attached as given, while null clears the related
-                // produccion instead of detaching the reference object itself.
+                // A non-null reference is attached as given, while null is ignored and the related
+                // produccion stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<produccion>("OBSANIA.Common.DataModel.fk_produccionproductofinal", "produccion", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<produccion>("OBSANIA.Common.DataModel.fk_produccionproductofinal", "produccion").Value = null;
                 }
             }
         }

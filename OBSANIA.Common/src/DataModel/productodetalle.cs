@@ -765,14 +765,10 @@ namespace OBSANIA.Common.DataModel {
                 return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<color>("OBSANIA.Common.DataModel.Fk_Color_ProductoDetalle_v_IdColor", "color");
             }
             // A non-null reference is attached as the relationship, which is the path
-            // deserialization uses. Null does not detach the reference object. It clears the
-            // related value instead.
+            // deserialization uses. A null is ignored, so the related value stays.
             set {
                 if ((value != null)) {
                     ((IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<color>("OBSANIA.Common.DataModel.Fk_Color_ProductoDetalle_v_IdColor", "color", value);
-                }
-                else {
-                    ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<color>("OBSANIA.Common.DataModel.Fk_Color_ProductoDetalle_v_IdColor", "color").Value = null;
                 }
             }
         }
@@ -806,14 +802,10 @@ namespace OBSANIA.Common.DataModel {
             get {
                 return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<producto>("OBSANIA.Common.DataModel.Fk_Producto_ProductoDetalle_v_IdProducto", "producto");
             }
-            // Non-null attaches the given reference. Null clears the related product rather than
-            // dropping the reference.
+            // Non-null attaches the given reference. Null is ignored, so the related product stays.
             set {
                 if ((value != null)) {
                     ((IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<producto>("OBSANIA.Common.DataModel.Fk_Producto_ProductoDetalle_v_IdProducto", "producto", value);
-                }
-                else {
-                    ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<producto>("OBSANIA.Common.DataModel.Fk_Producto_ProductoDetalle_v_IdProducto", "producto").Value = null;
                 }
             }
         }
@@ -846,14 +838,10 @@ namespace OBSANIA.Common.DataModel {
             get {
                 return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<talla>("OBSANIA.Common.DataModel.Fk_Talla_ProductoDetalle_v_IdTalla", "talla");
             }
-            // Non-null attaches the given reference. Null clears the related size rather than
-            // dropping the reference.
+            // Non-null attaches the given reference. Null is ignored, so the related size stays.
             set {
                 if ((value != null)) {
                     ((IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<talla>("OBSANIA.Common.DataModel.Fk_Talla_ProductoDetalle_v_IdTalla", "talla", value);
-                }
-                else {
-                    ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<talla>("OBSANIA.Common.DataModel.Fk_Talla_ProductoDetalle_v_IdTalla", "talla").Value = null;
                 }
             }
         }

@@ -417,10 +417,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProdEnProceso", "productodetalle_v_IdProdEnProceso", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProdEnProceso", "productodetalle_v_IdProdEnProceso").Value = null;
-                }
             }
         }
         
@@ -459,10 +455,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProdInsumo2", "productodetalle_v_IdProdInsumo", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.fk_productodetalle_v_IdProdInsumo2", "productodetalle_v_IdProdInsumo").Value = null;
-                }
             }
         }
         
@@ -500,10 +492,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<almacen>("OBSANIA.Common.DataModel.fk_productoreceta_almacen_i_IdAlmacen1", "almacen", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<almacen>("OBSANIA.Common.DataModel.fk_productoreceta_almacen_i_IdAlmacen1", "almacen").Value = null;
                 }
             }
         }

@@ -173,15 +173,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A null assignment clears the related producto rather than removing the
-                // reference, so the property never becomes null itself.
+                // A null assignment is ignored, so the related producto stays and the property
+                // never becomes null itself.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<producto>("OBSANIA.Common.DataModel.fk_producto_productounidadmedida", "producto", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<producto>("OBSANIA.Common.DataModel.fk_producto_productounidadmedida", "producto").Value = null;
                 }
             }
         }

@@ -253,10 +253,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.v_IdProductoDetalle5", "productodetalle", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.v_IdProductoDetalle5", "productodetalle").Value = null;
-                }
             }
         }
 
@@ -289,10 +285,6 @@ namespace OBSANIA.Common.DataModel
                 if (value != null)
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<promociondetalle>("OBSANIA.Common.DataModel.v_IdPromocionDetalle", "promociondetalle", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<promociondetalle>("OBSANIA.Common.DataModel.v_IdPromocionDetalle", "promociondetalle").Value = null;
                 }
             }
         }

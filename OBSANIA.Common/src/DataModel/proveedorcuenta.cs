@@ -394,14 +394,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // Non-null references are attached through InitializeRelatedReference; a null one
-                // cannot be, so the link is cleared via Value instead.
+                // cannot be, so it is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.fk_cliente_v_IdProveedor", "cliente", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.fk_cliente_v_IdProveedor", "cliente").Value = null;
                 }
             }
         }

@@ -295,10 +295,6 @@ namespace OBSANIA.Common.DataModel
 				{
 					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<provisional>("OBSANIA.Common.DataModel.fk_provisionaldetalle_i_IdProvicionalDetalle", "provisional", value);
 				}
-				else
-				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<provisional>("OBSANIA.Common.DataModel.fk_provisionaldetalle_i_IdProvicionalDetalle", "provisional").Value = null;
-				}
 			}
 		}
 	}

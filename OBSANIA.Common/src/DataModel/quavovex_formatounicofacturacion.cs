@@ -392,15 +392,11 @@ namespace OBSANIA.Common.DataModel
 			}
 			set
 			{
-				// A null value cannot be passed to InitializeRelatedReference, so null is turned
-				// into clearing the related customer instead.
+				// A null value cannot be passed to InitializeRelatedReference, so null is ignored
+				// and the related customer stays.
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_quavovex_formatounicofacturacion_cliente", "cliente", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_quavovex_formatounicofacturacion_cliente", "cliente").Value = null;
 				}
 			}
 		}

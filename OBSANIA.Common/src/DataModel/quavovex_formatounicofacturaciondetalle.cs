@@ -484,15 +484,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is handed to InitializeRelatedReference, which is meant for
-                // wiring an existing reference, for example after deserialization. A null only
-                // clears the related entity and keeps the reference object.
+                // wiring an existing reference, for example after deserialization. A null is
+                // ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<quavovex_formatounicofacturacion>("OBSANIA.Common.DataModel.FK_quavovex_formatounicofacturaciondetalle_quavovex_formatounicofacturaci", "quavovex_formatounicofacturacion", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<quavovex_formatounicofacturacion>("OBSANIA.Common.DataModel.FK_quavovex_formatounicofacturaciondetalle_quavovex_formatounicofacturaci", "quavovex_formatounicofacturacion").Value = null;
                 }
             }
         }
@@ -523,15 +519,10 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Same null rule as the parent-form reference: null clears Value and does not drop
-                // the EntityReference.
+                // Same null rule as the parent-form reference: null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<quavovex_ordentrabajo>("OBSANIA.Common.DataModel.FK_quavovex_formatounicofacturaciondetalle_quavovex_ordentrabajo", "quavovex_ordentrabajo", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<quavovex_ordentrabajo>("OBSANIA.Common.DataModel.FK_quavovex_formatounicofacturaciondetalle_quavovex_ordentrabajo", "quavovex_ordentrabajo").Value = null;
                 }
             }
         }
@@ -564,14 +555,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // Same pattern as the other reference setters: a non-null value initializes the
-                // reference, and null clears the linked product.
+                // reference, and null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_quavovex_formatounicofacturaciondetalle_productodetalle", "productodetalle", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_quavovex_formatounicofacturaciondetalle_productodetalle", "productodetalle").Value = null;
                 }
             }
         }

@@ -709,14 +709,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null value initializes the reference, as a deserializer does. A null value
-                // does not drop the reference object; it only clears the related client.
+                // is ignored, so the related client stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_quavovex_ordentrabajo_cliente_IdCliente", "cliente", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_quavovex_ordentrabajo_cliente_IdCliente", "cliente").Value = null;
                 }
             }
         }
@@ -1102,14 +1098,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null value initializes the reference as a deserializer does. A null value
-                // only clears the related order.
+                // is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<quavovex_ordentrabajo>("OBSANIA.Common.DataModel.fk_ordentrabajokardex_v_IdOrdenTrabajo", "quavovex_ordentrabajo", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<quavovex_ordentrabajo>("OBSANIA.Common.DataModel.fk_ordentrabajokardex_v_IdOrdenTrabajo", "quavovex_ordentrabajo").Value = null;
                 }
             }
         }

@@ -343,8 +343,6 @@ namespace OBSANIA.Common.DataModel {
             set {
                 if ((value != null)) {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<quavovex_ordentrabajo>("OBSANIA.Common.DataModel.FK_quavovex_ordentrabajodetalle_quavovex_ordentrabajo", "quavovex_ordentrabajo", value);
-                } else {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<quavovex_ordentrabajo>("OBSANIA.Common.DataModel.FK_quavovex_ordentrabajodetalle_quavovex_ordentrabajo", "quavovex_ordentrabajo").Value = null;
                 }
             }
         }
@@ -375,8 +373,6 @@ namespace OBSANIA.Common.DataModel {
             set {
                 if ((value != null)) {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_quavovex_ordentrabajodetalle_productodetalle", "productodetalle", value);
-                } else {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<productodetalle>("OBSANIA.Common.DataModel.FK_quavovex_ordentrabajodetalle_productodetalle", "productodetalle").Value = null;
                 }
             }
         }

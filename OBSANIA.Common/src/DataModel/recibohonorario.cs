@@ -818,10 +818,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_ReciboHonorario_cliente_v_IdCliente", "cliente", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_ReciboHonorario_cliente_v_IdCliente", "cliente").Value = null;
-                }
             }
         }
     

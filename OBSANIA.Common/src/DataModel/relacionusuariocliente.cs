@@ -349,15 +349,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached as this relationship end (the deserialization
-                // path). Null does not remove the reference object; it only clears the related
-                // cliente.
+                // path). Null is ignored, so the related cliente stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.fk_relacionusuariocliente_v_IdCliente", "cliente", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.fk_relacionusuariocliente_v_IdCliente", "cliente").Value = null;
                 }
             }
         }

@@ -247,15 +247,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached as the link's holder, which is used when
-                // rebuilding the graph after deserialization. Null only clears the target and
-                // keeps the reference object.
+                // rebuilding the graph after deserialization. Null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<applicationhierarchy>("OBSANIA.Common.DataModel.Fk_ApplicationHierarchy_RoleProfile_i_ApplicationHierarchyId", "applicationhierarchy", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<applicationhierarchy>("OBSANIA.Common.DataModel.Fk_ApplicationHierarchy_RoleProfile_i_ApplicationHierarchyId", "applicationhierarchy").Value = null;
                 }
             }
         }
@@ -291,15 +286,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Same null handling as applicationhierarchyReference: null clears the related
-                // role rather than removing the reference.
+                // Same null handling as applicationhierarchyReference: null is ignored and the
+                // related role stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<role>("OBSANIA.Common.DataModel.Fk_Role_RoleProfile_i_RoleId", "role", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<role>("OBSANIA.Common.DataModel.Fk_Role_RoleProfile_i_RoleId", "role").Value = null;
                 }
             }
         }

@@ -1225,15 +1225,10 @@ namespace OBSANIA.Common.DataModel
             {
                 // A non-null reference is handed to InitializeRelatedReference, which serves
                 // deserialization. Entity Framework rejects it once the reference is already
-                // initialized or the owner is attached to a context. A null assignment only clears
-                // the related Value.
+                // initialized or the owner is attached to a context. A null assignment is ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<embarqueimportacion>("OBSANIA.Common.DataModel.fk_solicitudgasto_i_IdEmbarqueImportacion", "embarqueimportacion", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<embarqueimportacion>("OBSANIA.Common.DataModel.fk_solicitudgasto_i_IdEmbarqueImportacion", "embarqueimportacion").Value = null;
                 }
             }
         }

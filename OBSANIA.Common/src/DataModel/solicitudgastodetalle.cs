@@ -1477,10 +1477,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<solicitudgasto>("OBSANIA.Common.DataModel.FK_solicitudgastodetalle_i_IdSolicitudGasto", "solicitudgasto", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<solicitudgasto>("OBSANIA.Common.DataModel.FK_solicitudgastodetalle_i_IdSolicitudGasto", "solicitudgasto").Value = null;
-                }
             }
         }
     

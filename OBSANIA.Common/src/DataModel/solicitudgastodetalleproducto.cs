@@ -632,16 +632,11 @@ namespace OBSANIA.Common.DataModel
 			}
 			set
 			{
-				// A null reference cannot be passed to InitializeRelatedReference, so null only
-				// clears the target of the existing reference. The relationship itself stays
-				// attached to this entity.
+				// A null reference cannot be passed to InitializeRelatedReference, so null is
+				// ignored. The relationship stays as it was.
 				if ((value != null))
 				{
 					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<solicitudgastodetalle>("OBSANIA.Common.DataModel.FK_solicitudgastodetalleproducto_i_IdSolicitudGastoDetalle", "solicitudgastodetalle", value);
-				}
-				else
-				{
-					((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<solicitudgastodetalle>("OBSANIA.Common.DataModel.FK_solicitudgastodetalleproducto_i_IdSolicitudGastoDetalle", "solicitudgastodetalle").Value = null;
 				}
 			}
 		}

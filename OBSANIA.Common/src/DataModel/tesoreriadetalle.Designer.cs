@@ -693,10 +693,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_tesoreriadetalle_cliente_Id_Cliente", "cliente", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_tesoreriadetalle_cliente_Id_Cliente", "cliente").Value = null;
-                }
             }
         }
         
@@ -735,10 +731,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<documentoretenciondetalle>("OBSANIA.Common.DataModel.FK_tesoreriadetalle_documentoretenciondetalle_v_IdDocumentoRete", "documentoretenciondetalle", value);
                 }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documentoretenciondetalle>("OBSANIA.Common.DataModel.FK_tesoreriadetalle_documentoretenciondetalle_v_IdDocumentoRete", "documentoretenciondetalle").Value = null;
-                }
             }
         }
         
@@ -776,10 +768,6 @@ namespace OBSANIA.Common.DataModel
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tesoreria>("OBSANIA.Common.DataModel.FK_tesoreriadetalle_tesoreriadetalle_v_IdTesoreria", "tesoreria", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tesoreria>("OBSANIA.Common.DataModel.FK_tesoreriadetalle_tesoreriadetalle_v_IdTesoreria", "tesoreria").Value = null;
                 }
             }
         }

@@ -2048,15 +2048,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null value replaces the reference, which is allowed only before the entity
-                // is attached. A null value does not replace the reference. Instead it clears the
-                // related cliente, which mirrors setting cliente to null.
+                // is attached. A null value is ignored, so the related cliente stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_trabajador_cliente", "cliente", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<cliente>("OBSANIA.Common.DataModel.FK_trabajador_cliente", "cliente").Value = null;
                 }
             }
         }

@@ -292,17 +292,12 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // Initializing with a non-null reference attaches it to this entity's
-                // relationship, which fails if this entity already has that relationship tracked
-                // in a context; null instead clears the current target and leaves the reference
-                // object in place.
+                // Initializing with a non-null reference attaches it to this entity's relationship,
+                // which fails if this entity already has that relationship tracked in a context;
+                // null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<transportista>("OBSANIA.Common.DataModel.FK_transportista_transportistachofer_v_IdTransportista", "transportista", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transportista>("OBSANIA.Common.DataModel.FK_transportista_transportistachofer_v_IdTransportista", "transportista").Value = null;
                 }
             }
         }

@@ -425,15 +425,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is adopted as this entity's reference, which lets a
-                // deserialized EntityReference be reattached. A null only clears the related
-                // carrier and leaves the reference object in place.
+                // deserialized EntityReference be reattached. A null is ignored, so the related
+                // carrier stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<transportista>("OBSANIA.Common.DataModel.FK_transportista_transportistaunidadtransporte_v_IdTransportist", "transportista", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<transportista>("OBSANIA.Common.DataModel.FK_transportista_transportistaunidadtransporte_v_IdTransportist", "transportista").Value = null;
                 }
             }
         }

@@ -335,15 +335,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null reference is initialised into the relationship manager. Null only
-                // clears the related entity and keeps the existing reference object.
+                // A non-null reference is initialised into the relationship manager. Null is
+                // ignored.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OBSANIA.Common.DataModel.vacaciones>("OBSANIA.Common.DataModel.FK_vacacionesdetalle_i_IdVacaciones", "vacaciones", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OBSANIA.Common.DataModel.vacaciones>("OBSANIA.Common.DataModel.FK_vacacionesdetalle_i_IdVacaciones", "vacaciones").Value = null;
                 }
             }
         }

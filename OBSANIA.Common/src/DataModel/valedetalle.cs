@@ -493,15 +493,11 @@ namespace OBSANIA.Common.DataModel
             }
             set
             {
-                // A non-null value is initialised as the reference object. Null only clears the
-                // related vale, and the EntityReference itself is left in place.
+                // A non-null value is initialised as the reference object. Null is ignored, so the
+                // related vale stays.
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<OBSANIA.Common.DataModel.vale>("OBSANIA.Common.DataModel.FK_valedetalle_i_IdVale", "vale", value);
-                }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OBSANIA.Common.DataModel.vale>("OBSANIA.Common.DataModel.FK_valedetalle_i_IdVale", "vale").Value = null;
                 }
             }
         }

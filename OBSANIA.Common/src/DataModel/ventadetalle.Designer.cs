@@ -1278,9 +1278,7 @@ namespace OBSANIA.Common.DataModel {
             set {
                 if ((value != null)) {
                     ((IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<venta>("OBSANIA.Common.DataModel.FK_ventadetalle_venta_v_IdVenta", "venta", value);
-                    return;
                 }
-                ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<venta>("OBSANIA.Common.DataModel.FK_ventadetalle_venta_v_IdVenta", "venta").Value = null;
             }
         }
         [DataMemberAttribute()]

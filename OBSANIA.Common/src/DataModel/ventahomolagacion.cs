@@ -309,10 +309,6 @@ namespace OBSANIA.Common.DataModel
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<venta>("OBSANIA.Common.DataModel.Fk_ventahomologacion_venta_v_IdVenta", "venta", value);
                 }
-                else
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<venta>("OBSANIA.Common.DataModel.Fk_ventahomologacion_venta_v_IdVenta", "venta").Value = null;
-                }
             }
         }
 

@@ -144,14 +144,11 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is attached with InitializeRelatedReference, which takes
-                // over the given EntityReference; assigning null instead clears the related
-                // documento on the existing reference.
+                // over the given EntityReference; assigning null is ignored.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<documento>("OBSANIA.Common.DataModel.pk_ventaimportaciondataconfigdetails_documento", "documento", value);
-                    return;
                 }
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<documento>("OBSANIA.Common.DataModel.pk_ventaimportaciondataconfigdetails_documento", "documento").Value = null;
             }
         }
     }

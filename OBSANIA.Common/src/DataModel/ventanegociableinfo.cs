@@ -243,15 +243,10 @@ namespace OBSANIA.Common.DataModel
             set
             {
                 // A non-null reference is installed as the relationship end, as happens when the
-                // entity is deserialized. A null only clears the related sale and keeps the
-                // existing reference object.
+                // entity is deserialized. A null is ignored, so the related sale stays.
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<venta>("OBSANIA.Common.DataModel.fk_ventanegociable_venta", "venta", value);
-                }
-                else
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<venta>("OBSANIA.Common.DataModel.fk_ventanegociable_venta", "venta").Value = null;
                 }
             }
         }
