@@ -247,8 +247,8 @@ namespace OBSANIA.Common.BE
 
 
     /// <summary>
-    /// Marked [DataContract] but has no [DataMember] members of its own, so DataContractSerializer
-    /// sends none of the properties declared here.
+    /// The fields of the entity carry [DataMember]; the display fields declared before them are
+    /// not serialized.
     /// </summary>
     [DataContract]
     public class embarquedetallecontenidoDto : EmpaqueDetalles
@@ -299,52 +299,71 @@ namespace OBSANIA.Common.BE
         public string v_IdGuiaRemisionCompra { get; set; }
 
 
+        [DataMember]
         public string v_IdEmbarqueDetalleContenido { get; set; }
         
+        [DataMember]
         public string v_IdEmbarqueDetalle { get; set; }
         
+        [DataMember]
         public string v_NombreContenedor { get; set; }
         
+        [DataMember]
         public Nullable<int> i_Eliminado { get; set; }
         
+        [DataMember]
         public Nullable<int> i_InsertaIdUsuario { get; set; }
         
+        [DataMember]
         public Nullable<System.DateTime> t_InsertaFecha { get; set; }
         
+        [DataMember]
         public Nullable<int> i_ActualizaIdUsuario { get; set; }
         
+        [DataMember]
         public Nullable<System.DateTime> t_ActualizaFecha { get; set; }
 
         
+        [DataMember]
         public Nullable<int> i_IdAlmacenDestinatario { get; set; }
         
+        [DataMember]
         public Nullable<int> i_IdEstadoRecepcionAlmacen { get; set; }
 
+        [DataMember]
         public Nullable<decimal> d_CantidadSacos { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdUnidadMedidaSacos { get; set; }
         
+        [DataMember]
         public Nullable<decimal> d_Cantidad { get; set; }
         
+        [DataMember]
         public Nullable<int> i_IdUnidadMedida { get; set; }
         
+        [DataMember]
         public Nullable<decimal> d_CantidadEmpaque { get; set; }
+        [DataMember]
         public string v_IdProductoDetalle { get; set; }
         /// <summary>
         /// Kept as a nullable int flag rather than a bool, so null and 0 may be read differently.
         /// </summary>
+        [DataMember]
         public Nullable<int> i_SeDistribuiraCliente { get; set; }
 
+        [DataMember]
         public string v_IdTransportista { get; set; }
 
+        [DataMember]
         public Nullable<int> i_Verificado { get; set; }
 
 
     }
 
     /// <summary>
-    /// Header of a container-to-client distribution. The same [DataContract] with no [DataMember]
-    /// rule applies here.
+    /// Header of a container-to-client distribution. Marked [DataContract] but has no [DataMember],
+    /// so DataContractSerializer sends none of the properties declared here.
     /// </summary>
     [DataContract]
     public class distribucioncontenedoreclientesDto
@@ -446,55 +465,78 @@ namespace OBSANIA.Common.BE
         public string v_NombreProducto { get; set; }
         public string i_RegistroTipo { get; set; }
         public string i_RegistroEstado { get; set; }
+        [DataMember]
         public string v_IdDistribucioncontenedoreclientesdetalle { get; set; }
 
+        [DataMember]
         public string v_IdDistribucioncontenedoreclientes { get; set; }
 
+        [DataMember]
         public string v_IdProductoDetalle { get; set; }
 
         
+        [DataMember]
         public Nullable<decimal> d_Cantidad { get; set; }
 
         
+        [DataMember]
         public Nullable<decimal> d_CantidadSacos { get; set; }
         
+        [DataMember]
         public Nullable<int> i_IdUnidadMedida { get; set; }
         
+        [DataMember]
         public Nullable<int> i_IdUnidadMedidaSacos { get; set; }
         
+        [DataMember]
         public Nullable<decimal> d_CantidadEmpaque { get; set; }
         
         /// <summary>
         /// Weight and price per ton are kept alongside the unit quantities. No conversion between
         /// them is done in this class.
         /// </summary>
+        [DataMember]
         public Nullable<decimal> d_PesoToneladas { get; set; }
         
+        [DataMember]
         public Nullable<decimal> d_PrecioToneladas { get; set; }
         
+        [DataMember]
         public Nullable<int> i_Eliminado { get; set; }
 
+        [DataMember]
         public Nullable<int> i_InsertaIdUsuario { get; set; }
 
+        [DataMember]
         public Nullable<DateTime> t_InsertaFecha { get; set; }
 
+        [DataMember]
         public Nullable<int> i_ActualizaIdUsuario { get; set; }
 
+        [DataMember]
         public Nullable<DateTime> t_ActualizaFecha { get; set; }
 
+        [DataMember]
         public Nullable<decimal> d_CantidadSacosRecibidos { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdUnidadMedidaSacosRecibidos { get; set; }
 
+        [DataMember]
         public Nullable<decimal> d_CantidadRecibida { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdUnidadMedidaRecibida { get; set; }
 
+        [DataMember]
         public Nullable<decimal> d_CantidadEmpaqueRecibidos { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdAlmacen { get; set; }
+        [DataMember]
         public Nullable<decimal> d_PrecioUnitario { get; set; }
 
+        [DataMember]
         public Nullable<int> i_IdMoneda { get; set; }
 
         

@@ -98,19 +98,26 @@ namespace OBSANIA.Common.BE.Tests
             Assert.True(insumo.EsValido);
         }
 
-        [Fact]
-        public void OrdenRecojoDetalle_CamposDeLaEntidadViajanEnElContrato()
+        private static T Copia<T>(T dto)
         {
-            var serializador = new DataContractSerializer(typeof(ordenrecojodetalleDto));
+            var serializador = new DataContractSerializer(typeof(T));
             var flujo = new MemoryStream();
-            serializador.WriteObject(flujo, new ordenrecojodetalleDto { v_IdOrdenRecojoDetalle = "ORD1", d_Cantidad = 5m, NombreAlmacen = "CENTRAL" });
+            serializador.WriteObject(flujo, dto);
             flujo.Position = 0;
+            return (T)serializador.ReadObject(flujo);
+        }
 
-            var copia = (ordenrecojodetalleDto)serializador.ReadObject(flujo);
+        [Fact]
+        public void Dtos_CamposDeLaEntidadViajanEnElContrato()
+        {
+            var copia = Copia(new ordenrecojodetalleDto { v_IdOrdenRecojoDetalle = "ORD1", d_Cantidad = 5m, NombreAlmacen = "CENTRAL" });
 
             Assert.Equal("ORD1", copia.v_IdOrdenRecojoDetalle);
             Assert.Equal(5m, copia.d_Cantidad);
             Assert.Null(copia.NombreAlmacen);
+            Assert.Equal(7m, Copia(new embarquedetallecontenidoDto { d_Cantidad = 7m }).d_Cantidad);
+            Assert.Equal(8m, Copia(new distribucioncontenedoreclientesdetalleDto { d_CantidadRecibida = 8m }).d_CantidadRecibida);
+            Assert.Equal("SKU1", Copia(new productoclienteskuDto { v_CodigoSku = "SKU1" }).v_CodigoSku);
         }
 
         [Fact]
