@@ -31,14 +31,14 @@ namespace OBSANIA.Almacen.BL
             // Warehouse 1000 asks for associations with the extra argument 2; any other warehouse
             // asks with -1.
             var almacenesconfigurados = ObtenerAlmacenesAsocidosEstablecimiento(ref objOperationResult, Establecimiento, Almacen, Almacen.ToString() == "1000" ? 2 : -1);
-            // Null when no associations come back; the Concat calls below then fail on a null
-            // sequence.
+            // Empty when no associations come back; null only when the lookup fails, and the
+            // Concat calls below then fail on a null sequence.
             var splitalmacenesConfigurados = almacenesconfigurados == null ? null : almacenesconfigurados.Distinct().Select(p => int.Parse( p.i_IdAlmacenAsociado.ToString())).ToArray();
             var logueoEstablecimiento = new int[] { 1000 };
             if (Almacen != 1000)
             {
                 // Only the associations whose main warehouse is the chosen one are kept. This runs
-                // without a null check, so it fails when almacenesconfigurados is null.
+                // without a null check, so it fails when the lookup failed.
                 logueoEstablecimiento = almacenesconfigurados.Where(o => o.i_IdAlmacenPrincipal ==Almacen ).Select(o => o.i_IdAlmacenAsociado.Value).ToArray();
             }
             int[] splitAlmacenes = new int[] { 1000 };
